@@ -1,0 +1,11 @@
+using Galnerel.VTools.Storage.Core;
+using Galnerel.VTools.Storage.Core.Ports.IRepository.EntityRequests;
+
+namespace Galnerel.VTools.Storage.StorageService.EntityRequests;
+
+/// <summary>
+/// Positional record, so two requests with equal Key compare equal.
+/// </summary>
+public record EntityKeyRequest(
+    EntityKey Key
+) : IEntityKeyRequest;

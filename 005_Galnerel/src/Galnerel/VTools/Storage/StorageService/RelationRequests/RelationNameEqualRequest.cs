@@ -1,0 +1,18 @@
+using Galnerel.VTools.Storage.Core.Ports.IRepository.RelationRequests;
+
+namespace Galnerel.VTools.Storage.StorageService.RelationRequests
+{
+    /// <inheritdoc />
+    public record RelationNameEqualRequest : IRelationNameEqualRequest
+    {
+        /// <summary>
+        /// Name is stored as given; the record type alone marks an exact match.
+        /// </summary>
+        public RelationNameEqualRequest(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+    }
+}

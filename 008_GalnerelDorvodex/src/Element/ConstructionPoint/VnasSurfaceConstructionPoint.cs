@@ -1,0 +1,98 @@
+namespace Galnerel.Dorvodex.Element.ConstructionPoint {
+
+  using Galnerel.Dorvodex.Core.Math;
+
+public class VnasSurfaceConstructionPoint : IConstructionPoint, IConstructionPointProperties, System.IDisposable {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  private bool swigCMemOwn;
+
+  internal VnasSurfaceConstructionPoint(System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(VnasSurfaceConstructionPoint obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~VnasSurfaceConstructionPoint() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          ElementConstructionPointModulePINVOKE.delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint(swigCPtr);
+        }
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  System.Runtime.InteropServices.HandleRef IConstructionPoint.GetInterfaceCPtr() {
+    return new System.Runtime.InteropServices.HandleRef(this, ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_IConstructionPoint_GetInterfaceCPtr(swigCPtr.Handle));
+  }
+
+  internal VnasSurfaceConstructionPoint() : this(ElementConstructionPointModulePINVOKE.new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_0(), true) {
+  }
+
+  public VnasSurfaceConstructionPoint(VnasSurface element, long vertexIndex) : this(ElementConstructionPointModulePINVOKE.new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_1(VnasSurface.getCPtr(element), vertexIndex), true) {
+    if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void Accept(IConstructionPointVisitor v) {
+    ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Accept(swigCPtr, v.GetInterfaceCPtr());
+    if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static VnasSurfaceConstructionPoint TryDownCastFrom(IConstructionPoint obj, bool memOwn) {
+    global::System.IntPtr cPtr = ElementConstructionPointModule._IConstructionPointCastToVnasSurfaceConstructionPointInternal(((IConstructionPoint)obj).GetInterfaceCPtr().Handle);
+    return (cPtr == global::System.IntPtr.Zero) ? null : new VnasSurfaceConstructionPoint(cPtr, true);
+  }
+
+  public Pos3 Coordinate {
+    get {
+      global::System.IntPtr cPtr = ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Coordinate_get(swigCPtr);
+      Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Pos3(cPtr, true);
+      if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  public ElementHandle ElementHandle {
+    get {
+      global::System.IntPtr cPtr = ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_ElementHandle_get(swigCPtr);
+      ElementHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new ElementHandle(cPtr, true);
+      if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  public VnasSurface Element {
+    get {
+      global::System.IntPtr cPtr = ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Element_get(swigCPtr);
+      VnasSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new VnasSurface(cPtr, true);
+      if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  public long VertexIndex {
+    get {
+      long ret = ElementConstructionPointModulePINVOKE.Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_VertexIndex_get(swigCPtr);
+      if (ElementConstructionPointModulePINVOKE.SWIGPendingException.Pending) throw ElementConstructionPointModulePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+}
+
+}
