@@ -6,6 +6,7 @@ using Galnerel.DorvodexTool.Core;
 using System.IO.Compression;
 using Galnerel.Dorvodex.IO;
 using System.Linq;
+using FileInfo = Galnerel.DorvodexTool.Bfz.FileInfo;
 
 namespace Galnerel.DorvodexTool.Archiver;
 

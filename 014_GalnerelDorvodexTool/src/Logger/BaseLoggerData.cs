@@ -1,6 +1,6 @@
 using System.Text.Json.Serialization;
 
-namespace Galnerel.DorvodexTool.Logger;
+namespace Galnerel.DorvodexTool.Core.Logger;
 
 /// <summary>
 /// ログとして出力されるデータを定義します。
@@ -38,4 +38,10 @@ public class BaseLoggerData
 
     [JsonPropertyName("message")]
     public string Message { get; set; } = "";
+
+    /// <summary>
+    /// ログファイル上の行番号 (ROWID) です。出力されるログの形式には含めません。
+    /// </summary>
+    [JsonIgnore]
+    public int RowId { get; set; }
 }

@@ -1,12 +1,12 @@
 using System;
 
-namespace Galnerel.DorvodexTool.Logger;
+namespace Galnerel.DorvodexTool.Core.Logger;
 
 /// <summary>
 /// Converts between Category enum values and their names for use as string keys, such as in
 /// LoggerConfig.
 /// </summary>
-internal static class CategoryConverter
+public static class CategoryConverter
 {
     /// <summary>
     /// Matching ignores case, so "info" and "Info" both resolve; an unknown name gives false and a

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Galnerel.DorvodexTool.Logger;
+namespace Galnerel.DorvodexTool.Core.Logger;
 
 /// <summary>
 /// <see cref="ILogger"/> の設定を保持するための情報を定義しています。

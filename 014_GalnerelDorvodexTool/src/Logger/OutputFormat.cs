@@ -1,4 +1,4 @@
-namespace Galnerel.DorvodexTool.Logger;
+namespace Galnerel.DorvodexTool.Core.Logger;
 
 
 /// <summary>
@@ -8,4 +8,5 @@ public enum OutputFormat
 {
     Raw = 0,
     Json = 1,
+    NdJson = 2,
 }

@@ -1,4 +1,4 @@
-namespace Galnerel.DorvodexTool.Logger;
+namespace Galnerel.DorvodexTool.Core.Logger;
 
 
 /// <summary>

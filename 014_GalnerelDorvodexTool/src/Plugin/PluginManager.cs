@@ -8,7 +8,7 @@ namespace Galnerel.DorvodexTool.Plugin
     /// <summary>
     /// 指定されたプラグインを読み込んで、機能を提供するクラスです。
     /// </summary>
-    public class PluginManager
+    public class PluginManager : IPluginManager
     {
         /// <summary>
         /// Context supplies every path this manager reads from and writes to; it is fixed at
@@ -138,6 +138,47 @@ namespace Galnerel.DorvodexTool.Plugin
             // 例:  C:/Users/owner/AppData/Roaming/GALNEREL/V-nasAPIv0/Runtime/{d3102750-6345-4b4a-8023-d8063a519cb5}/100
             return System.IO.Path.Combine(Context.DorvodexRoamingRuntimeDirectory, pluginId, pluginConfigVersion);
         }
+
+        /// <see cref="IPluginManager.GetInstalledPlugins"/>
+        public IEnumerable<Plugin> GetInstalledPlugins()
+        {
+            // Reloaded on every call, so a deleted plugin.json gives an empty list.
+            LoadingInformation = new();
+            Load();
+            return Plugins;
+        }
+
+        /// <see cref="IPluginManager.InstallBfz"/>
+        public void InstallBfz(string path, Func<string, bool> overwrite)
+        {
+            var installer = new PluginInstaller(Context);
+            installer.InstallBfz(path, overwrite);
+            installer.Save();
+        }
+
+        /// <see cref="IPluginManager.Uninstall"/>
+        public bool Uninstall(Plugin plugin, bool userData)
+        {
+            bool succeeded = true;
+            new PluginInstaller(Context).Uninstall(plugin, userData, _ => succeeded = false);
+            GetInstalledPlugins();
+            Plugins.RemoveAll(x => x.Id.Equals(plugin.Id, StringComparison.OrdinalIgnoreCase));
+            Save();
+            return succeeded;
+        }
+
+        /// <see cref="IPluginManager.Save"/>
+        public void Save(IEnumerable<Plugin> plugins)
+        {
+            Plugins = plugins.ToList();
+            Save();
+        }
+
+        /// <see cref="IPluginManager.HasWorkDirectory"/>
+        public bool HasWorkDirectory(Plugin plugin) => System.IO.Directory.Exists(GetPluginRoamingDirectory(plugin));
+
+        /// <see cref="IPluginManager.RemoveWorks"/>
+        public void RemoveWorks(Plugin plugin) => System.IO.Directory.Delete(GetPluginRoamingDirectory(plugin), true);
 
         /// <summary>
         /// プラグインのインストール先に存在するアイコンのファイルパスを検索して返します。

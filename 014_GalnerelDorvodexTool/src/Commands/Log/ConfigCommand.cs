@@ -1,5 +1,5 @@
 using Galnerel.DorvodexTool.Core;
-using Galnerel.DorvodexTool.Logger;
+using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.Plugin;
 using System.CommandLine.Binding;
 using System.CommandLine.Invocation;

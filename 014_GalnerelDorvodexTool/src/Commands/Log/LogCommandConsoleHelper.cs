@@ -3,7 +3,7 @@ using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Unicode;
-using Galnerel.DorvodexTool.Logger;
+using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.Plugin;
 
 namespace Galnerel.DorvodexTool.Commands.Log;
@@ -167,8 +167,8 @@ internal static class LogCommandConsoleHelper
                     category_strings.Add(category.ToString());
                 }
             }
-            // With no category that can be converted, the WHERE clause is left out and every
-            // category is dumped. The level argument is not used in the query.
+            // With no category that can be converted, the category condition is left out and every
+            // category is dumped.
             if (category_strings.Count != 0)
             {
                 var category_query_params = new List<string>();
@@ -183,6 +183,15 @@ internal static class LogCommandConsoleHelper
                 }
                 command_string += " WHERE category IN (" + string.Join(',', category_query_params) + ")";
             }
+
+            // Only levels at or above the given one are dumped; the default Debug keeps every level.
+            var level_query_params = new List<string>();
+            foreach (Severity severity in Enum.GetValues<Severity>().Where(x => x >= level))
+            {
+                level_query_params.Add($"@level{level_query_params.Count}");
+                command.Parameters.Add(new SQLiteParameter(level_query_params[^1], severity.ToString()));
+            }
+            command_string += (category_strings.Count != 0 ? " AND" : " WHERE") + " log_level IN (" + string.Join(',', level_query_params) + ")";
 
             // Sorting newest first before LIMIT keeps the most recent maxLines rows. With maxLines
             // 0 or below, all rows are returned.

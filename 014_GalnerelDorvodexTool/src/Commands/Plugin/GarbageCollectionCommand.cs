@@ -36,8 +36,8 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
 
         private void Handle(bool withUserData, bool withOldPluginOption, bool yesOption)
         {
-            // The yes option is received but the helper is always called with false.
-            PluginCommandConsoleHelper.GabaseCollection(withUserData, withOldPluginOption, false, Context);
+            // -y skips the confirmation prompt.
+            PluginCommandConsoleHelper.GabaseCollection(withUserData, withOldPluginOption, yesOption, Context);
         }
     }
 }

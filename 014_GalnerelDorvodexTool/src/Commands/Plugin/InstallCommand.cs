@@ -32,8 +32,8 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
 
         private void Handle(string filename, bool force)
         {
-            // The force value received here is not passed on; the helper always gets false.
-            PluginCommandConsoleHelper.InstallPlugin(filename, false, Context);
+            // With --force an installed plugin of the same ID is overwritten without asking.
+            PluginCommandConsoleHelper.InstallPlugin(filename, force, Context);
         }
     }
 }

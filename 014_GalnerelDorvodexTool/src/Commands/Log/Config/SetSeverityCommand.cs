@@ -1,5 +1,5 @@
 using System.CommandLine;
-using Galnerel.DorvodexTool.Logger;
+using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.Plugin;
 
 namespace Galnerel.DorvodexTool.Commands.Log.Config;

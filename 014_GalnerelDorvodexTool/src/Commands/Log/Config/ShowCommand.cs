@@ -1,6 +1,6 @@
 using System.CommandLine;
 using System.Text;
-using Galnerel.DorvodexTool.Logger;
+using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.Plugin;
 
 namespace Galnerel.DorvodexTool.Commands.Log.Config;
