@@ -9,6 +9,7 @@ using Galnerel.DorvodexTool.Utility;
 using Galnerel.DorvodexTool.Styles;
 using System.CodeDom.Compiler;
 using Galnerel.DorvodexTool.ViewModel.Message;
+using Galnerel.DorvodexTool.LogTool.Windows;
 
 namespace Galnerel.DorvodexTool.LogTool;
 
@@ -24,5 +25,14 @@ internal partial class MainWindow : Window
         // the one MainViewModel instance.
         InitializeComponent();
         this.DataContext = viewModel;
+    }
+
+    /// <summary>
+    /// ロガーの設定ウィンドウを開きます。
+    /// </summary>
+    private void OnOpenLoggerSetting(object sender, RoutedEventArgs e)
+    {
+        var viewModel = (MainViewModel)DataContext;
+        new LoggerSettingsWindow(new LoggerSettingViewModel(viewModel.LogService, viewModel.UserInteractor)) { Owner = this }.ShowDialog();
     }
 }

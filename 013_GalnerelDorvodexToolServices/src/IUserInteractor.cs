@@ -15,10 +15,10 @@ public enum MessageType
     Warning,
     Question,
     /// <summary>
-    /// None is last, with the value 4, and is never the default. A dialog with no message kind must
-    /// ask for it by name.
+    /// NoImage is last, with the value 4. It is the default of the IUserInteractor methods, so a
+    /// dialog called without a message kind shows no image.
     /// </summary>
-    None
+    NoImage
 }
 
 /// <summary>
@@ -47,22 +47,22 @@ public interface IUserInteractor
     /// <summary>
     /// Displays a message dialog with a Yes/No response.
     /// </summary>
-    bool AskYesNo(string title, string message, MessageType messageType);
+    bool AskYesNo(string title, string message, MessageType messageType = MessageType.NoImage);
 
     /// <summary>
     /// Displays a message dialog with a Yes/No/Cancel response.
     /// </summary>
-    InteractionResult AskYesNoCancel(string title, string message, MessageType messageType);
+    InteractionResult AskYesNoCancel(string title, string message, MessageType messageType = MessageType.NoImage);
 
     /// <summary>
     /// Displays a message dialog with an OK/Cancel response.
     /// </summary>
-    bool AskOkCancel(string title, string message, MessageType messageType);
+    bool AskOkCancel(string title, string message, MessageType messageType = MessageType.NoImage);
 
     /// <summary>
     /// Displays a simple, modal message dialog.
     /// </summary>
-    void ShowMessage(string title, string message, MessageType messageType);
+    void ShowMessage(string title, string message, MessageType messageType = MessageType.NoImage);
 
     /// <summary>
     /// Opens a dialog to select a file for loading.

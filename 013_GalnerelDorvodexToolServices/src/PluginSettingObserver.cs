@@ -16,6 +16,8 @@ namespace Galnerel.DorvodexTool.Services
             // The name must include a directory. An empty directory name makes the
             // FileSystemWatcher constructor throw.
             var path = Path.GetDirectoryName( installedPluginSettingFilename )!;
+            // A missing folder makes it throw too, and a fresh install has no Config folder yet.
+            Directory.CreateDirectory( path );
             Watcher = new FileSystemWatcher( path );
 
 #pragma warning disable CA1416

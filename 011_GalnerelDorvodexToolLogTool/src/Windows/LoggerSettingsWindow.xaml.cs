@@ -158,3 +158,15 @@ public class LoggerSettingViewModel : BaseViewModel
         applySeverity(Category.Activity, ref activityLogLevel, nameof(ActivityLogLevel));
     }
 }
+
+/// <summary>
+/// ロガーの設定ウィンドウ
+/// </summary>
+public partial class LoggerSettingsWindow : Window
+{
+    public LoggerSettingsWindow(LoggerSettingViewModel viewModel)
+    {
+        InitializeComponent();
+        DataContext = viewModel;
+    }
+}

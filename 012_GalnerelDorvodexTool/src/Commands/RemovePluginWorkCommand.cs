@@ -104,7 +104,7 @@ namespace Galnerel.DorvodexTool.Commands
             }
 
             // Any parameter that is not a Plugin ends the command silently, with no prompt.
-            if (parameter is not Plugin.Plugin plugin) return;
+            if (parameter is not Galnerel.DorvodexTool.Plugin.Plugin plugin) return;
 
             if (!UserInteractor.AskOkCancel("確認", $"{plugin.PluginName}の一時ファイルの削除を行ってよろしいですか？"))
             {
