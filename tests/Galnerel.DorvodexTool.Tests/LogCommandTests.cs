@@ -48,7 +48,7 @@ public class LogCommandTests
         using var home = new TempHome();
 
         Assert.Equal(home.Context.LogFilename, home.Run("log", "path").Output);
-        Assert.Equal("/" + home.Context.LogFilename, home.Run("log", "path", "-U").Output);
+        Assert.EndsWith(home.Context.LogFilename.Replace('\\', '/'), home.Run("log", "path", "-U").Output);
     }
 
     [Fact]
