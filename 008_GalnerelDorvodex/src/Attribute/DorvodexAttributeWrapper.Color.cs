@@ -196,7 +196,7 @@ namespace Galnerel.Dorvodex.Attribute {
     }
 
     public ColorList(ColorList other) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_ColorList__SWIG_1(ColorList.getCPtr(other)), true) {
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void Clear() {
@@ -205,7 +205,7 @@ namespace Galnerel.Dorvodex.Attribute {
 
     public void Add(Color x) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_Add(swigCPtr, Color.getCPtr(x));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     private uint size() {
@@ -228,13 +228,13 @@ namespace Galnerel.Dorvodex.Attribute {
     }
 
     public ColorList(int capacity) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_ColorList__SWIG_2(capacity), true) {
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     private Color getitemcopy(int index) {
       // Owning copy, whose Dispose or finalizer deletes the native object.
       Color ret = new Color(AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_getitemcopy(swigCPtr, index), true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -242,18 +242,18 @@ namespace Galnerel.Dorvodex.Attribute {
       // Non-owning wrapper whose Dispose and finalizer never delete the native element. It must
       // not be used once the list no longer holds that element.
       Color ret = new Color(AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_getitem(swigCPtr, index), false);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void setitem(int index, Color val) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_setitem(swigCPtr, index, Color.getCPtr(val));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void AddRange(ColorList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_AddRange(swigCPtr, ColorList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public ColorList GetRange(int index, int count) {
@@ -261,34 +261,34 @@ namespace Galnerel.Dorvodex.Attribute {
       // Built before the exception check, so a returned list stays owned and is freed by its
       // finalizer if the check throws.
       ColorList ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorList(cPtr, true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Insert(int index, Color x) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_Insert(swigCPtr, index, Color.getCPtr(x));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void InsertRange(int index, ColorList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_InsertRange(swigCPtr, index, ColorList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveAt(int index) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_RemoveAt(swigCPtr, index);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveRange(int index, int count) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_RemoveRange(swigCPtr, index, count);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static ColorList Repeat(Color value, int count) {
       global::System.IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_Repeat(Color.getCPtr(value), count);
       ColorList ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorList(cPtr, true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -298,12 +298,12 @@ namespace Galnerel.Dorvodex.Attribute {
 
     public void Reverse(int index, int count) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_Reverse__SWIG_1(swigCPtr, index, count);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetRange(int index, ColorList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorList_SetRange(swigCPtr, index, ColorList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
   
     public sealed class ColorListEnumerator : IEnumerator

@@ -276,7 +276,7 @@ namespace Galnerel.Dorvodex.Attribute {
     }
 
     public ColorHandleList(ColorHandleList other) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_ColorHandleList__SWIG_1(ColorHandleList.getCPtr(other)), true) {
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void Clear() {
@@ -285,7 +285,7 @@ namespace Galnerel.Dorvodex.Attribute {
 
     public void Add(ColorHandle x) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_Add(swigCPtr, ColorHandle.getCPtr(x));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     private uint size() {
@@ -308,14 +308,14 @@ namespace Galnerel.Dorvodex.Attribute {
     }
 
     public ColorHandleList(int capacity) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_ColorHandleList__SWIG_2(capacity), true) {
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     private ColorHandle getitemcopy(int index) {
       // Unlike getitem, the result owns its native object, and its Dispose or finalizer deletes
       // it.
       ColorHandle ret = new ColorHandle(AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_getitemcopy(swigCPtr, index), true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -323,18 +323,18 @@ namespace Galnerel.Dorvodex.Attribute {
       // The wrapper is built with ownership false, so disposing or finalizing it never deletes the
       // native element. It must not be used once the list no longer holds that element.
       ColorHandle ret = new ColorHandle(AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_getitem(swigCPtr, index), false);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void setitem(int index, ColorHandle val) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_setitem(swigCPtr, index, ColorHandle.getCPtr(val));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void AddRange(ColorHandleList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_AddRange(swigCPtr, ColorHandleList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public ColorHandleList GetRange(int index, int count) {
@@ -342,34 +342,34 @@ namespace Galnerel.Dorvodex.Attribute {
       // The wrapper is built before the exception check, so if the check throws, the returned list
       // is still owned and its finalizer frees it.
       ColorHandleList ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorHandleList(cPtr, true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Insert(int index, ColorHandle x) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_Insert(swigCPtr, index, ColorHandle.getCPtr(x));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void InsertRange(int index, ColorHandleList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_InsertRange(swigCPtr, index, ColorHandleList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveAt(int index) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_RemoveAt(swigCPtr, index);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void RemoveRange(int index, int count) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_RemoveRange(swigCPtr, index, count);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public static ColorHandleList Repeat(ColorHandle value, int count) {
       global::System.IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_Repeat(ColorHandle.getCPtr(value), count);
       ColorHandleList ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorHandleList(cPtr, true);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -379,12 +379,12 @@ namespace Galnerel.Dorvodex.Attribute {
 
     public void Reverse(int index, int count) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_Reverse__SWIG_1(swigCPtr, index, count);
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetRange(int index, ColorHandleList values) {
       AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ColorHandleList_SetRange(swigCPtr, index, ColorHandleList.getCPtr(values));
-      if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+      if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
     }
   
     public sealed class ColorHandleListEnumerator : IEnumerator

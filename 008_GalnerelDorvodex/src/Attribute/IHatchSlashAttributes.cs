@@ -62,7 +62,7 @@ public class IHatchSlashAttributes : IHatchAttributes {
     AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_IHatchSlashAttributes_SetSlashColorHandle(swigCPtr, index, Galnerel.Dorvodex.Attribute.ColorHandle.getCPtr(handle));
     // A setter can leave a pending native exception; it is rethrown here so the failure surfaces
     // at this call rather than at a later one.
-    if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual LineTypeHandle GetSlashLineTypeHandle(int index) {
@@ -72,7 +72,7 @@ public class IHatchSlashAttributes : IHatchAttributes {
 
   public virtual void SetSlashLineTypeHandle(int index, LineTypeHandle handle) {
     AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_IHatchSlashAttributes_SetSlashLineTypeHandle(swigCPtr, index, Galnerel.Dorvodex.Attribute.LineTypeHandle.getCPtr(handle));
-    if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual LineWidthHandle GetSlashLineWidthHandle(int index) {
@@ -82,7 +82,7 @@ public class IHatchSlashAttributes : IHatchAttributes {
 
   public virtual void SetSlashLineWidthHandle(int index, LineWidthHandle handle) {
     AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_IHatchSlashAttributes_SetSlashLineWidthHandle(swigCPtr, index, Galnerel.Dorvodex.Attribute.LineWidthHandle.getCPtr(handle));
-    if (AttributeModulePINVOKE.SWIGPendingException.dy()) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int SlashPatternCount {

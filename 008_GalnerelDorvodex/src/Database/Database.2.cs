@@ -101,6 +101,8 @@ namespace Galnerel.Dorvodex.Database
       FailedToLoadDatabase,
 
       AlreadyExistUnsupportedVersionDatabase,
+
+      FailedToGetDatabase,
     };
 
     /// <summary>
@@ -135,6 +137,10 @@ namespace Galnerel.Dorvodex.Database
     HandleRef GetInterfaceCPtr();
 
     global::Galnerel.Dorvodex.Database.AbstractOperation CreateOperation();
+
+    global::Galnerel.Dorvodex.Database.IReadableExternalDatabase CreateReadableDatabase();
+
+    global::Galnerel.Dorvodex.Database.IWritableExternalDatabase CreateWritableDatabase();
   }
 
   /// <summary>

@@ -140,7 +140,7 @@ public class DatabaseEvents
     /// </summary>
     public void AddAdditionalOperation(System.Action<Transaction> operation) => Observer.Operations.Add(new OperationInEvent
     {
-        ddr = operation
+        TransactionExecuted_UserOperationDelegate = operation
     });
 
     /// <summary>
@@ -295,7 +295,7 @@ public class DatabaseEvents
             // reaches the list indexer and throws ArgumentOutOfRangeException.
             if (i >= Operations.Count) return null;
 
-            return Operations[i].ddr;
+            return Operations[i].ByOperation;
         }
 
         protected override void ClearOperations() => Operations.Clear();

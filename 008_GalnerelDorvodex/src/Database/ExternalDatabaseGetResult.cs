@@ -1,5 +1,4 @@
 using Galnerel.Dorvodex.Database;
-using Galnerel.Dorvodex.Name;
 
 namespace Galnerel.Dorvodex.Database
 {

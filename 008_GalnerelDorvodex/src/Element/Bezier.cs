@@ -218,7 +218,7 @@ public class Bezier : global::Galnerel.Dorvodex.Element.IElement, global::Galner
   }
 
   public static Galnerel.Dorvodex.Element.Bezier TryDownCastFrom(global::Galnerel.Dorvodex.Element.IElement obj, bool memOwn) {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.ElementModule._IElementCastToBezierInternal(obj.GetInterfaceCPtr().Handle);
+    global::System.IntPtr cPtr = ElementModule._IElementCastToBezierInternal(obj.GetInterfaceCPtr().Handle);
     // Null when obj is not a Bezier. The wrapper returned always owns its pointer. A null obj
     // throws before the native cast.
     return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Bezier(cPtr, true);

@@ -238,7 +238,7 @@ public class Circle : global::Galnerel.Dorvodex.Element.IElement, global::Galner
   }
 
   public static Galnerel.Dorvodex.Element.Circle TryDownCastFrom(global::Galnerel.Dorvodex.Element.IElement obj, bool memOwn) {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.ElementModule._IElementCastToCircleInternal(obj.GetInterfaceCPtr().Handle);
+    global::System.IntPtr cPtr = ElementModule._IElementCastToCircleInternal(obj.GetInterfaceCPtr().Handle);
     // Null if obj is not a Circle; a non-null result always owns the pointer it wraps. A null obj
     // throws before the native cast.
     return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Circle(cPtr, true);

@@ -317,7 +317,7 @@ public class Clothoid : global::Galnerel.Dorvodex.Element.IElement, global::Galn
   }
 
   public static Galnerel.Dorvodex.Element.Clothoid TryDownCastFrom(global::Galnerel.Dorvodex.Element.IElement obj, bool memOwn) {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.ElementModule._IElementCastToClothoidInternal(obj.GetInterfaceCPtr().Handle);
+    global::System.IntPtr cPtr = ElementModule._IElementCastToClothoidInternal(obj.GetInterfaceCPtr().Handle);
     // Null if obj is not a Clothoid; any result always owns its pointer. A null obj throws before
     // the native cast.
     return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Clothoid(cPtr, true);

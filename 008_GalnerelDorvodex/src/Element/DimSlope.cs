@@ -81,18 +81,18 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
   public DimSlope(DimSlope arg0) : this(ElementModulePINVOKE.new_Galnerel_Dorvodex_Element_DimSlope__SWIG_1(DimSlope.getCPtr(arg0)), true) {
     // Native errors are queued rather than thrown across the boundary and surface here as managed
     // exceptions.
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override string ToString() {
     string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_ToString(swigCPtr);
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual IElement DeepClone() {
     global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_DeepClone(swigCPtr);
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     // The clone is handed to the cast helper with ownership, so disposing the result deletes the
     // clone.
     return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(cPtr, true);
@@ -100,18 +100,18 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
 
   public virtual void Accept(IElementVisitor v) {
     ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_Accept(swigCPtr, v.GetInterfaceCPtr());
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private bool _Equals(IElement rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope__Equals__SWIG_0(swigCPtr, rhs.GetInterfaceCPtr());
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private bool _Equals(DimSlope rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope__Equals__SWIG_1(swigCPtr, DimSlope.getCPtr(rhs));
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -128,7 +128,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
       // null. The other owned getters below follow the same rule.
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_MeasureFrom_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -137,7 +137,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_MeasureTo_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -146,7 +146,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_SlopeAngle_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Angle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -157,7 +157,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
       // the position and handle getters.
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_Attributes_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.ITextAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.ITextAttributes(cPtr, false);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -166,7 +166,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_BoundingBox_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Aabb3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Aabb3D(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -176,7 +176,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
       // Also not owned, as with Attributes.
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_VnasAttributes_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.VnasAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.VnasAttributes(cPtr, false);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -185,7 +185,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_SheetHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.SheetHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.SheetHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -194,7 +194,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_LayerHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.LayerHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.LayerHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -203,7 +203,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_ElementHandle_get(swigCPtr);
       ElementHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new ElementHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -212,7 +212,7 @@ public class DimSlope : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimSlope_UniqueId_get(swigCPtr);
       Galnerel.Dorvodex.Core.UniqueId ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.UniqueId(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

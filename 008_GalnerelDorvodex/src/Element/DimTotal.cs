@@ -75,36 +75,36 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
   /// The new wrapper owns a native copy of arg0; any native failure is rethrown on the next line.
   /// </summary>
   public DimTotal(DimTotal arg0) : this(ElementModulePINVOKE.new_Galnerel_Dorvodex_Element_DimTotal__SWIG_1(DimTotal.getCPtr(arg0)), true) {
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override string ToString() {
     string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_ToString(swigCPtr);
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual IElement DeepClone() {
     global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_DeepClone(swigCPtr);
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     // The returned clone is owned, so the caller is responsible for disposing it.
     return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(cPtr, true);
   }
 
   public virtual void Accept(IElementVisitor v) {
     ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_Accept(swigCPtr, v.GetInterfaceCPtr());
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private bool _Equals(IElement rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal__Equals__SWIG_0(swigCPtr, rhs.GetInterfaceCPtr());
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private bool _Equals(DimTotal rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal__Equals__SWIG_1(swigCPtr, DimTotal.getCPtr(rhs));
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -121,7 +121,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
       // to CenterLineTo, MeasureAt, BoundingBox and the handle and id getters.
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_CenterLineFrom_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -130,7 +130,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_CenterLineTo_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -140,7 +140,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
       // A plain double with nothing to dispose; a pending native error is still checked before it
       // is returned.
       double ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_Length_get(swigCPtr);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -149,7 +149,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_MeasureAt_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -159,7 +159,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_Attributes_get(swigCPtr);
       // Returned without ownership: disposing it never deletes the native attributes.
       Galnerel.Dorvodex.Attribute.ITextAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.ITextAttributes(cPtr, false);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -168,7 +168,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_BoundingBox_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Aabb3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Aabb3D(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -178,7 +178,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
       // Also returned without ownership.
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_VnasAttributes_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.VnasAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.VnasAttributes(cPtr, false);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -187,7 +187,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_SheetHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.SheetHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.SheetHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -196,7 +196,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_LayerHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.LayerHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.LayerHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -205,7 +205,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_ElementHandle_get(swigCPtr);
       ElementHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new ElementHandle(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -214,7 +214,7 @@ public class DimTotal : IElement, IElementProperties, IDisposable {
     get {
       global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimTotal_UniqueId_get(swigCPtr);
       Galnerel.Dorvodex.Core.UniqueId ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.UniqueId(cPtr, true);
-      if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

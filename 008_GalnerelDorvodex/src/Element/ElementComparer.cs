@@ -60,7 +60,7 @@ internal class ElementComparer : IDisposable {
   public static bool Compare(IElement lhs, IElement rhs) {
     // Both arguments must be non-null, because each is dereferenced for its interface pointer.
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementComparer_Compare(lhs.GetInterfaceCPtr(), rhs.GetInterfaceCPtr());
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -100,7 +100,7 @@ public class ElementHandle : IDisposable {
   }
 
   public ElementHandle(ElementHandle arg0) : this(ElementModulePINVOKE.new_Galnerel_Dorvodex_Element_ElementHandle__SWIG_1(ElementHandle.getCPtr(arg0)), true) {
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private Galnerel.Dorvodex.Database.Paper _ReferPaper() {
@@ -130,7 +130,7 @@ public class ElementHandle : IDisposable {
 
   public bool Equals(ElementHandle rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementHandle_Equals(swigCPtr, ElementHandle.getCPtr(rhs));
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

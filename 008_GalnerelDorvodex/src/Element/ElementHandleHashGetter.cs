@@ -58,7 +58,7 @@ internal class ElementHandleHashGetter : IDisposable {
     // A null handle passes a zero pointer to native code. The full long is returned here and is
     // narrowed only by the caller.
     long ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementHandleHashGetter_GetHash(ElementHandle.getCPtr(handle));
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

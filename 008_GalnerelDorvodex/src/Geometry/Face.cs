@@ -100,7 +100,7 @@ public class Face : IDisposable {
   public override int GetHashCode() {
     // The three indices are read on every call, so changing an index changes the hash. Do not
     // mutate a face while it is a dictionary key or set member.
-    return (new m<int, int, int> ((int)this[0], (int)this[1], (int)this[2])).GetHashCode();
+    return (new System.Tuple<int, int, int> ((int)this[0], (int)this[1], (int)this[2])).GetHashCode();
   }
 
   public Face() : this(GeometryModulePINVOKE.new_Galnerel_Dorvodex_Geometry_Face__SWIG_0(), true) {

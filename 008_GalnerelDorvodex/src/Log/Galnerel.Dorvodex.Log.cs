@@ -160,6 +160,18 @@ public static class Logger {
 		/// <summary>ユーザーロジック
 		/// </summary>
 		UserLogic = 301,
+		/// <summary>
+		/// プラグイン管理のコアログ（ApiCore に出力）
+		/// </summary>
+		DORVODEX_PLUGINMANAGE = ApiCore,
+		/// <summary>
+		/// プラグイン管理画面のログ（ApiLogic に出力）
+		/// </summary>
+		DORVODEX_PLUGINMANAGEUI = ApiLogic,
+		/// <summary>
+		/// プラグイン管理の監査ログ（Activity に出力）
+		/// </summary>
+		DORVODEX_PLUGINMANAGEAUDIT = Activity,
 		/// <summary>その他
 		/// </summary>
 		Other = 16777216,

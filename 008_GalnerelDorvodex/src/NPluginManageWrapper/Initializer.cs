@@ -358,7 +358,7 @@ namespace NPluginManageWrapper
             // 重複 Dispose 防止フラグ
             private bool _disposed = false;
             internal ShareCheckMetadataReader.AssemblyMetaInfo? Info { get => _info; set => _info = value; }
-            internal string GetModuleString() => $"{Info?.AssemblyName}{AllText.AssemblyLoader_GetModuleString_1}{Info?.Version}{AllText.AssemblyLoader_GetModuleString_1}{this.ToString()}";
+            internal string GetModuleString() => $"{Info?.Name}{AllText.AssemblyLoader_GetModuleString_1}{Info?.Version}{AllText.AssemblyLoader_GetModuleString_1}{this.ToString()}";
 
             /// <summary>
             /// Runs once, before the first loader is used. It registers this assembly as shared, so
@@ -398,11 +398,11 @@ namespace NPluginManageWrapper
                 if (assemblyPath == null) return null;
                 var info = ShareCheckMetadataReader.GetAssemblyMetaInfo(assemblyPath);
                 // 共有アセンブリの場合
-                if (info?.IsShared == true)
+                if (info?.DorvodexSharedChecked == true)
                 {
                     // A shared assembly already loaded by any context is reused, so every plugin
                     // sees the same type identity.
-                    if (SharedAssemblies.TryGetValue(info.AssemblyName, out var at))
+                    if (SharedAssemblies.TryGetValue(info.Name, out var at))
                     {
                         ApiCoreLogger.Debug($"{AllText.AssemblyLoader_1}{at.GetName()} | {at.Location}{AllText.AssemblyLoader_LoadToContextPath_1}{assemblyPath}{AllText.Initializer_Release_3}{GetModuleString()}{AllText.Initializer_Release_4}");
                         return at;
@@ -410,20 +410,20 @@ namespace NPluginManageWrapper
                     // The first loader to need a shared assembly loads it into its own collectible
                     // context and registers it globally. It then depends on that context staying
                     // loaded.
-                    var sharedAsm = LoadFromAssemblyPath(info.MainModulePath!);
+                    var sharedAsm = LoadFromAssemblyPath(info.FilePath);
                     Initializer._sharedAssemblies[sharedAsm.GetName().Name] = sharedAsm;
                     ApiCoreLogger.Debug($"{AllText.AssemblyLoader_LoadToContextPath_2}{sharedAsm.GetName()}{AllText.AssemblyLoader_LoadToContextPath_1}{assemblyPath}{AllText.Initializer_Release_3}{GetModuleString()}{AllText.Initializer_Release_4}");
                     return sharedAsm;
                 }
 
                 // 共有でない場合、キャッシュや読み込みチェック
-                if (!string.IsNullOrEmpty(info?.AssemblyName) && _sharedAssemblies.TryGetValue(info.AssemblyName, out var asm))
+                if (!string.IsNullOrEmpty(info?.Name) && _sharedAssemblies.TryGetValue(info.Name, out var asm))
                 {
                     ApiCoreLogger.Debug($"{AllText.AssemblyLoader_2}{asm.GetName()}{AllText.AssemblyLoader_LoadToContextPath_1}{assemblyPath}{AllText.Initializer_Release_3}{GetModuleString()}{AllText.Initializer_Release_4}");
                     return asm;
                 }
                 // Loaded from memory, so the dependency file is not locked.
-                using var ms = new MemoryStream(File.ReadAllBytes(info!.MainModulePath!));
+                using var ms = new MemoryStream(File.ReadAllBytes(info!.FilePath));
 
                 var loadedAsm = LoadFromStream(ms);
                 _sharedAssemblies[loadedAsm.GetName().Name] = loadedAsm;

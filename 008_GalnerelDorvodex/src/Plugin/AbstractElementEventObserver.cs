@@ -165,31 +165,31 @@ private static global::System.Type[] swigMethodTypes9 = new global::System.Type[
       if (SwigDerivedClassHasMethod(f.aq.dmp(), swigMethodTypes0)) PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_AttachToSwigExplicitAbstractElementEventObserver(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle)); else PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_AttachTo(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle));
       // A native exception raised during the call is held as pending and rethrown here after the
       // call returns, so managed callers see it as an ordinary exception.
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual void DetachFrom(global::Galnerel.Dorvodex.Element.ElementHandle handle) {
       if (SwigDerivedClassHasMethod(f.aq.dmq(), swigMethodTypes1)) PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_DetachFromSwigExplicitAbstractElementEventObserver(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle)); else PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_DetachFrom(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle));
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual bool IsSameItem(global::Galnerel.Dorvodex.Element.IElement lhs, global::Galnerel.Dorvodex.Element.IElement rhs) {
       // The three IsSameItem overloads share one method name and are told apart only by the
       // parameter type arrays, so each check must use its own array.
       bool ret = SwigDerivedClassHasMethod(f.aq.dqh(), swigMethodTypes2) ? PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItemSwigExplicitAbstractElementEventObserver__SWIG_0(swigCPtr, lhs.GetInterfaceCPtr(), rhs.GetInterfaceCPtr()) : PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItem__SWIG_0(swigCPtr, lhs.GetInterfaceCPtr(), rhs.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     protected virtual bool IsSameItem(global::Galnerel.Dorvodex.Element.ElementHandle lhs, global::Galnerel.Dorvodex.Element.ElementHandle rhs) {
       bool ret = SwigDerivedClassHasMethod(f.aq.dqh(), swigMethodTypes3) ? PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItemSwigExplicitAbstractElementEventObserver__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(lhs), global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(rhs)) : PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItem__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(lhs), global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(rhs));
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     protected virtual bool IsSameItem(global::Galnerel.Dorvodex.Element.ElementHandle handle, global::Galnerel.Dorvodex.Element.IElement element) {
       bool ret = SwigDerivedClassHasMethod(f.aq.dqh(), swigMethodTypes4) ? PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItemSwigExplicitAbstractElementEventObserver__SWIG_2(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle), element.GetInterfaceCPtr()) : PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_IsSameItem__SWIG_2(swigCPtr, global::Galnerel.Dorvodex.Element.ElementHandle.getCPtr(handle), element.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -197,27 +197,27 @@ private static global::System.Type[] swigMethodTypes9 = new global::System.Type[
       // These callbacks have no explicit variant, so the base version always calls the ordinary
       // native entry point.
       PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_OnElementConstructed(swigCPtr, element.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual void OnElementDestructed(global::Galnerel.Dorvodex.Element.IElement element) {
       PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_OnElementDestructed(swigCPtr, element.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual void OnElementAssigned(global::Galnerel.Dorvodex.Element.IElement element) {
       PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_OnElementAssigned(swigCPtr, element.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual void OnElementUnassigned(global::Galnerel.Dorvodex.Element.IElement element) {
       PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_OnElementUnassigned(swigCPtr, element.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     protected virtual void OnElementReassigned(global::Galnerel.Dorvodex.Element.IElement from, global::Galnerel.Dorvodex.Element.IElement to) {
       PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractElementEventObserver_OnElementReassigned(swigCPtr, from.GetInterfaceCPtr(), to.GetInterfaceCPtr());
-      if (PluginModulePINVOKE.SWIGPendingException.axe()) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      if (PluginModulePINVOKE.SWIGPendingException.Pending) throw PluginModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {

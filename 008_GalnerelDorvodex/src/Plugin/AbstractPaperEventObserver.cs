@@ -83,12 +83,12 @@ class AbstractPaperEventObserver : global::System.IDisposable {
   /// SwigDirectorConnect passes it to the native side. The proxy owns that object and deletes it on
   /// Dispose or finalization.
   /// </summary>
-  public AbstractPaperEventObserver() : this(global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.new_Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver(), true) {
+  public AbstractPaperEventObserver() : this(global::PluginModulePINVOKE.new_Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver(), true) {
     SwigDirectorConnect();
   }
 
   public global::Galnerel.Dorvodex.Database.Paper GetOwnerPaperInEvent() {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_GetOwnerPaperInEvent(this.swigCPtr);
+    global::System.IntPtr cPtr = global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_GetOwnerPaperInEvent(this.swigCPtr);
     global::Galnerel.Dorvodex.Database.Paper ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Database.Paper(cPtr, false);
     // Callers get null both when the native side returns no paper and when GetAlexPtr yields zero.
     // In the second case the borrowed wrapper is disposed first.
@@ -106,71 +106,71 @@ class AbstractPaperEventObserver : global::System.IDisposable {
     // override, so an override calling base would recurse without end. The reflection scan runs on
     // every call.
     if (SwigDerivedClassHasMethod(global::f.aq.dmp(), swigMethodTypes0))
-      global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_AttachToSwigExplicitAbstractPaperEventObserver(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
+      global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_AttachToSwigExplicitAbstractPaperEventObserver(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
     else
-      global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_AttachTo(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
+      global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_AttachTo(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
 // The native wrapper records a native exception as pending instead of unwinding. This check must
 // come straight after the call so the exception is rethrown here as a managed one.
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void DetachFrom(global::Galnerel.Dorvodex.Database.Paper paper) {
     if (SwigDerivedClassHasMethod(global::f.aq.dmq(), swigMethodTypes1))
-      global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_DetachFromSwigExplicitAbstractPaperEventObserver(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
+      global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_DetachFromSwigExplicitAbstractPaperEventObserver(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
     else
-      global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_DetachFrom(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+      global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_DetachFrom(swigCPtr, global::Galnerel.Dorvodex.Database.Paper.getCPtr(paper));
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnPaperConstructed() {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperConstructed(swigCPtr);
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperConstructed(swigCPtr);
   }
 
   protected virtual void OnPaperDestructed() {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperDestructed(swigCPtr);
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperDestructed(swigCPtr);
   }
 
   protected virtual void OnPaperAssigned() {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperAssigned(swigCPtr);
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperAssigned(swigCPtr);
   }
 
   protected virtual void OnPaperUnassigned() {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperUnassigned(swigCPtr);
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnPaperUnassigned(swigCPtr);
   }
 
   protected virtual void OnElementAdded(global::Galnerel.Dorvodex.Element.IElement elm) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementAdded(swigCPtr, (elm == null) ? new HandleRef(null, global::System.IntPtr.Zero) : elm.GetInterfaceCPtr());
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementAdded(swigCPtr, (elm == null) ? new HandleRef(null, global::System.IntPtr.Zero) : elm.GetInterfaceCPtr());
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnElementReplaced(global::Galnerel.Dorvodex.Element.IElement from, global::Galnerel.Dorvodex.Element.IElement to) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementReplaced(swigCPtr, (from == null) ? new HandleRef(null, global::System.IntPtr.Zero) : from.GetInterfaceCPtr(), (to == null) ? new HandleRef(null, global::System.IntPtr.Zero) : to.GetInterfaceCPtr());
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementReplaced(swigCPtr, (from == null) ? new HandleRef(null, global::System.IntPtr.Zero) : from.GetInterfaceCPtr(), (to == null) ? new HandleRef(null, global::System.IntPtr.Zero) : to.GetInterfaceCPtr());
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnElementRemoved(global::Galnerel.Dorvodex.Element.IElement elm) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementRemoved(swigCPtr, (elm == null) ? new HandleRef(null, global::System.IntPtr.Zero) : elm.GetInterfaceCPtr());
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnElementRemoved(swigCPtr, (elm == null) ? new HandleRef(null, global::System.IntPtr.Zero) : elm.GetInterfaceCPtr());
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnGroupAdded(global::Galnerel.Dorvodex.Element.Group group, global::Galnerel.Dorvodex.Element.ElementList subelements) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupAdded(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group), global::Galnerel.Dorvodex.Element.ElementList.getCPtr(subelements));
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupAdded(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group), global::Galnerel.Dorvodex.Element.ElementList.getCPtr(subelements));
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnGroupReleased(global::Galnerel.Dorvodex.Element.Group group, global::Galnerel.Dorvodex.Element.ElementList subelements) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupReleased(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group), global::Galnerel.Dorvodex.Element.ElementList.getCPtr(subelements));
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupReleased(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group), global::Galnerel.Dorvodex.Element.ElementList.getCPtr(subelements));
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnGroupReplaced(global::Galnerel.Dorvodex.Element.Group from, global::Galnerel.Dorvodex.Element.Group to) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupReplaced(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(from), global::Galnerel.Dorvodex.Element.Group.getCPtr(to));
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupReplaced(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(from), global::Galnerel.Dorvodex.Element.Group.getCPtr(to));
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   protected virtual void OnGroupRemoved(global::Galnerel.Dorvodex.Element.Group group) {
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupRemoved(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group));
-if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Retrieve();
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_OnGroupRemoved(swigCPtr, global::Galnerel.Dorvodex.Element.Group.getCPtr(group));
+if (global::PluginModulePINVOKE.SWIGPendingException.Pending) throw global::PluginModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   // Make sure the delegates to be kept alive as long as the C++ proxy class AbstractPaperEventObserver exists, so that the C++ director wrapper AbstractPaperEventObserver has alive delegates to work with
@@ -203,7 +203,7 @@ if (global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.SWIGPendingException.Pe
       swigDelegate11 = new SwigDelegateAbstractPaperEventObserver_11(SwigDirectorMethodOnGroupReplaced);
     if (SwigDerivedClassHasMethod(global::f.aq.dny(), swigMethodTypes12))
       swigDelegate12 = new SwigDelegateAbstractPaperEventObserver_12(SwigDirectorMethodOnGroupRemoved);
-    global::Galnerel.Dorvodex.Plugin.PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12);
+    global::PluginModulePINVOKE.Galnerel_Dorvodex_Plugin_AbstractPaperEventObserver_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5, swigDelegate6, swigDelegate7, swigDelegate8, swigDelegate9, swigDelegate10, swigDelegate11, swigDelegate12);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, global::System.Type[] methodTypes) {

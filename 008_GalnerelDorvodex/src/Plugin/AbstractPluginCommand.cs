@@ -256,7 +256,7 @@ public abstract class AbstractPluginCommand : DonotImplementDirectlyAbstractPlug
     /// </summary>
     private string IconFilename => (GetType().GetCustomAttributes(typeof(MainFrameCommandAttribute), true).FirstOrDefault() as MainFrameCommandAttribute)!.IconFilename ?? string.Empty;
     private string IconFileFolderPath
-        => Path.Combine(ReferPlugin().ResourceDirectory, @"IconImages", @"GalnerelCadManager");
+        => System.IO.Path.Combine(ReferPlugin().ResourceDirectory, @"IconImages", @"GalnerelCadManager");
 
     private string GetIconFilePath(string overridePrefix)
     {
@@ -265,7 +265,7 @@ public abstract class AbstractPluginCommand : DonotImplementDirectlyAbstractPlug
             return string.Empty; // No path. Can not know the path.
         }
 
-        Func<string, string> combinePath = (filename) => Path.Combine(IconFileFolderPath, filename);
+        Func<string, string> combinePath = (filename) => System.IO.Path.Combine(IconFileFolderPath, filename);
 
         // A themed file, e.g. "dark_save.png", wins over the plain "save.png"; if neither exists
         // the result is empty.

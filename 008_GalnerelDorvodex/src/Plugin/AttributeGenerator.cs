@@ -7,7 +7,7 @@ namespace Galnerel.Dorvodex.Plugin
     /// Reveals the plugin UUID and name for an unknown assembly
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class PluginAttribute : Attribute
+    public class PluginAttribute : System.Attribute
     {
         public UniqueId PluginUuid;
         public string Name;
@@ -34,7 +34,7 @@ namespace Galnerel.Dorvodex.Plugin
     /// Reveals the command UUID and name for an unknown assembly
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class PluginCommandAttribute : Attribute
+    public class PluginCommandAttribute : System.Attribute
     {
         public UniqueId CommandUuid;
         public string Name;
@@ -59,7 +59,7 @@ namespace Galnerel.Dorvodex.Plugin
     /// Use after [Plugin] is assigned
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class PluginVisibilityAttribute : Attribute
+    public class PluginVisibilityAttribute : System.Attribute
     {
         /// <summary>
         /// Exporting stays allowed unless the attribute explicitly sets CanExport to false.
@@ -71,7 +71,7 @@ namespace Galnerel.Dorvodex.Plugin
     /// Use when creating new assembly to ensure platform manager assemblies are shared
     /// </summary>
     [AttributeUsage(AttributeTargets.Assembly)]
-    public class ShareAssemblyAttribute : Attribute
+    public class ShareAssemblyAttribute : System.Attribute
     {
 
     }

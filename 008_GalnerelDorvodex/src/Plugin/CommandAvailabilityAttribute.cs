@@ -3,7 +3,7 @@ using System;
 namespace Galnerel.Dorvodex.Plugin;
 
 [AttributeUsage(AttributeTargets.Class)]
-public class CommandAvailabilityAttribute : Attribute
+public class CommandAvailabilityAttribute : System.Attribute
 {
     /// <summary>
     /// When true, a failed view check reports the X-Y-only reason.

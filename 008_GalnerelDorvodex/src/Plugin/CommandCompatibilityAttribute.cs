@@ -3,7 +3,7 @@ using System;
 namespace Galnerel.Dorvodex.Plugin;
 
 [AttributeUsage(AttributeTargets.Class)]
-public class CommandCompatibilityAttribute : Attribute
+public class CommandCompatibilityAttribute : System.Attribute
 {
     public ApplicationTypes Applications => _app;
     private readonly ApplicationTypes _app;

@@ -3,7 +3,7 @@ using System;
 namespace Galnerel.Dorvodex.Plugin;
 
 [AttributeUsage(AttributeTargets.Class)]
-public class MainFrameCommandAttribute : Attribute
+public class MainFrameCommandAttribute : System.Attribute
 {
     public bool IsDefaultMenuCommand { get => _IsDefaultMenuCommand; set => _IsDefaultMenuCommand = value; }
     private Boolean _IsDefaultMenuCommand = false;

@@ -3,7 +3,7 @@ using System;
 namespace Galnerel.Dorvodex.Plugin;
 
 [AttributeUsage(AttributeTargets.Class)]
-public class MainFrameCommandPathOverrideAttribute : Attribute
+public class MainFrameCommandPathOverrideAttribute : System.Attribute
 {
     /// <summary>
     /// Its value replaces the registration path for the main frame, even when null.

@@ -6,4 +6,4 @@ namespace Galnerel.Dorvodex.Plugin;
 /// Only presence matters; it marks the plug-in's layout as separate.
 /// </summary>
 [AttributeUsage(AttributeTargets.Class)] // Only use with AbstractPlugin.
-public class MainFrameSingleLayoutAttribute : Attribute { }
+public class MainFrameSingleLayoutAttribute : System.Attribute { }

@@ -1,6 +1,3 @@
-using Galnerel.Dorvodex.LangUtil;
-using Galnerel.Dorvodex.Ltl.CMQConstraints2;
-using Galnerel.Dorvodex.PluginManageWrapper.ViewModels;
 
 namespace Galnerel.Dorvodex.PluginManageWrapper;
 

@@ -325,6 +325,8 @@ namespace Galnerel.Dorvodex.Utility
 	/// to the native side as PluginCommandAbortedException.
 	/// </summary>
 	class PluginCommandAbortedException : global::System.Exception {
+		public PluginCommandAbortedException() {
+		}
 		public PluginCommandAbortedException(string message) : base(message) {
 		}
 	}

@@ -99,7 +99,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         {
             // Native code cannot throw across the boundary; it records the error, which is
             // rethrown here.
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -107,7 +107,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
 
         public SheetProjector(CoordinateSystem coordinateSystem, Scale scale) : this(AttributeUtilityModulePINVOKE.new_Galnerel_Dorvodex_Attribute_Utility_SheetProjector__SWIG_2(CoordinateSystem.getCPtr(coordinateSystem), Scale.getCPtr(scale)), true)
         {
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -118,7 +118,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         /// </summary>
         public SheetProjector(CoordinateSystem coordinateSystem, Scale xscale, Scale yscale, Scale zscale) : this(AttributeUtilityModulePINVOKE.new_Galnerel_Dorvodex_Attribute_Utility_SheetProjector__SWIG_3(CoordinateSystem.getCPtr(coordinateSystem), Scale.getCPtr(xscale), Scale.getCPtr(yscale), Scale.getCPtr(zscale)), true)
         {
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -129,7 +129,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         /// </summary>
         public SheetProjector(SheetProjector v) : this(AttributeUtilityModulePINVOKE.new_Galnerel_Dorvodex_Attribute_Utility_SheetProjector__SWIG_4(SheetProjector.getCPtr(v)), true)
         {
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -138,7 +138,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public void SetDestination(Sheet v)
         {
             AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_SetDestination__SWIG_0(swigCPtr, Sheet.getCPtr(v));
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -147,7 +147,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public void SetDestination(CoordinateSystem coordinateSystem, Scale scale)
         {
             AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_SetDestination__SWIG_1(swigCPtr, CoordinateSystem.getCPtr(coordinateSystem), Scale.getCPtr(scale));
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -156,7 +156,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public void SetDestination(CoordinateSystem coordinateSystem, Scale xscale, Scale yscale, Scale zscale)
         {
             AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_SetDestination__SWIG_2(swigCPtr, CoordinateSystem.getCPtr(coordinateSystem), Scale.getCPtr(xscale), Scale.getCPtr(yscale), Scale.getCPtr(zscale));
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -167,7 +167,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
             // The result is wrapped with ownership, so disposing or finalizing it frees the native
             // result.
             Core.Math.Pos3 result = new Core.Math.Pos3(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_Project__SWIG_0(swigCPtr, Core.Math.Pos3.getCPtr(pos)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -177,7 +177,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos3List Project(Core.Math.Pos3List poses)
         {
             Core.Math.Pos3List result = new Core.Math.Pos3List(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_Project__SWIG_1(swigCPtr, Core.Math.Pos3List.getCPtr(poses)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -187,7 +187,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos2 Project(Core.Math.Pos2 pos)
         {
             Core.Math.Pos2 result = new Core.Math.Pos2(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_Project__SWIG_2(swigCPtr, Core.Math.Pos2.getCPtr(pos)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -197,7 +197,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos2List Project(Core.Math.Pos2List poses)
         {
             Core.Math.Pos2List result = new Core.Math.Pos2List(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_Project__SWIG_3(swigCPtr, Core.Math.Pos2List.getCPtr(poses)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -210,7 +210,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos3 InvertProject(Core.Math.Pos3 pos)
         {
             Core.Math.Pos3 result = new Core.Math.Pos3(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_InvertProject__SWIG_0(swigCPtr, Core.Math.Pos3.getCPtr(pos)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -220,7 +220,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos3List InvertProject(Core.Math.Pos3List poses)
         {
             Core.Math.Pos3List result = new Core.Math.Pos3List(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_InvertProject__SWIG_1(swigCPtr, Core.Math.Pos3List.getCPtr(poses)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -230,7 +230,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos2 InvertProject(Core.Math.Pos2 pos)
         {
             Core.Math.Pos2 result = new Core.Math.Pos2(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_InvertProject__SWIG_2(swigCPtr, Core.Math.Pos2.getCPtr(pos)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -240,7 +240,7 @@ namespace Galnerel.Dorvodex.Attribute.Utility
         public Core.Math.Pos2List InvertProject(Core.Math.Pos2List poses)
         {
             Core.Math.Pos2List result = new Core.Math.Pos2List(AttributeUtilityModulePINVOKE.Galnerel_Dorvodex_Attribute_Utility_SheetProjector_InvertProject__SWIG_3(swigCPtr, Core.Math.Pos2List.getCPtr(poses)), true);
-            if (AttributeUtilityModulePINVOKE.SWIGPendingException.ex())
+            if (AttributeUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw AttributeUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }

@@ -45,7 +45,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         /// </summary>
         public static void UpdateGroupChildren(Transaction transaction, Group group, Func<IElement, IElement> action, bool recursive = false)
         {
-            using RelayElementFunctor updater = new() { func=action };
+            using RelayElementFunctor updater = new() { Function=action };
             // Calls the private overload that takes an AbstractElementFunctor. The functor is
             // passed by native pointer, so it must stay alive until this call returns, which the
             // using declaration guarantees.
@@ -53,7 +53,7 @@ namespace Galnerel.Dorvodex.Database.Utility
             // Clears the callback so the functor holds no reference to the delegate once the
             // native walk has returned. This step is skipped if the native call throws, but the
             // using declaration still disposes the functor.
-            updater.func = null;
+            updater.Function = null;
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Galnerel.Dorvodex.Database.Utility
             // The native side cannot throw across the interop boundary, so it records a pending
             // exception instead. The exception must be checked and rethrown right after the call,
             // or the failure is lost and a later check would report it in the wrong place.
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -75,7 +75,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         public static void CopyElementsWithAttributeIncludeProtected(Transaction transaction, Paper dst, Paper src)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility_CopyElementsWithAttributeIncludeProtected__SWIG_0(Transaction.getCPtr(transaction), Paper.getCPtr(dst), Paper.getCPtr(src));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -84,7 +84,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         public static void CopyElementsWithAttribute(Transaction transaction, Paper dst, ElementList src)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility_CopyElementsWithAttribute__SWIG_1(Transaction.getCPtr(transaction), Paper.getCPtr(dst), ElementList.getCPtr(src));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -93,7 +93,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         public static void CopyElementsWithAttributeIncludeProtected(Transaction transaction, Paper dst, ElementList src)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility_CopyElementsWithAttributeIncludeProtected__SWIG_1(Transaction.getCPtr(transaction), Paper.getCPtr(dst), ElementList.getCPtr(src));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -106,7 +106,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         private static void _copyElementsWithAttribute(Transaction transaction, Paper dst, Paper src, ElementList copiedElements)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility__copyElementsWithAttribute__SWIG_0(Transaction.getCPtr(transaction), Paper.getCPtr(dst), Paper.getCPtr(src), ElementList.getCPtr(copiedElements));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -115,7 +115,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         private static void _copyElementsWithAttributeIncludeProtected(Transaction transaction, Paper dst, Paper src, ElementList copiedElements)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility__copyElementsWithAttributeIncludeProtected__SWIG_0(Transaction.getCPtr(transaction), Paper.getCPtr(dst), Paper.getCPtr(src), ElementList.getCPtr(copiedElements));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -124,7 +124,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         private static void _copyElementsWithAttribute(Transaction transaction, Paper dst, ElementList src, ElementList copiedElements)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility__copyElementsWithAttribute__SWIG_1(Transaction.getCPtr(transaction), Paper.getCPtr(dst), ElementList.getCPtr(src), ElementList.getCPtr(copiedElements));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -133,7 +133,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         private static void _copyElementsWithAttributeIncludeProtected(Transaction transaction, Paper dst, ElementList src, ElementList copiedElements)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility__copyElementsWithAttributeIncludeProtected__SWIG_1(Transaction.getCPtr(transaction), Paper.getCPtr(dst), ElementList.getCPtr(src), ElementList.getCPtr(copiedElements));
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
@@ -146,7 +146,7 @@ namespace Galnerel.Dorvodex.Database.Utility
         private static void UpdateGroupChildren(Transaction transaction, Group group, AbstractElementFunctor updater, bool recursive)
         {
             DatabaseUtilityModulePINVOKE.Galnerel_Dorvodex_Database_Utility_TransactionUtility_UpdateGroupChildren(Transaction.getCPtr(transaction), Group.getCPtr(group), AbstractElementFunctor.getCPtr(updater), recursive);
-            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.IsPending())
+            if (DatabaseUtilityModulePINVOKE.SWIGPendingException.Pending)
             {
                 throw DatabaseUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }

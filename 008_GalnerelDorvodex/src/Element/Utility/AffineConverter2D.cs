@@ -177,7 +177,7 @@ public class AffineConverter2D : global::System.IDisposable {
   /// <summary>
   /// e must not be null, because GetInterfaceCPtr is called on it before reaching native code.
   /// </summary>
-  public void Convert(Galnerel.Dorvodex.Element.Utility.IElement e) {
+  public void Convert(Galnerel.Dorvodex.Element.IElement e) {
     ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AffineConverter2D_Convert(swigCPtr, e.GetInterfaceCPtr());
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }

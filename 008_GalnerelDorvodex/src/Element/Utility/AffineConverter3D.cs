@@ -170,7 +170,7 @@ public class AffineConverter3D : global::System.IDisposable {
   /// e must not be null, because GetInterfaceCPtr is called on it before the native call. A native
   /// failure is rethrown as a managed exception.
   /// </summary>
-  public void Convert(Galnerel.Dorvodex.Element.Utility.IElement e) {
+  public void Convert(Galnerel.Dorvodex.Element.IElement e) {
     ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AffineConverter3D_Convert(swigCPtr, e.GetInterfaceCPtr());
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
@@ -178,7 +178,7 @@ public class AffineConverter3D : global::System.IDisposable {
   /// <summary>
   /// Same non-null requirement for e as Convert. The answer comes from native code.
   /// </summary>
-  public bool CanConvert(Galnerel.Dorvodex.Element.Utility.IElement e) {
+  public bool CanConvert(Galnerel.Dorvodex.Element.IElement e) {
     bool ret = ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AffineConverter3D_CanConvert(swigCPtr, e.GetInterfaceCPtr());
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -26,7 +26,7 @@ public class ElementSearchOption : IDisposable {
   internal static HandleRef swigRelease(ElementSearchOption obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new ApplicationException(Locale.GetString("OWNERSHIP_RELEASE_ERROR1"));
+        throw new ApplicationException(ExceptionMessages.ReleaseNotOwned());
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();

@@ -22,7 +22,7 @@ internal class ElementTypeInfoExchanger : IDisposable {
   internal static HandleRef swigRelease(ElementTypeInfoExchanger obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new ApplicationException(Locale.GetString("OWNERSHIP_RELEASE_ERROR1"));
+        throw new ApplicationException(ExceptionMessages.ReleaseNotOwned());
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();

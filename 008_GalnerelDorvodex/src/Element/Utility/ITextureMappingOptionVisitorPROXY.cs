@@ -91,27 +91,27 @@ namespace Galnerel.Dorvodex.Element.Utility
         public virtual void Visit(ITextureMappingOption v) {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ITextureMappingOptionVisitorPROXY_Visit__SWIG_0 ( swigCPtr , v.GetInterfaceCPtr() );
             // A native failure is recorded during the call and rethrown here once it returns.
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void Visit(TexturePlanarProjectionMappingOption v) {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ITextureMappingOptionVisitorPROXY_Visit__SWIG_1 ( swigCPtr , TexturePlanarProjectionMappingOption.getCPtr ( v ) );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void Visit(TexturePlanocylindricalProjectionMappingOption v) {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ITextureMappingOptionVisitorPROXY_Visit__SWIG_2 ( swigCPtr , TexturePlanocylindricalProjectionMappingOption.getCPtr ( v ) );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void Visit(TextureVertexMappingOption v) {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ITextureMappingOptionVisitorPROXY_Visit__SWIG_3 ( swigCPtr , TextureVertexMappingOption.getCPtr ( v ) );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void Visit(NonTextureMappingOption v) {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ITextureMappingOptionVisitorPROXY_Visit__SWIG_4 ( swigCPtr , NonTextureMappingOption.getCPtr ( v ) );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
     }
 }

@@ -82,7 +82,7 @@ namespace Galnerel.Dorvodex.Element.Utility
         /// </summary>
         public LineTypeOption(Galnerel.Dorvodex.Attribute.LineTypeHandle v) : this ( ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_LineTypeOption__SWIG_1 ( Galnerel.Dorvodex.Attribute.LineTypeHandle.getCPtr ( v ) ) , true )
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>

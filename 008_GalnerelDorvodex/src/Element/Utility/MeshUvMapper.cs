@@ -80,7 +80,7 @@ namespace Galnerel.Dorvodex.Element.Utility
         public void Apply(ITextureMappingOption option, Galnerel.Dorvodex.Geometry.TriangleMesh mesh)
         {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_MeshUvMapper_Apply ( swigCPtr , option.GetInterfaceCPtr() , Galnerel.Dorvodex.Geometry.TriangleMesh.getCPtr ( mesh ) );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>

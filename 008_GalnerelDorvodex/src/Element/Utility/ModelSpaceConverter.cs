@@ -82,7 +82,7 @@ namespace Galnerel.Dorvodex.Element.Utility
         /// </summary>
         public ModelSpaceConverter(Galnerel.Dorvodex.Attribute.SheetHandle v) : this ( ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter__SWIG_1 ( Galnerel.Dorvodex.Attribute.SheetHandle.getCPtr ( v ) ) , true )
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Galnerel.Dorvodex.Element.Utility
         /// </summary>
         public ModelSpaceConverter(ModelSpaceConverter v) : this ( ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter__SWIG_2 ( ModelSpaceConverter.getCPtr ( v ) ) , true )
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -101,13 +101,13 @@ namespace Galnerel.Dorvodex.Element.Utility
         public void ChangeToModelSpace(IElement e)
         {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_ChangeToModelSpace ( swigCPtr , e.GetInterfaceCPtr() );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void ChangeFromModelSpace(IElement e)
         {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_ChangeFromModelSpace ( swigCPtr , e.GetInterfaceCPtr() );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -132,14 +132,14 @@ namespace Galnerel.Dorvodex.Element.Utility
         public Galnerel.Dorvodex.Core.Math.Pos3 ToModelSpace(Galnerel.Dorvodex.Core.Math.Pos3 v)
         {
             Galnerel.Dorvodex.Core.Math.Pos3 ret = new Galnerel.Dorvodex.Core.Math.Pos3 ( ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_ToModelSpace__SWIG_0 ( swigCPtr , Galnerel.Dorvodex.Core.Math.Pos3.getCPtr ( v ) ) , true );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public Galnerel.Dorvodex.Core.Math.Pos3 FromModelSpace(Galnerel.Dorvodex.Core.Math.Pos3 v)
         {
             Galnerel.Dorvodex.Core.Math.Pos3 ret = new Galnerel.Dorvodex.Core.Math.Pos3 ( ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_FromModelSpace__SWIG_0 ( swigCPtr , Galnerel.Dorvodex.Core.Math.Pos3.getCPtr ( v ) ) , true );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -150,14 +150,14 @@ namespace Galnerel.Dorvodex.Element.Utility
         public Galnerel.Dorvodex.Core.Math.Vec3 ToModelSpace(Galnerel.Dorvodex.Core.Math.Vec3 v)
         {
             Galnerel.Dorvodex.Core.Math.Vec3 ret = new Galnerel.Dorvodex.Core.Math.Vec3 ( ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_ToModelSpace__SWIG_1 ( swigCPtr , Galnerel.Dorvodex.Core.Math.Vec3.getCPtr ( v ) ) , true );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public Galnerel.Dorvodex.Core.Math.Vec3 FromModelSpace(Galnerel.Dorvodex.Core.Math.Vec3 v)
         {
             Galnerel.Dorvodex.Core.Math.Vec3 ret = new Galnerel.Dorvodex.Core.Math.Vec3 ( ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ModelSpaceConverter_FromModelSpace__SWIG_1 ( swigCPtr , Galnerel.Dorvodex.Core.Math.Vec3.getCPtr ( v ) ) , true );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -75,7 +75,7 @@ namespace Galnerel.Dorvodex.Element.Utility
         public virtual void Accept(ITextureMappingOptionVisitor v)
         {
             ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_NonTextureMappingOption_Accept ( swigCPtr , v.GetInterfaceCPtr() );
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -97,12 +97,12 @@ namespace Galnerel.Dorvodex.Element.Utility
             set
             {
                 ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_NonTextureMappingOption_TextureFilePath_set ( swigCPtr , value );
-                if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+                if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             }
             get
             {
-                string str = Galnerel.Dorvodex.Element.Utility.ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_NonTextureMappingOption_TextureFilePath_get ( swigCPtr );
-                if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+                string str = ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_NonTextureMappingOption_TextureFilePath_get ( swigCPtr );
+                if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
                 return str;
             }
         }

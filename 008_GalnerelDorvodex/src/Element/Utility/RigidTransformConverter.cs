@@ -97,7 +97,7 @@ public class RigidTransformConverter : System.IDisposable
     {
         // When ago() reports true, the exception held by SWIGPendingException is thrown instead of
         // finishing construction.
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ public class RigidTransformConverter : System.IDisposable
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_Translate__SWIG_1(swigCPtr, Vec3.getCPtr(v)), false);
         // Overloads that pass wrapper arguments check for a pending native error after the call.
         // By then the result wrapper already exists.
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
@@ -141,21 +141,21 @@ public class RigidTransformConverter : System.IDisposable
     public RigidTransformConverter RotateX(Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateX__SWIG_1(swigCPtr, Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateX(Pos3 basePoint, double rad)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateX__SWIG_2(swigCPtr, Pos3.getCPtr(basePoint), rad), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateX(Pos3 basePoint, Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateX__SWIG_3(swigCPtr, Pos3.getCPtr(basePoint), Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
@@ -167,21 +167,21 @@ public class RigidTransformConverter : System.IDisposable
     public RigidTransformConverter RotateY(Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateY__SWIG_1(swigCPtr, Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateY(Pos3 basePoint, double rad)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateY__SWIG_2(swigCPtr, Pos3.getCPtr(basePoint), rad), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateY(Pos3 basePoint, Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateY__SWIG_3(swigCPtr, Pos3.getCPtr(basePoint), Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
@@ -193,42 +193,42 @@ public class RigidTransformConverter : System.IDisposable
     public RigidTransformConverter RotateZ(Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateZ__SWIG_1(swigCPtr, Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateZ(Pos3 basePoint, double rad)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateZ__SWIG_2(swigCPtr, Pos3.getCPtr(basePoint), rad), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter RotateZ(Pos3 basePoint, Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_RotateZ__SWIG_3(swigCPtr, Pos3.getCPtr(basePoint), Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter Rotate(Pos3 basePoint, Vec3 axis, double rad)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_Rotate__SWIG_0(swigCPtr, Pos3.getCPtr(basePoint), Vec3.getCPtr(axis), rad), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter Rotate(Pos3 basePoint, Vec3 axis, Angle angle)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_Rotate__SWIG_1(swigCPtr, Pos3.getCPtr(basePoint), Vec3.getCPtr(axis), Angle.getCPtr(angle)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
     public RigidTransformConverter ApplyMatrix(Mat44 matrix)
     {
         RigidTransformConverter ret = new RigidTransformConverter(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_ApplyMatrix(swigCPtr, Mat44.getCPtr(matrix)), false);
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
 
@@ -254,6 +254,6 @@ public class RigidTransformConverter : System.IDisposable
     public void Convert(IElement e)
     {
         ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_RigidTransformConverter_Convert(swigCPtr, e.GetInterfaceCPtr());
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
     }
 }

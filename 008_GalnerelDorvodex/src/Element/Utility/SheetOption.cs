@@ -61,7 +61,7 @@ public class SheetOption : System.IDisposable {
     /// has been built.
     /// </summary>
     public SheetOption(Galnerel.Dorvodex.Attribute.SheetHandle v) : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_SheetOption__SWIG_1(Galnerel.Dorvodex.Attribute.SheetHandle.getCPtr(v)), true) {
-        if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+        if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public Galnerel.Dorvodex.Attribute.SheetHandle Handle {

@@ -60,7 +60,7 @@ public class SxfAttributeAnalyzer : System.IDisposable {
             // disposing it. If a native error is pending, the exception is thrown and the wrapper
             // just built is left to its finalizer.
             Galnerel.Dorvodex.Attribute.SxfAttributes ret = new Galnerel.Dorvodex.Attribute.SxfAttributes(ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_SxfAttributeAnalyzer_GetAttributes(swigCPtr, element.GetInterfaceCPtr()), true);
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 

@@ -71,12 +71,12 @@ public class TerminateShapeOption : System.IDisposable
         /// </summary>
         public TerminateShapeOption(ArrowHandle v) : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_TerminateShapeOption__SWIG_1(Galnerel.Dorvodex.Element.Utility.ArrowHandle.getCPtr(v)), true)
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public TerminateShapeOption(ArrowHandle v, double mag) : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_TerminateShapeOption__SWIG_2(Galnerel.Dorvodex.Element.Utility.ArrowHandle.getCPtr(v), mag), true)
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ public class TerminateShapeOption : System.IDisposable
         /// </summary>
         public TerminateShapeOption(TerminateShapeOption v) : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_TerminateShapeOption__SWIG_3(getCPtr(v)), true)
         {
-            if (ElementUtilityModulePINVOKE.SWIGPendingException.ago()) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
+            if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public ArrowHandle ArrowHandle

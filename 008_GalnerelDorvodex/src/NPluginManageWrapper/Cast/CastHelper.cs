@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using System.Reflection;
-using NPluginManagerWrapper;
 using NPluginManageWrapper.Cast;
 namespace NPluginManageWrapper.Cast 
 {

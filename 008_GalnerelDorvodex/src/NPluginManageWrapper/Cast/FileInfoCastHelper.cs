@@ -1,6 +1,5 @@
 using System.Reflection;
 using Galnerel.Dorvodex.Core;
-using NPluginManagerWrapper;
 namespace NPluginManageWrapper.Cast 
 {
 /// <summary>

@@ -2,7 +2,6 @@ namespace Galnerel.Dorvodex.Sketch.Utility {
 
 using System;
 using System.Runtime.InteropServices;
-using NPluginManageWrapper.Demangle;
 using NPluginManageWrapper.Cast;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
-using NPluginManageWrapper.Demangle;
 using NPluginManageWrapper.Cast;
 
 /// <summary>

@@ -67,7 +67,7 @@ public class ArcCreator : IDisposable {
   /// </summary>
   public Element.Arc CreateOnModelSpace(ArcCreatorInput input) {
     Element.Arc ret = new Element.Arc(ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreator_CreateOnModelSpace(swigCPtr, ArcCreatorInput.getCPtr(input)), true);
-    if (ElementUtilityArcModulePINVOKE.SWIGPendingException.kr())
+    if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -78,7 +78,7 @@ public class ArcCreator : IDisposable {
   /// </summary>
   public Element.Arc CreateOnPaper(ArcCreatorInput input) {
     Element.Arc ret = new Element.Arc(ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreator_CreateOnPaper(swigCPtr, ArcCreatorInput.getCPtr(input)), true);
-    if (ElementUtilityArcModulePINVOKE.SWIGPendingException.kr())
+    if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -64,7 +64,7 @@ public class BalloonCreator : IDisposable {
   public Galnerel.Dorvodex.Element.Balloon CreateOnModelSpace(BalloonCreatorInput input) {
     Galnerel.Dorvodex.Element.Balloon ret = new Galnerel.Dorvodex.Element.Balloon(ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreator_CreateOnModelSpace(swigCPtr, BalloonCreatorInput.getCPtr(input)), true);
     // Native errors surface here as .NET exceptions after the call returns.
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -74,7 +74,7 @@ public class BalloonCreator : IDisposable {
   /// </summary>
   public Galnerel.Dorvodex.Element.Balloon CreateOnPaper(BalloonCreatorInput input) {
     Galnerel.Dorvodex.Element.Balloon ret = new Galnerel.Dorvodex.Element.Balloon(ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreator_CreateOnPaper(swigCPtr, BalloonCreatorInput.getCPtr(input)), true);
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,7 +94,7 @@ public class BalloonCreatorInput : IDisposable {
   /// </summary>
   public BalloonCreatorInput(Database.Database db, Plugin.PluginCommandContext context) : this(ElementUtilityBalloonModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput__SWIG_1(Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context)), true) {
     // Any native error is thrown here, after the native call has returned.
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -102,7 +102,7 @@ public class BalloonCreatorInput : IDisposable {
   /// Builds a separate owned input from src. A null src is passed to native code as a zero pointer.
   /// </summary>
   public BalloonCreatorInput(BalloonCreatorInput src) : this(ElementUtilityBalloonModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput__SWIG_2(BalloonCreatorInput.getCPtr(src)), true) {
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -112,49 +112,49 @@ public class BalloonCreatorInput : IDisposable {
   /// </summary>
   public void SetByLayerColorOption(Database.Database db) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetByLayerColorOption(swigCPtr, Database.Database.getCPtr(db));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveColorOption(Database.Database db, Plugin.PluginCommandContext context) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetActiveColorOption(swigCPtr, Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Database.Database db, Plugin.PluginCommandContext context) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetActiveLayerOption(swigCPtr, Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Database.Database db, Plugin.PluginCommandContext context) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetActiveSheetOption(swigCPtr, Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineTypeOption(Database.Database db) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetByLayerLineTypeOption(swigCPtr, Database.Database.getCPtr(db));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineTypeOption(Database.Database db, Plugin.PluginCommandContext context) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetActiveLineTypeOption(swigCPtr, Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineWidthOption(Database.Database db) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetByLayerLineWidthOption(swigCPtr, Database.Database.getCPtr(db));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineWidthOption(Database.Database db, Plugin.PluginCommandContext context) {
     ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_SetActiveLineWidthOption(swigCPtr, Database.Database.getCPtr(db), Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -164,21 +164,21 @@ public class BalloonCreatorInput : IDisposable {
   /// </summary>
   public static BalloonCreatorInput ParseOnSheet(Element.Balloon v) {
     BalloonCreatorInput ret = new BalloonCreatorInput(ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_ParseOnSheet(Element.Balloon.getCPtr(v)), true);
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static BalloonCreatorInput ParseOnModelSpace(Element.Balloon v) {
     BalloonCreatorInput ret = new BalloonCreatorInput(ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_ParseOnModelSpace(Element.Balloon.getCPtr(v)), true);
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static BalloonCreatorInput ParseOnPaper(Element.Balloon v) {
     BalloonCreatorInput ret = new BalloonCreatorInput(ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_ParseOnPaper(Element.Balloon.getCPtr(v)), true);
-    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+    if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -190,12 +190,12 @@ public class BalloonCreatorInput : IDisposable {
   public string TextString {
     set {
       ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_TextString_set(swigCPtr, value);
-      if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+      if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
         throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       string ret = ElementUtilityBalloonModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Balloon_BalloonCreatorInput_TextString_get(swigCPtr);
-      if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.ls())
+      if (ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Pending)
         throw ElementUtilityBalloonModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

@@ -79,7 +79,7 @@ public class CircleCreatorInput : IDisposable {
 
   public CircleCreatorInput(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(ElementUtilityCircleModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput__SWIG_1(Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
     // Native errors are stored during the call and rethrown here once it returns.
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -87,7 +87,7 @@ public class CircleCreatorInput : IDisposable {
   /// Creates a separate native object from src. Each wrapper owns and deletes its own.
   /// </summary>
   public CircleCreatorInput(CircleCreatorInput src) : this(ElementUtilityCircleModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput__SWIG_2(CircleCreatorInput.getCPtr(src)), true) {
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -101,7 +101,7 @@ public class CircleCreatorInput : IDisposable {
 
   public void SetGeometry3D(Galnerel.Dorvodex.Geometry.Circle3D circle) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetGeometry3D(swigCPtr, Galnerel.Dorvodex.Geometry.Circle3D.getCPtr(circle));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -112,7 +112,7 @@ public class CircleCreatorInput : IDisposable {
   [System.ObsoleteAttribute("このメソッドは廃止予定です。代わりにsetGeometry3Dを利用してください。", false, DiagnosticId = "VCORE_DEPRECATED")]
   public void SetAsSketchGeometry(Galnerel.Dorvodex.Geometry.Circle2D sketch) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetAsSketchGeometry(swigCPtr, Galnerel.Dorvodex.Geometry.Circle2D.getCPtr(sketch));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -121,49 +121,49 @@ public class CircleCreatorInput : IDisposable {
   /// </summary>
   public void SetByLayerColorOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetByLayerColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetActiveColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetByLayerLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetActiveLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetByLayerLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetActiveLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -173,21 +173,21 @@ public class CircleCreatorInput : IDisposable {
   /// </summary>
   public static CircleCreatorInput ParseOnSheet(Galnerel.Dorvodex.Element.Circle v) {
     CircleCreatorInput ret = new CircleCreatorInput(ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_ParseOnSheet(Galnerel.Dorvodex.Element.Circle.getCPtr(v)), true);
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CircleCreatorInput ParseOnModelSpace(Galnerel.Dorvodex.Element.Circle v) {
     CircleCreatorInput ret = new CircleCreatorInput(ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_ParseOnModelSpace(Galnerel.Dorvodex.Element.Circle.getCPtr(v)), true);
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CircleCreatorInput ParseOnPaper(Galnerel.Dorvodex.Element.Circle v) {
     CircleCreatorInput ret = new CircleCreatorInput(ElementUtilityCircleModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Circle_CircleCreatorInput_ParseOnPaper(Galnerel.Dorvodex.Element.Circle.getCPtr(v)), true);
-    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending())
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending)
       throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

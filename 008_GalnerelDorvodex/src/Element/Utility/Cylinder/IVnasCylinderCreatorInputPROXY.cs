@@ -77,15 +77,15 @@ internal class IVnasCylinderCreatorInputPROXY : global::Galnerel.Dorvodex.Elemen
   /// Overloads are chosen by the argument's static type. Each maps to its own native entry point,
   /// so a planar and a planocylindrical option reach different native setters.
   /// </summary>
-  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanarProjectionMappingOption v) {
-    ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_IVnasCylinderCreatorInputPROXY_SetTextureMappingOption__SWIG_0(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanarProjectionMappingOption.getCPtr(v));
+  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.TexturePlanarProjectionMappingOption v) {
+    ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_IVnasCylinderCreatorInputPROXY_SetTextureMappingOption__SWIG_0(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.TexturePlanarProjectionMappingOption.getCPtr(v));
 // The pending-exception check must come right after the native call. Otherwise the error stays
 // queued and surfaces on some unrelated later call.
 if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanocylindricalProjectionMappingOption v) {
-    ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_IVnasCylinderCreatorInputPROXY_SetTextureMappingOption__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
+  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.TexturePlanocylindricalProjectionMappingOption v) {
+    ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_IVnasCylinderCreatorInputPROXY_SetTextureMappingOption__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
 if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -191,7 +191,7 @@ if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw Elem
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Core.Element.IElement CenterlineElement {
+  public global::Galnerel.Dorvodex.Element.IElement CenterlineElement {
     get {
       // This property has no setter; the centreline element can only be read here.
       global::System.IntPtr cPtr = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_IVnasCylinderCreatorInputPROXY_CenterlineElement_get(swigCPtr);

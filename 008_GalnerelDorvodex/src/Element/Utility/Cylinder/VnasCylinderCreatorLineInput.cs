@@ -74,7 +74,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public VnasCylinderCreatorLineInput(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput__SWIG_1(global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
     // Native code records failures as a pending exception instead of unwinding through managed
     // frames. Each call checks for one and rethrows it here.
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -82,12 +82,12 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   /// wrapper.
   /// </summary>
   public VnasCylinderCreatorLineInput(VnasCylinderCreatorLineInput src) : this(ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput__SWIG_2(VnasCylinderCreatorLineInput.getCPtr(src)), true) {
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetCenterlineElement(global::Galnerel.Dorvodex.Element.Line e) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetCenterlineElement(swigCPtr, global::Galnerel.Dorvodex.Element.Line.getCPtr(e));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -96,17 +96,17 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   /// </summary>
   public virtual void SetTextureMappingOption(TexturePlanarProjectionMappingOption v) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetTextureMappingOption__SWIG_0(swigCPtr, TexturePlanarProjectionMappingOption.getCPtr(v));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetTextureMappingOption(TexturePlanocylindricalProjectionMappingOption v) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetTextureMappingOption__SWIG_1(swigCPtr, TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void RemoveTextureMappingOption() {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_RemoveTextureMappingOption(swigCPtr);
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -115,58 +115,58 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   /// </summary>
   public virtual void SetByLayerFillColorOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetByLayerFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFillColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameColorOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetByLayerFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetByLayerFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetByLayerFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SetActiveFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Accept(IVnasCylinderCreatorInputVisitor v) {
     // v must not be null; its interface pointer is fetched before the native call.
     ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_Accept(swigCPtr, v.GetInterfaceCPtr());
-    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static VnasCylinderCreatorLineInput TryDownCastFrom(IVnasCylinderCreatorInput obj, bool memOwn) {
@@ -180,12 +180,12 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public bool IsHollow {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_IsHollow_set(swigCPtr, value);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       bool ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_IsHollow_get(swigCPtr);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -193,12 +193,12 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public double WallThickness {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_WallThickness_set(swigCPtr, value);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       double ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_WallThickness_get(swigCPtr);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -207,17 +207,17 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   /// The centerline is returned through the cast helper as IElement, with ownership true, rather
   /// than as the Line passed to SetCenterlineElement.
   /// </summary>
-  public IElement CenterlineElement { get { global::System.IntPtr ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_CenterlineElement_get(swigCPtr); if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve(); return global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(ret, true);} }
+  public IElement CenterlineElement { get { global::System.IntPtr ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_CenterlineElement_get(swigCPtr); if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve(); return global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(ret, true);} }
 
   public int Transparency {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_Transparency_set(swigCPtr, value);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       int ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_Transparency_get(swigCPtr);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -225,7 +225,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public ColorOption FillColorOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FillColorOption_set(swigCPtr, ColorOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
@@ -235,7 +235,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
       // The pending native exception is checked only after the wrapper is built. A native failure
       // still throws here, and the caller never receives that wrapper.
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -243,13 +243,13 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public ColorOption FrameColorOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameColorOption_set(swigCPtr, ColorOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       global::System.IntPtr cPtr = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameColorOption_get(swigCPtr);
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -257,13 +257,13 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public LineTypeOption FrameLineTypeOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameLineTypeOption_set(swigCPtr, LineTypeOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       global::System.IntPtr cPtr = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameLineTypeOption_get(swigCPtr);
       LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -271,13 +271,13 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public LineWidthOption FrameLineWidthOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameLineWidthOption_set(swigCPtr, LineWidthOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       global::System.IntPtr cPtr = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_FrameLineWidthOption_get(swigCPtr);
       LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -285,7 +285,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public LayerOption LayerOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_LayerOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
@@ -293,7 +293,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
       // The layer and sheet wrappers are fully qualified because the property names match their
       // type names inside this class.
       global::Galnerel.Dorvodex.Element.Utility.LayerOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LayerOption(cPtr, false);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -303,12 +303,12 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
       // value must not be null, because its interface pointer is read directly. To clear the
       // profile, use the native API, not null.
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_Profile_set(swigCPtr, value.GetInterfaceCPtr());
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       global::System.IntPtr ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_Profile_get(swigCPtr);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       // The raw pointer goes to the cast helper with ownership true, which returns the matching
       // proxy for the profile shape.
       return global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIVnasCylinderCreatorProfileShapeInputPROXY(ret, true);
@@ -318,13 +318,13 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   public SheetOption SheetOption {
     set {
       ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SheetOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     
     get {
       global::System.IntPtr cPtr = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_SheetOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.SheetOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.SheetOption(cPtr, false);
-      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -333,7 +333,7 @@ public class VnasCylinderCreatorLineInput : IVnasCylinderCreatorInput, IVnasCyli
   /// This property has no setter. The mapping is changed through the SetTextureMappingOption
   /// overloads and cleared with RemoveTextureMappingOption.
   /// </summary>
-  public ITextureMappingOption TextureMappingOption { get { global::System.IntPtr ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_TextureMappingOption_get(swigCPtr); if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.oy()) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve(); return global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsITextureMappingOptionPROXY(ret, true);} }
+  public ITextureMappingOption TextureMappingOption { get { global::System.IntPtr ret = ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorLineInput_TextureMappingOption_get(swigCPtr); if (ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve(); return global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsITextureMappingOptionPROXY(ret, true);} }
 
 }
 

@@ -59,7 +59,7 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
           // The flag is cleared before the delete, so a repeated Dispose or a later finalizer
           // never deletes twice.
           swigCMemOwn = false;
-          global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput(swigCPtr);
+          global::ElementUtilityCylinderModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput(swigCPtr);
         }
         // The handle is zeroed even for non-owning wrappers, so this wrapper stops pointing at
         // memory it never controlled.
@@ -75,28 +75,28 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// </summary>
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   global::System.Runtime.InteropServices.HandleRef global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInput.GetInterfaceCPtr() {
-    return new global::System.Runtime.InteropServices.HandleRef(this, global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IVnasCylinderCreatorInput_GetInterfaceCPtr(swigCPtr.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IVnasCylinderCreatorInput_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /// <summary>
   /// This wrapper owns the new native object and deletes it on Dispose or finalization.
   /// </summary>
-  public VnasCylinderCreatorPolylineInput() : this(global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_0(), true) {
+  public VnasCylinderCreatorPolylineInput() : this(global::ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Builds the input from the given database and plugin command context. Errors raised natively
   /// are stored and rethrown on the next line, after the call returns.
   /// </summary>
-  public VnasCylinderCreatorPolylineInput(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_1(global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+  public VnasCylinderCreatorPolylineInput(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(global::ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_1(global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Copies through native code. A null src reaches native code as a null pointer.
   /// </summary>
-  public VnasCylinderCreatorPolylineInput(VnasCylinderCreatorPolylineInput src) : this(global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_2(VnasCylinderCreatorPolylineInput.getCPtr(src)), true) {
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+  public VnasCylinderCreatorPolylineInput(VnasCylinderCreatorPolylineInput src) : this(global::ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput__SWIG_2(VnasCylinderCreatorPolylineInput.getCPtr(src)), true) {
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -104,30 +104,30 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// as IElement, not VnasPolyline.
   /// </summary>
   public void SetCenterlineElement(Galnerel.Dorvodex.Element.VnasPolyline e) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetCenterlineElement(swigCPtr, Galnerel.Dorvodex.Element.VnasPolyline.getCPtr(e));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetCenterlineElement(swigCPtr, Galnerel.Dorvodex.Element.VnasPolyline.getCPtr(e));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// This overload and the next call separate native entry points, one per projection kind. The
   /// argument's type picks the mapping.
   /// </summary>
-  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanarProjectionMappingOption v) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetTextureMappingOption__SWIG_0(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanarProjectionMappingOption.getCPtr(v));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.TexturePlanarProjectionMappingOption v) {
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetTextureMappingOption__SWIG_0(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.TexturePlanarProjectionMappingOption.getCPtr(v));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanocylindricalProjectionMappingOption v) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetTextureMappingOption__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+  public virtual void SetTextureMappingOption(global::Galnerel.Dorvodex.Element.Utility.TexturePlanocylindricalProjectionMappingOption v) {
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetTextureMappingOption__SWIG_1(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Clears whatever mapping either SetTextureMappingOption overload stored.
   /// </summary>
   public virtual void RemoveTextureMappingOption() {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_RemoveTextureMappingOption(swigCPtr);
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_RemoveTextureMappingOption(swigCPtr);
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -135,61 +135,61 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// command context.
   /// </summary>
   public virtual void SetByLayerFillColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFillColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetByLayerFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetByLayerFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetActiveFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SetActiveFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// v must not be null, since its interface pointer is read before the native call.
   /// </summary>
   public virtual void Accept(global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInputVisitor v) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Accept(swigCPtr, v.GetInterfaceCPtr());
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Accept(swigCPtr, v.GetInterfaceCPtr());
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -197,7 +197,7 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// when it does not. obj must not be null.
   /// </summary>
   public static VnasCylinderCreatorPolylineInput TryDownCastFrom(global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInput obj, bool memOwn) {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModule._IVnasCylinderCreatorInputCastToVnasCylinderCreatorPolylineInputInternal(obj.GetInterfaceCPtr().Handle);
+    global::System.IntPtr cPtr = ElementUtilityCylinderModule._IVnasCylinderCreatorInputCastToVnasCylinderCreatorPolylineInputInternal(obj.GetInterfaceCPtr().Handle);
     // The result is built with ownership true whatever memOwn says, so disposing it deletes the
     // native object it points at.
     return (cPtr == global::System.IntPtr.Zero) ? null : new VnasCylinderCreatorPolylineInput(cPtr, true)  ;
@@ -205,24 +205,24 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
 
   public bool IsHollow {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IsHollow_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IsHollow_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      bool ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IsHollow_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      bool ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_IsHollow_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public double WallThickness {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_WallThickness_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_WallThickness_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_WallThickness_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      double ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_WallThickness_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -232,20 +232,20 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// </summary>
   public global::Galnerel.Dorvodex.Element.IElement CenterlineElement {
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CenterlineElement_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CenterlineElement_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(cPtr, true);
     } 
   }
 
   public int Transparency {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Transparency_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Transparency_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      int ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Transparency_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      int ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Transparency_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -254,75 +254,75 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   /// The setter passes only the wrapped pointer. A null value reaches native code as a null
   /// pointer.
   /// </summary>
-  public global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption FillColorOption {
+  public global::Galnerel.Dorvodex.Element.Utility.ColorOption FillColorOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FillColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FillColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FillColorOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FillColorOption_get(swigCPtr);
       // Built with ownership false, so disposing the returned ColorOption frees nothing. Keep this
       // input alive while using it. The wrapper is built before the pending-exception check, so it
       // is simply dropped if that check throws.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::Galnerel.Dorvodex.Element.Utility.ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption FrameColorOption {
+  public global::Galnerel.Dorvodex.Element.Utility.ColorOption FrameColorOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameColorOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameColorOption_get(swigCPtr);
       // Same rules as FillColorOption: non-owning result, null when native code returns a null
       // pointer.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.Cylinder.ColorOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::Galnerel.Dorvodex.Element.Utility.ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineTypeOption FrameLineTypeOption {
+  public global::Galnerel.Dorvodex.Element.Utility.LineTypeOption FrameLineTypeOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineTypeOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineTypeOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineTypeOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineTypeOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineTypeOption_get(swigCPtr);
       // Non-owning result. A zero pointer from native code gives null here.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineTypeOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::Galnerel.Dorvodex.Element.Utility.LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LineTypeOption(cPtr, false);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineWidthOption FrameLineWidthOption {
+  public global::Galnerel.Dorvodex.Element.Utility.LineWidthOption FrameLineWidthOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineWidthOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineWidthOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineWidthOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineWidthOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_FrameLineWidthOption_get(swigCPtr);
       // Non-owning result. A zero pointer from native code gives null here.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.Cylinder.LineWidthOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::Galnerel.Dorvodex.Element.Utility.LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LineWidthOption(cPtr, false);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.LayerOption LayerOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_LayerOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_LayerOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_LayerOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_LayerOption_get(swigCPtr);
       // Non-owning result. A zero pointer from native code gives null here.
       global::Galnerel.Dorvodex.Element.Utility.LayerOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LayerOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -334,12 +334,12 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
     set {
       // value must not be null: GetInterfaceCPtr is called on it before anything reaches native
       // code.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Profile_set(swigCPtr, value.GetInterfaceCPtr());
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Profile_set(swigCPtr, value.GetInterfaceCPtr());
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Profile_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_Profile_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       // Unlike the option getters, the returned profile wrapper is created with ownership true.
       return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIVnasCylinderCreatorProfileShapeInputPROXY(cPtr, true);
     } 
@@ -347,22 +347,22 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
 
   public global::Galnerel.Dorvodex.Element.Utility.SheetOption SheetOption {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SheetOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SheetOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SheetOption_get(swigCPtr);
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_SheetOption_get(swigCPtr);
       // Non-owning result. A zero pointer from native code gives null here.
       global::Galnerel.Dorvodex.Element.Utility.SheetOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.SheetOption(cPtr, false);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.Cylinder.ITextureMappingOption TextureMappingOption {
+  public global::Galnerel.Dorvodex.Element.Utility.ITextureMappingOption TextureMappingOption {
     get {
-      global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_TextureMappingOption_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_TextureMappingOption_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       // Resolved to a concrete mapping type through CastHelper with ownership true.
       return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsITextureMappingOptionPROXY(cPtr, true);
     } 
@@ -370,12 +370,12 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
 
   public double CurveRadius {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveRadius_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveRadius_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveRadius_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      double ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveRadius_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
@@ -393,12 +393,12 @@ public class VnasCylinderCreatorPolylineInput : global::Galnerel.Dorvodex.Elemen
   public VnasCylinderCreatorPolylineInput.CurveBaseLine CurveBaseLineValue {
     set {
       // Any int-valued enum is passed through unchecked, for example (CurveBaseLine)7.
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveBaseLineValue_set(swigCPtr, (int)value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveBaseLineValue_set(swigCPtr, (int)value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      int ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveBaseLineValue_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      int ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorPolylineInput_CurveBaseLineValue_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       // The int from native code is cast without a range check. A value outside 0 to 2 yields an
       // enum value matching no named member.
       return (global::Galnerel.Dorvodex.Element.Utility.Cylinder.VnasCylinderCreatorPolylineInput.CurveBaseLine)ret;

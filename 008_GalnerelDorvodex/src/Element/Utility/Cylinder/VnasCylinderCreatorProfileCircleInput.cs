@@ -38,7 +38,7 @@ public class VnasCylinderCreatorProfileCircleInput : global::Galnerel.Dorvodex.E
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput(swigCPtr);
+          global::ElementUtilityCylinderModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -47,27 +47,27 @@ public class VnasCylinderCreatorProfileCircleInput : global::Galnerel.Dorvodex.E
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   global::System.Runtime.InteropServices.HandleRef global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInput.GetInterfaceCPtr() {
-    return new global::System.Runtime.InteropServices.HandleRef(this, global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_IVnasCylinderCreatorProfileShapeInput_GetInterfaceCPtr(swigCPtr.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_IVnasCylinderCreatorProfileShapeInput_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /// <summary>
   /// Unlike the other members here, neither constructor checks for a pending native exception.
   /// </summary>
-  public VnasCylinderCreatorProfileCircleInput() : this(global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput__SWIG_0(), true) {
+  public VnasCylinderCreatorProfileCircleInput() : this(global::ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Both radii are passed straight to native code with no check on sign or order.
   /// </summary>
-  public VnasCylinderCreatorProfileCircleInput(double first, double last) : this(global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput__SWIG_1(first, last), true) {
+  public VnasCylinderCreatorProfileCircleInput(double first, double last) : this(global::ElementUtilityCylinderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput__SWIG_1(first, last), true) {
   }
 
   /// <summary>
   /// v must not be null, since its interface pointer is read before the native call.
   /// </summary>
   public virtual void Accept(global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeVisitor v) {
-    global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_Accept(swigCPtr, v.GetInterfaceCPtr());
-    if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+    global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_Accept(swigCPtr, v.GetInterfaceCPtr());
+    if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -75,30 +75,30 @@ public class VnasCylinderCreatorProfileCircleInput : global::Galnerel.Dorvodex.E
   /// always owns its native object, whatever memOwn says.
   /// </summary>
   public static VnasCylinderCreatorProfileCircleInput TryDownCastFrom(global::Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInput obj, bool memOwn) {
-    global::System.IntPtr cPtr = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModule._IVnasCylinderCreatorProfileShapeInputCastToVnasCylinderCreatorProfileCircleInputInternal(obj.GetInterfaceCPtr().Handle);
+    global::System.IntPtr cPtr = ElementUtilityCylinderModule._IVnasCylinderCreatorProfileShapeInputCastToVnasCylinderCreatorProfileCircleInputInternal(obj.GetInterfaceCPtr().Handle);
     return (cPtr == global::System.IntPtr.Zero) ? null : new VnasCylinderCreatorProfileCircleInput(cPtr, true)  ;
   }
 
   public double FirstRadius {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_FirstRadius_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_FirstRadius_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_FirstRadius_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      double ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_FirstRadius_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
   public double LastRadius {
     set {
-      global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_LastRadius_set(swigCPtr, value);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_LastRadius_set(swigCPtr, value);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      double ret = global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_LastRadius_get(swigCPtr);
-      if (global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::Galnerel.Dorvodex.Element.Utility.Cylinder.ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
+      double ret = global::ElementUtilityCylinderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Cylinder_VnasCylinderCreatorProfileCircleInput_LastRadius_get(swigCPtr);
+      if (global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Pending) throw global::ElementUtilityCylinderModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }

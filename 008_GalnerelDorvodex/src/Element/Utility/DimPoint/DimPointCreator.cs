@@ -25,7 +25,7 @@ public class DimPointCreator : IDisposable {
   internal static global::System.Runtime.InteropServices.HandleRef swigRelease(DimPointCreator obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new global::System.ApplicationException(WrapperStrings.ReleaseError());
+        throw new global::System.ApplicationException(ExceptionMessages.ReleaseNotOwned());
       global::System.Runtime.InteropServices.HandleRef ptr = obj.cvn;
       obj.swigCMemOwn = false;
       obj.Dispose();

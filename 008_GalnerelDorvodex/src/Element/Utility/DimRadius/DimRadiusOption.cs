@@ -13,8 +13,8 @@ namespace Galnerel.Dorvodex.Element.Utility.DimRadius
     [EditorBrowsable(EditorBrowsableState.Never)]
     HandleRef GetInterfaceCPtr();
 
-    void Visit(global::Galnerel.Dorvodex.Element.Utility.DimRadiusCreatorInput v);
-    void Visit(global::Galnerel.Dorvodex.Element.Utility.DimRadiusCreatorFreeLengthInput v);
+    void Visit(global::Galnerel.Dorvodex.Element.Utility.DimRadius.DimRadiusCreatorInput v);
+    void Visit(global::Galnerel.Dorvodex.Element.Utility.DimRadius.DimRadiusCreatorFreeLengthInput v);
   }
 
   public interface IDimRadiusCreatorInputProperties {

@@ -32,7 +32,7 @@ public class DimSlopeCreatorInput : IDisposable {
     if (obj != null) {
       // A borrowed wrapper cannot give away memory it does not own.
       if (!obj.swigCMemOwn)
-        throw new global::System.ApplicationException(WrapperStrings.ReleaseError());
+        throw new global::System.ApplicationException(ExceptionMessages.ReleaseNotOwned());
       global::System.Runtime.InteropServices.HandleRef ptr = obj.cvm;
       obj.swigCMemOwn = false;
       obj.Dispose();

@@ -22,7 +22,7 @@ public class ImageCreator : global::System.IDisposable {
   internal static global::System.Runtime.InteropServices.HandleRef swigRelease(ImageCreator obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new global::System.ApplicationException(global::Galnerel.Dorvodex.f.aq.dlw());
+        throw new global::System.ApplicationException(global::f.aq.dlw());
       global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
@@ -62,7 +62,7 @@ public class ImageCreator : global::System.IDisposable {
   /// </summary>
   public global::Galnerel.Dorvodex.Element.Image CreateOnPaper(ImageCreatorInput input) {
     global::Galnerel.Dorvodex.Element.Image ret = new global::Galnerel.Dorvodex.Element.Image(ElementUtilityImageModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Image_ImageCreator_CreateOnPaper(swigCPtr, ImageCreatorInput.getCPtr(input)), true);
-    if (ElementUtilityImageModulePINVOKE.SWIGPendingException.adl()) {
+    if (ElementUtilityImageModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityImageModulePINVOKE.SWIGPendingException.Retrieve();
     }
     return ret;

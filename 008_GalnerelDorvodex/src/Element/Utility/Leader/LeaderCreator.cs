@@ -64,13 +64,13 @@ public class LeaderCreator : IDisposable {
     // The caller owns the returned Leader. When aem() is true the pending native exception is
     // thrown, and ret is left to its finalizer.
     Galnerel.Dorvodex.Element.Leader ret = new Galnerel.Dorvodex.Element.Leader(ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreator_CreateOnModelSpace(swigCPtr, LeaderCreatorInput.getCPtr(input)), true);
-if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Galnerel.Dorvodex.Element.Leader CreateOnPaper(LeaderCreatorInput input) {
     Galnerel.Dorvodex.Element.Leader ret = new Galnerel.Dorvodex.Element.Leader(ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreator_CreateOnPaper(swigCPtr, LeaderCreatorInput.getCPtr(input)), true);
-if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

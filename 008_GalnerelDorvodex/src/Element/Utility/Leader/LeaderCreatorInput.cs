@@ -31,7 +31,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
   internal static global::System.Runtime.InteropServices.HandleRef swigRelease(LeaderCreatorInput obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new global::System.ApplicationException(global::Galnerel.Dorvodex.f.aq.dlw());
+        throw new global::System.ApplicationException(global::f.aq.dlw());
       global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       // Must come before Dispose, or Dispose would delete the native object being handed over.
       obj.swigCMemOwn = false;
@@ -82,7 +82,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
   public LeaderCreatorInput(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(ElementUtilityLeaderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput__SWIG_1(global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
     // A native failure is recorded rather than thrown across the boundary, and it is rethrown here
     // as a managed exception.
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -92,7 +92,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
   /// not affect it.
   /// </summary>
   public LeaderCreatorInput(LeaderCreatorInput src) : this(ElementUtilityLeaderModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput__SWIG_2(LeaderCreatorInput.getCPtr(src)), true) {
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -103,56 +103,56 @@ public class LeaderCreatorInput : global::System.IDisposable {
   /// </summary>
   public void SetByLayerColorOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetByLayerColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetActiveColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetActiveColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetByLayerLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetByLayerLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetActiveLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetActiveLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetByLayerLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetByLayerLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetActiveLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetActiveLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -163,7 +163,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
   /// </summary>
   public static LeaderCreatorInput ParseOnSheet(global::Galnerel.Dorvodex.Element.Leader v) {
     LeaderCreatorInput ret = new LeaderCreatorInput(ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_ParseOnSheet(global::Galnerel.Dorvodex.Element.Leader.getCPtr(v)), true);
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
     return ret;
@@ -171,7 +171,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
 
   public static LeaderCreatorInput ParseOnModelSpace(global::Galnerel.Dorvodex.Element.Leader v) {
     LeaderCreatorInput ret = new LeaderCreatorInput(ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_ParseOnModelSpace(global::Galnerel.Dorvodex.Element.Leader.getCPtr(v)), true);
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
     return ret;
@@ -179,7 +179,7 @@ public class LeaderCreatorInput : global::System.IDisposable {
 
   public static LeaderCreatorInput ParseOnPaper(global::Galnerel.Dorvodex.Element.Leader v) {
     LeaderCreatorInput ret = new LeaderCreatorInput(ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_ParseOnPaper(global::Galnerel.Dorvodex.Element.Leader.getCPtr(v)), true);
-    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+    if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
       throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
     }
     return ret;
@@ -192,13 +192,13 @@ public class LeaderCreatorInput : global::System.IDisposable {
   public string TextString {
     set {
       ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_TextString_set(swigCPtr, value);
-      if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+      if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
         throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
       }
     } 
     get {
       string ret = ElementUtilityLeaderModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Leader_LeaderCreatorInput_TextString_get(swigCPtr);
-      if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.aem()) {
+      if (ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Pending) {
         throw ElementUtilityLeaderModulePINVOKE.SWIGPendingException.Retrieve();
       }
       return ret;

@@ -62,13 +62,13 @@ public class LineCreator : IDisposable {
     // The returned Line owns its native object, and the caller must dispose it. When afn() is
     // true, the pending native exception is thrown after the wrapper is built.
     Galnerel.Dorvodex.Element.Line ret = new Galnerel.Dorvodex.Element.Line(ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreator_CreateOnModelSpace(swigCPtr, LineCreatorInput.getCPtr(input)), true);
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Galnerel.Dorvodex.Element.Line CreateOnPaper(LineCreatorInput input) {
     Galnerel.Dorvodex.Element.Line ret = new Galnerel.Dorvodex.Element.Line(ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreator_CreateOnPaper(swigCPtr, LineCreatorInput.getCPtr(input)), true);
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -73,14 +73,14 @@ public class LineCreatorInput : IDisposable {
   /// wrapper is then left to its finalizer.
   /// </summary>
   public LineCreatorInput(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(ElementUtilityLineModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput__SWIG_1(Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The new wrapper owns the native object that this call creates, and src keeps its own.
   /// </summary>
   public LineCreatorInput(LineCreatorInput src) : this(ElementUtilityLineModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput__SWIG_2(LineCreatorInput.getCPtr(src)), true) {
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Galnerel.Dorvodex.Geometry.Line3D GetGeometry3D() {
@@ -92,7 +92,7 @@ if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUti
 
   public void SetGeometry3D(Galnerel.Dorvodex.Geometry.Line3D line) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetGeometry3D(swigCPtr, Galnerel.Dorvodex.Geometry.Line3D.getCPtr(line));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -102,7 +102,7 @@ if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUti
   [global::System.ObsoleteAttribute(@"このメソッドは廃止予定です。代わりにsetGeometry3Dを利用してください。", false, DiagnosticId = "VCORE_DEPRECATED")]
   public void SetAsSketchGeometry(Galnerel.Dorvodex.Geometry.Line2D sketch) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetAsSketchGeometry(swigCPtr, Galnerel.Dorvodex.Geometry.Line2D.getCPtr(sketch));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -110,37 +110,37 @@ if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUti
   /// </summary>
   public void SetByLayerColorOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetByLayerColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetActiveColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetByLayerLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetActiveLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetByLayerLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetActiveLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -148,7 +148,7 @@ if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUti
   /// </summary>
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -158,19 +158,19 @@ if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUti
   /// </summary>
   public static LineCreatorInput ParseOnSheet(Galnerel.Dorvodex.Element.Line v) {
     LineCreatorInput ret = new LineCreatorInput(ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_ParseOnSheet(Galnerel.Dorvodex.Element.Line.getCPtr(v)), true);
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static LineCreatorInput ParseOnModelSpace(Galnerel.Dorvodex.Element.Line v) {
     LineCreatorInput ret = new LineCreatorInput(ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_ParseOnModelSpace(Galnerel.Dorvodex.Element.Line.getCPtr(v)), true);
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static LineCreatorInput ParseOnPaper(Galnerel.Dorvodex.Element.Line v) {
     LineCreatorInput ret = new LineCreatorInput(ElementUtilityLineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Line_LineCreatorInput_ParseOnPaper(Galnerel.Dorvodex.Element.Line.getCPtr(v)), true);
-if (ElementUtilityLineModulePINVOKE.SWIGPendingException.afn()) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
+if (ElementUtilityLineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityLineModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -167,7 +167,7 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
   /// Obsolete with error=false, so use produces a warning under the id VCORE_DEPRECATED rather than
   /// failing the build.
   /// </summary>
-  [global::System.Obsolete(message="このプロパティは非推奨です。今後削除される予定です。", error=false, DiagnosticId="VCORE_DEPRECATED")]
+  [global::System.Obsolete("このプロパティは非推奨です。今後削除される予定です。", false, DiagnosticId="VCORE_DEPRECATED")]
   public double DistanceTolerance {
     set {
       ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_DistanceTolerance_set(cte, value);

@@ -90,7 +90,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   public VnasSolidCreatorLoftInput(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) : this(ElementUtilityVnasSolidModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput__SWIG_1(global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context)), true) {
     // Native errors are not thrown across the boundary. They are stored as pending and rethrown
     // here, after the call returns.
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -98,7 +98,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// native copy.
   /// </summary>
   public VnasSolidCreatorLoftInput(VnasSolidCreatorLoftInput src) : this(ElementUtilityVnasSolidModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput__SWIG_2(VnasSolidCreatorLoftInput.getCPtr(src)), true) {
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -107,7 +107,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// </summary>
   public void AddProfile(global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D profile) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_AddProfile(cth, global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D.getCPtr(profile));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -126,52 +126,52 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// </summary>
   public void SetByLayerFillColorOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFillColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFillColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFillColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveLayerOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineTypeOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineTypeOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineWidthOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineWidthOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
     ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveSheetOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
-    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.amu()) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -244,25 +244,25 @@ public class VnasSolidCreatorRevolveInput : global::System.IDisposable, IVnasSol
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption FillColorOption {
+  public global::Galnerel.Dorvodex.Element.Utility.ColorOption FillColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FillColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FillColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     } 
     get {
       global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FillColorOption_get(swigCPtr);
       // This is returned without ownership, like Profile. Disposing it does not free the native
       // option.
-      return (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption(cPtr, false);
+      return (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
     } 
   }
 
-  public global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption FrameColorOption {
+  public global::Galnerel.Dorvodex.Element.Utility.ColorOption FrameColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FrameColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FrameColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     } 
     get {
       global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorRevolveInput_FrameColorOption_get(swigCPtr);
-      return (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.VnasSolid.ColorOption(cPtr, false);
+      return (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
     } 
   }
 

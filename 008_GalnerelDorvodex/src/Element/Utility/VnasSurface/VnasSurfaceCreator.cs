@@ -28,7 +28,7 @@ public class VnasSurfaceCreator : IDisposable {
   internal static HandleRef swigRelease(VnasSurfaceCreator obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
-        throw new ApplicationException(StringTable.Messages.CannotReleaseOwnership());
+        throw new ApplicationException(ExceptionMessages.ReleaseNotOwned());
       HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
@@ -110,7 +110,7 @@ public class VnasSurfaceCreator : IDisposable {
     internal static HandleRef swigRelease(VnasSurfaceCreator.SurfaceCutResult obj) {
       if (obj != null) {
         if (!obj.swigCMemOwn)
-          throw new ApplicationException(StringTable.Messages.CannotReleaseOwnership());
+          throw new ApplicationException(ExceptionMessages.ReleaseNotOwned());
         HandleRef ptr = obj.swigCPtr;
         obj.swigCMemOwn = false;
         obj.Dispose();

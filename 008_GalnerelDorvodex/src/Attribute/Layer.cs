@@ -1,0 +1,49 @@
+// SWIG-style proxy of the native class.
+namespace Galnerel.Dorvodex.Attribute {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Layer : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal Layer(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Layer obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Layer() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AttributeModulePINVOKE.delete_Galnerel_Dorvodex_Attribute_Layer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public string Name {
+    get {
+      string ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Layer_Name_get(swigCPtr);
+      return ret;
+    }
+  }
+}
+
+}

@@ -1,0 +1,42 @@
+// SWIG-style proxy of the native class.
+namespace Galnerel.Dorvodex.Database.Table {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ReadOnlyCoordinateSystemTable : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal ReadOnlyCoordinateSystemTable(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ReadOnlyCoordinateSystemTable obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ReadOnlyCoordinateSystemTable() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TableModulePINVOKE.delete_Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+}
+
+}

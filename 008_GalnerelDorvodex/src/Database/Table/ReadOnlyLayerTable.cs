@@ -1,0 +1,47 @@
+// SWIG-style proxy of the native class.
+namespace Galnerel.Dorvodex.Database.Table {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ReadOnlyLayerTable : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal ReadOnlyLayerTable(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ReadOnlyLayerTable obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ReadOnlyLayerTable() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TableModulePINVOKE.delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public global::Galnerel.Dorvodex.Attribute.LayerHandleList GetAllHandles() {
+    IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable_GetAllHandles(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LayerHandleList(cPtr, true);
+  }
+}
+
+}

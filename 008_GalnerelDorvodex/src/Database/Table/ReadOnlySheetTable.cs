@@ -1,0 +1,49 @@
+// SWIG-style proxy of the native class.
+namespace Galnerel.Dorvodex.Database.Table {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ReadOnlySheetTable : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal ReadOnlySheetTable(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ReadOnlySheetTable obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ReadOnlySheetTable() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TableModulePINVOKE.delete_Galnerel_Dorvodex_Database_Table_ReadOnlySheetTable(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public global::Galnerel.Dorvodex.Attribute.SheetHandle ActiveHandle {
+    get {
+      IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlySheetTable_ActiveHandle_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.SheetHandle(cPtr, true);
+    }
+  }
+}
+
+}

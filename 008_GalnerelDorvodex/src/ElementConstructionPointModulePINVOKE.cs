@@ -1,0 +1,381 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementConstructionPointModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementConstructionPointModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementConstructionPointModule, SWIGRegisterExceptionArgumentCallbacks_ElementConstructionPointModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementConstructionPointModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementConstructionPointModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementConstructionPointModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementConstructionPointModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementConstructionPointModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementConstructionPointModule")]
+  static extern void SWIGRegisterStringCallback_ElementConstructionPointModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_IConstructionPointVisitor_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_IConstructionPointVisitor_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_10")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_10(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_11")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_11(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_2")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_3")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_3(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_4")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_5")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_5(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_6")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_6(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_7")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_7(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_8")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_8(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_9")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_VisitSwigExplicitAbstractConstructionPointVisitor__SWIG_9(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_10")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_10(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_11")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_11(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_2")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_3")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_3(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_4")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_5")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_5(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_6")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_6(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_7")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_7(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_8")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_8(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_9")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_Visit__SWIG_9(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_director_connect")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor_director_connect(HandleRef jarg1, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_0 jarg2, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_1 jarg3, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_2 jarg4, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_3 jarg5, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_4 jarg6, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_5 jarg7, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_6 jarg8, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_7 jarg9, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_8 jarg10, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_9 jarg11, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_10 jarg12, global::Galnerel.Dorvodex.Element.ConstructionPoint.AbstractConstructionPointVisitor.SwigDelegateAbstractConstructionPointVisitor_11 jarg13);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_PointTypeValue_get")]
+  public static extern int Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint_PointTypeValue_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_PointTypeValue_get")]
+  public static extern int Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint_PointTypeValue_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Add")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_AddRange")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_AddRange(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Clear")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Clear(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_GetRange")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Insert")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_InsertRange")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_RemoveAt")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_RemoveAt(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_RemoveRange")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Repeat")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Repeat(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Reverse__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Reverse__SWIG_0(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Reverse__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_SetRange")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_capacity")]
+  public static extern uint Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_capacity(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_empty")]
+  public static extern bool Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_empty(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_getitemcopy")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_getitemcopy(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_reserve")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_reserve(HandleRef jarg1, uint jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_setitem")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_size")]
+  public static extern uint Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList_size(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_PointTypeValue_get")]
+  public static extern int Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint_PointTypeValue_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_IConstructionPointVisitor_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_IConstructionPointVisitor_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_10")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_10(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_11")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_11(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_2")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_3")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_3(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_4")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_5")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_5(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_6")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_6(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_7")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_7(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_8")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_8(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_9")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY_Visit__SWIG_9(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_PointTypeValue_get")]
+  public static extern int Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint_PointTypeValue_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Index_get")]
+  public static extern long Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint_Index_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Index_get")]
+  public static extern int Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint_Index_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Index_get")]
+  public static extern long Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint_Index_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_MeshIndex_get")]
+  public static extern long Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_MeshIndex_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_VertexIndex_get")]
+  public static extern long Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint_VertexIndex_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Coordinate_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Coordinate_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_ElementHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_ElementHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Element_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_Element_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_IConstructionPoint_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_IConstructionPoint_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_VertexIndex_get")]
+  public static extern long Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint_VertexIndex_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToArcConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToArcConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToCircleConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToCircleConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToEllipseArcConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToEllipseArcConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToEllipseConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToEllipseConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToLineConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToLineConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToPointConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToPointConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToPointsConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToPointsConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToPolygonConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToPolygonConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToVnasPolylineConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToVnasPolylineConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToVnasSolidConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToVnasSolidConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IConstructionPointCastToVnasSurfaceConstructionPointInternal")]
+  public static extern IntPtr _IConstructionPointCastToVnasSurfaceConstructionPointInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointPROXY(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_IConstructionPointVisitorPROXY(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint")]
+  public static extern void delete_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_AbstractConstructionPointVisitor();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_ArcConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_CircleConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_1(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_ConstructionPointList__SWIG_2(int jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseArcConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_EllipseConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_LineConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PointConstructionPoint__SWIG_1(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PointsConstructionPoint__SWIG_1(HandleRef jarg1, long jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_PolygonConstructionPoint__SWIG_1(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasPolylineConstructionPoint__SWIG_1(HandleRef jarg1, long jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSolidConstructionPoint__SWIG_1(HandleRef jarg1, long jarg2, long jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_ConstructionPoint_VnasSurfaceConstructionPoint__SWIG_1(HandleRef jarg1, long jarg2);
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityDimArcLengthModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityDimArcLengthModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityDimArcLengthModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimArcLengthModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityDimArcLengthModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityDimArcLengthModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityDimArcLengthModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimArcLengthModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimArcLengthModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityDimArcLengthModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityDimArcLengthModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Center_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Center_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Center_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Center_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DimensionOffsetOnPaper_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DimensionOffsetOnPaper_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DimensionOffsetOnPaper_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DimensionOffsetOnPaper_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DisplayTypeOption_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DisplayTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DisplayTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_DisplayTypeOption_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_GetName")][return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_GetName(int jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_LineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureFrom_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureFrom_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureFrom_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureFrom_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureTo_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureTo_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureTo_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_MeasureTo_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Radius_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Radius_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Radius_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_Radius_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SetByLayerLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_TextStyleOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_TextStyleOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_TextStyleOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput_TextStyleOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator_CreateOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator_CreateOnModelSpace(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator_CreateOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator_CreateOnPaper(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimArcLength_DimArcLengthCreatorInput__SWIG_2(HandleRef jarg1);
+}

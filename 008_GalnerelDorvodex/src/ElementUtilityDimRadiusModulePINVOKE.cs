@@ -1,0 +1,283 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityDimRadiusModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityDimRadiusModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityDimRadiusModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimRadiusModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityDimRadiusModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityDimRadiusModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityDimRadiusModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimRadiusModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityDimRadiusModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityDimRadiusModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityDimRadiusModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_director_connect")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_director_connect(HandleRef jarg1, global::Galnerel.Dorvodex.Element.Utility.DimRadius.AbstractDimRadiusCreatorInputVisitor.SwigDelegateAbstractDimRadiusCreatorInputVisitor_0 jarg2, global::Galnerel.Dorvodex.Element.Utility.DimRadius.AbstractDimRadiusCreatorInputVisitor.SwigDelegateAbstractDimRadiusCreatorInputVisitor_1 jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ArrowDirectionOption_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ArrowDirectionOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ArrowDirectionOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ArrowDirectionOption_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Center_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Center_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Center_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Center_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_DimensionLineAngle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_DimensionLineAngle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_DimensionLineAngle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_DimensionLineAngle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_GetName")][return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_GetName(int jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_IDimRadiusCreatorInput_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_IDimRadiusCreatorInput_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LeaderLength_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LeaderLength_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LeaderLength_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LeaderLength_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_LineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Radius_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Radius_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Radius_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_Radius_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SetByLayerLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_TextStyleOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_TextStyleOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_TextStyleOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput_TextStyleOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Center_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Center_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Center_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Center_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_DimensionLineAngle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_DimensionLineAngle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_DimensionLineAngle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_DimensionLineAngle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_IDimRadiusCreatorInput_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_IDimRadiusCreatorInput_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_LineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Radius_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Radius_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Radius_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_Radius_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SetByLayerLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_TextStyleOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_TextStyleOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_TextStyleOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput_TextStyleOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpaceWithTextUnderline")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpaceWithTextUnderline(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_0")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_1")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaperWithTextUnderline")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaperWithTextUnderline(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_0")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_1")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Accept")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Accept(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Center_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Center_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Center_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Center_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_DimensionLineAngle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_DimensionLineAngle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_DimensionLineAngle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_DimensionLineAngle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_IDimRadiusCreatorInput_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_IDimRadiusCreatorInput_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_LineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Radius_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Radius_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Radius_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_Radius_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SetByLayerLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_TextStyleOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_TextStyleOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_TextStyleOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY_TextStyleOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_Visit__SWIG_0")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_Visit__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_Visit__SWIG_1")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY_Visit__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption_UnderlineAngle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption_UnderlineAngle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption_UnderlineAngle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption_UnderlineAngle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp__IDimRadiusCreatorInputCastToDimRadiusCreatorFreeLengthInputInternal")]
+  public static extern IntPtr _IDimRadiusCreatorInputCastToDimRadiusCreatorFreeLengthInputInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IDimRadiusCreatorInputCastToDimRadiusCreatorInputInternal")]
+  public static extern IntPtr _IDimRadiusCreatorInputCastToDimRadiusCreatorInputInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IDimRadiusCreatorInputCastToIDimRadiusCreatorInputPROXYInternal")]
+  public static extern IntPtr _IDimRadiusCreatorInputCastToIDimRadiusCreatorInputPROXYInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp__IDimRadiusCreatorInputVisitorCastToIDimRadiusCreatorInputVisitorPROXYInternal")]
+  public static extern IntPtr _IDimRadiusCreatorInputVisitorCastToIDimRadiusCreatorInputVisitorPROXYInternal(IntPtr jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputPROXY(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_IDimRadiusCreatorInputVisitorPROXY(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorFreeLengthInput__SWIG_2(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreatorInput__SWIG_2(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_DimRadius_TextUnderlineOption__SWIG_1(HandleRef jarg1);
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityHatchPaintModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityHatchPaintModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityHatchPaintModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchPaintModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityHatchPaintModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityHatchPaintModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityHatchPaintModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchPaintModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchPaintModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityHatchPaintModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityHatchPaintModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Boundary_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Boundary_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Boundary_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Boundary_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_BrushType_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_BrushType_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_BrushType_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_BrushType_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_InnerFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsInnerFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsInnerFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsInnerFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsInnerFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsOuterFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsOuterFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsOuterFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsOuterFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsTransparent_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsTransparent_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsTransparent_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_IsTransparent_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_OuterFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SetByLayerOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Transparency_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Transparency_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Transparency_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput_Transparency_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator_CreateOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator_CreateOnModelSpace(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator_CreateOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator_CreateOnPaper(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchPaint_HatchPaintCreatorInput__SWIG_2(HandleRef jarg1);
+}

@@ -1,0 +1,189 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityHatchSlashModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityHatchSlashModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityHatchSlashModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchSlashModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityHatchSlashModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityHatchSlashModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityHatchSlashModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchSlashModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchSlashModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityHatchSlashModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityHatchSlashModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_AddSlashPattern")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_AddSlashPattern(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_Boundary_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_Boundary_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_Boundary_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_Boundary_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InnerFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InsertSlashPattern")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_InsertSlashPattern(HandleRef jarg1, int jarg2, HandleRef jarg3, HandleRef jarg4);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsInnerFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsInnerFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsInnerFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsInnerFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsOuterFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsOuterFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsOuterFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_IsOuterFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_OuterFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ReferSlashAttributes")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ReferSlashAttributes(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ReferSlashPattern")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_ReferSlashPattern(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_RemoveSlashPattern")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_RemoveSlashPattern(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetByLayerOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetSlashAttributes")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetSlashAttributes(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetSlashPattern")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SetSlashPattern(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_LineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetActiveLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes_SetByLayerLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternCount_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternCount_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Angle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Angle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Angle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Angle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Interval_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Interval_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Interval_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_Interval_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_PassPoint_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_PassPoint_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_PassPoint_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern_PassPoint_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator_CreateOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator_CreateOnModelSpace(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator_CreateOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator_CreateOnPaper(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPattern(HandleRef jarg1, double jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput_SlashPatternAttributes__SWIG_2(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchSlash_HatchSlashCreatorInput__SWIG_2(HandleRef jarg1);
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityHatchTileModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityHatchTileModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityHatchTileModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchTileModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityHatchTileModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityHatchTileModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityHatchTileModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchTileModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityHatchTileModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityHatchTileModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityHatchTileModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Boundary_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Boundary_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Boundary_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Boundary_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_CreateFromPreset")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_CreateFromPreset(int jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_GetPresetName")][return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_GetPresetName(int jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_InnerFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsInnerFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsInnerFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsInnerFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsInnerFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsOuterFrameVisible_get")]
+  public static extern bool Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsOuterFrameVisible_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsOuterFrameVisible_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_IsOuterFrameVisible_set(HandleRef jarg1, bool jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_OuterFrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternPlacePoint_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternPlacePoint_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternPlacePoint_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternPlacePoint_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternRotationAngle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternRotationAngle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternRotationAngle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternRotationAngle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternXScale_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternXScale_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternXScale_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternXScale_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternYScale_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternYScale_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternYScale_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_PatternYScale_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Pattern_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Pattern_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Pattern_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_Pattern_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle1_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle1_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle1_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle1_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle2_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle2_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle2_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatAngle2_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength1_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength1_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength1_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength1_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength2_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength2_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength2_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_RepeatLength2_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerInnerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SetByLayerOuterFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator_CreateOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator_CreateOnModelSpace(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator_CreateOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator_CreateOnPaper(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_HatchTile_HatchTileCreatorInput__SWIG_2(HandleRef jarg1);
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ElementUtilityVnasSurfaceModulePINVOKE : SWIGModuleBase {
+  protected static SWIGExceptionHelper swigExceptionHandler = new SWIGExceptionHelper();
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+  static ElementUtilityVnasSurfaceModulePINVOKE() {
+  }
+  protected new class SWIGExceptionHelper : SWIGModuleBase.SWIGExceptionHelper {
+    public SWIGExceptionHelper() : base(SWIGRegisterExceptionCallbacks_ElementUtilityVnasSurfaceModule, SWIGRegisterExceptionArgumentCallbacks_ElementUtilityVnasSurfaceModule) {
+    }
+  }
+  protected new class SWIGStringHelper : SWIGModuleBase.SWIGStringHelper {
+    public SWIGStringHelper() : base(SWIGRegisterStringCallback_ElementUtilityVnasSurfaceModule) {
+    }
+  }
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionCallbacks_ElementUtilityVnasSurfaceModule")]
+  static extern void SWIGRegisterExceptionCallbacks_ElementUtilityVnasSurfaceModule(ExceptionDelegate d0, ExceptionDelegate d1, ExceptionDelegate d2, ExceptionDelegate d3, ExceptionDelegate d4, ExceptionDelegate d5, ExceptionDelegate d6, ExceptionDelegate d7, ExceptionDelegate d8, ExceptionDelegate d9, ExceptionDelegate d10);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_ElementUtilityVnasSurfaceModule")]
+  static extern void SWIGRegisterExceptionArgumentCallbacks_ElementUtilityVnasSurfaceModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
+  [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_ElementUtilityVnasSurfaceModule")]
+  static extern void SWIGRegisterStringCallback_ElementUtilityVnasSurfaceModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FillColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FillColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FillColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FillColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_FrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Geometry_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Geometry_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Geometry_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Geometry_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnModelSpace")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnModelSpace(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnPaper")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnPaper(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnSheet")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_ParseOnSheet(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFillColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFillColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFillColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFillColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SetByLayerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_TextureMappingOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_TextureMappingOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_TextureMappingOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_TextureMappingOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Transparency_get")]
+  public static extern int Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Transparency_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Transparency_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput_Transparency_set(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FillColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FillColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FillColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FillColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameColorOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameColorOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameColorOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameColorOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineTypeOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineTypeOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineTypeOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineTypeOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineWidthOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineWidthOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineWidthOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_FrameLineWidthOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_LayerOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_LayerOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_LayerOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_LayerOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFillColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFillColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameColorOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveLayerOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveLayerOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveSheetOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetActiveSheetOption(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFillColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFillColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameColorOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameColorOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameLineTypeOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameLineTypeOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameLineWidthOption")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SetByLayerFrameLineWidthOption(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SheetOption_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SheetOption_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SheetOption_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_SheetOption_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Target_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Target_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Target_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Target_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tolerance_get")]
+  public static extern double Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tolerance_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tolerance_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tolerance_set(HandleRef jarg1, double jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tools_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tools_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tools_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput_Tools_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnModelSpace__SWIG_0")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnModelSpace__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnModelSpace__SWIG_1")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnModelSpace__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnPaper__SWIG_0")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnPaper__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnPaper__SWIG_1")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_CreateOnPaper__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult_ReferInsideSurfaces")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult_ReferInsideSurfaces(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult_ReferOutsideSurfaces")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult_ReferOutsideSurfaces(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult")]
+  public static extern void delete_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_2")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorInput__SWIG_2(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput__SWIG_0")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput__SWIG_0();
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput__SWIG_1")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreatorSolidCutInput__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Element_Utility_VnasSurface_VnasSurfaceCreator_SurfaceCutResult(HandleRef jarg1, HandleRef jarg2);
+}
