@@ -36,6 +36,8 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Attribute_LineWidth_SystemColor_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_SystemColorName_get")][return: MarshalAs(UnmanagedType.LPWStr)]
   public static extern string Galnerel_Dorvodex_Attribute_LineWidth_SystemColorName_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_set")]
+  public static extern void Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_set(HandleRef jarg1, bool jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_get")]
   public static extern bool Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_TextStyle")]
@@ -44,6 +46,10 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Attribute_Sheet(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_Sheet")]
   public static extern IntPtr new_Galnerel_Dorvodex_Attribute_Sheet([MarshalAs(UnmanagedType.LPWStr)]string jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Sheet_CoordinateSystemHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_Sheet_CoordinateSystemHandle_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Sheet_XScaleHandle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_Sheet_XScaleHandle_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_Layer")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_Layer(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Layer_Name_get")][return: MarshalAs(UnmanagedType.LPWStr)]
@@ -90,6 +96,8 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern int Galnerel_Dorvodex_Attribute_Color_Green_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Color_Blue_get")]
   public static extern int Galnerel_Dorvodex_Attribute_Color_Blue_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_set")]
+  public static extern void Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_set(HandleRef jarg1, bool jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_get")]
   public static extern bool Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Color_ByLayer_get")]
@@ -112,8 +120,24 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Attribute_SxfAttributeGroupList(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_LineTypeList")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_LineTypeList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_LineTypeList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_LineTypeList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_LineTypeList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_LineTypeList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_LineTypeList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_SegmentList")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_SegmentList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_SegmentList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_SegmentList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_SegmentList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_SegmentList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_SegmentList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_SegmentList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_SegmentList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_SegmentList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_IBackgroundMask")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_IBackgroundMask(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_ScaleHandle")]
@@ -132,6 +156,26 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Attribute_LayerHandleList_getitem(HandleRef jarg1, int jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LayerHandleList_Add")]
   public static extern void Galnerel_Dorvodex_Attribute_LayerHandleList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_CoordinateSystemList")]
+  public static extern void delete_Galnerel_Dorvodex_Attribute_CoordinateSystemList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_CoordinateSystemList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_CoordinateSystemList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_CoordinateSystemList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_CoordinateSystemList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_CoordinateSystemList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_ScaleList")]
+  public static extern void delete_Galnerel_Dorvodex_Attribute_ScaleList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_ScaleList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_ScaleList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_ScaleList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_ScaleList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_ScaleList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ColorHandleList_Add")]
   public static extern void Galnerel_Dorvodex_Attribute_ColorHandleList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ColorHandleList_AddRange")]

@@ -44,6 +44,22 @@ internal partial class CoreModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Core_RefCountObjectInstanceProtector(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_RefCountObjectInstanceProtector")]
   public static extern IntPtr new_Galnerel_Dorvodex_Core_RefCountObjectInstanceProtector(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Font")]
+  public static extern void delete_Galnerel_Dorvodex_Core_Font(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Font")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Core_Font([MarshalAs(UnmanagedType.LPWStr)]string jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Font_Name_get")][return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string Galnerel_Dorvodex_Core_Font_Name_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_FontList")]
+  public static extern void delete_Galnerel_Dorvodex_Core_FontList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_FontList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Core_FontList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_FontList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Core_FontList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_FontList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Core_FontList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_FontList_Add")]
+  public static extern void Galnerel_Dorvodex_Core_FontList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_ReferenceCountObject_ReferenceCount_get")]
   public static extern int Galnerel_Dorvodex_Core_ReferenceCountObject_ReferenceCount_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_ReferenceCountObject")]

@@ -18,4 +18,12 @@ internal partial class GeometryModulePINVOKE : SWIGModuleBase {
   static extern void SWIGRegisterExceptionArgumentCallbacks_GeometryModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
   [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_GeometryModule")]
   static extern void SWIGRegisterStringCallback_GeometryModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Geometry_Polyline3DList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Geometry_Polyline3DList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Geometry_Polyline3DList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Geometry_Polyline3DList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Geometry_FaceList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Geometry_FaceList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Geometry_FaceList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Geometry_FaceList_Count_get(HandleRef jarg1);
 }

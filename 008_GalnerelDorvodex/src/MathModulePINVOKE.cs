@@ -96,6 +96,8 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Domain1D(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Pos3List")]
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Pos3List(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_GetRange")]
+  public static extern IntPtr Galnerel_Dorvodex_Core_Math_Pos3List_GetRange(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Math_Pos3List")]
   public static extern IntPtr new_Galnerel_Dorvodex_Core_Math_Pos3List();
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_Count_get")]
@@ -104,8 +106,6 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Core_Math_Pos3List_getitem(HandleRef jarg1, int jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_Add")]
   public static extern void Galnerel_Dorvodex_Core_Math_Pos3List_Add(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_GetRange")]
-  public static extern IntPtr Galnerel_Dorvodex_Core_Math_Pos3List_GetRange(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Pos2List")]
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Pos2List(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Math_Pos2List")]
@@ -132,6 +132,26 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Core_Math_DoubleArray4(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_DoubleArray4_getitem")]
   public static extern double Galnerel_Dorvodex_Core_Math_DoubleArray4_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Vec2List")]
+  public static extern void delete_Galnerel_Dorvodex_Core_Math_Vec2List(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Math_Vec2List")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Core_Math_Vec2List();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec2List_Count_get")]
+  public static extern int Galnerel_Dorvodex_Core_Math_Vec2List_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec2List_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Core_Math_Vec2List_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec2List_Add")]
+  public static extern void Galnerel_Dorvodex_Core_Math_Vec2List_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Vec3List")]
+  public static extern void delete_Galnerel_Dorvodex_Core_Math_Vec3List(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Math_Vec3List")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Core_Math_Vec3List();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec3List_Count_get")]
+  public static extern int Galnerel_Dorvodex_Core_Math_Vec3List_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec3List_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Core_Math_Vec3List_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec3List_Add")]
+  public static extern void Galnerel_Dorvodex_Core_Math_Vec3List_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Add__SWIG_0")]
   public static extern IntPtr Add__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Add__SWIG_1")]

@@ -30,12 +30,46 @@ internal partial class SketchModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Sketch_ProfileCurve_FirstTerminal_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileCurve_LastTerminal_get")]
   public static extern IntPtr Galnerel_Dorvodex_Sketch_ProfileCurve_LastTerminal_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_set")]
+  public static extern void Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_set(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_get")]
   public static extern IntPtr Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Sketch_PolyPathCurve3D")]
   public static extern void delete_Galnerel_Dorvodex_Sketch_PolyPathCurve3D(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Sketch_ProfileLoopSetList")]
   public static extern void delete_Galnerel_Dorvodex_Sketch_ProfileLoopSetList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Sketch_ProfileLoopSetList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Sketch_ProfileLoopSetList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileLoopSetList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Sketch_ProfileLoopSetList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileLoopSetList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_ProfileLoopSetList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileLoopSetList_Add")]
+  public static extern void Galnerel_Dorvodex_Sketch_ProfileLoopSetList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Sketch_PathAnchor3D")]
+  public static extern void delete_Galnerel_Dorvodex_Sketch_PathAnchor3D(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Sketch_PathAnchor3D")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Sketch_PathAnchor3D();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3D_Set")]
+  public static extern void Galnerel_Dorvodex_Sketch_PathAnchor3D_Set(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3D_BasePoint_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_PathAnchor3D_BasePoint_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3D_U_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_PathAnchor3D_U_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3D_V_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_PathAnchor3D_V_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3D_W_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_PathAnchor3D_W_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Sketch_PathAnchor3DList")]
+  public static extern void delete_Galnerel_Dorvodex_Sketch_PathAnchor3DList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Sketch_PathAnchor3DList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Sketch_PathAnchor3DList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3DList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Sketch_PathAnchor3DList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3DList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Sketch_PathAnchor3DList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_PathAnchor3DList_Add")]
+  public static extern void Galnerel_Dorvodex_Sketch_PathAnchor3DList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileCurve3D_Curve_get")]
   public static extern IntPtr Galnerel_Dorvodex_Sketch_ProfileCurve3D_Curve_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Sketch_ProfileCurve3D_Curve_set")]

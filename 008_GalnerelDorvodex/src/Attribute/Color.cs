@@ -63,6 +63,9 @@ public class Color : IDisposable {
   }
 
   public bool IsOverrideByLayer {
+    set {
+      AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_set(swigCPtr, value);
+    }
     get {
       bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Color_IsOverrideByLayer_get(swigCPtr);
       return ret;

@@ -64,6 +64,9 @@ public class LineWidth : IDisposable {
   }
 
   public bool IsOverrideByLayer {
+    set {
+      AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_set(swigCPtr, value);
+    }
     get {
       bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_get(swigCPtr);
       return ret;

@@ -38,8 +38,22 @@ public class Sheet : IDisposable {
     }
   }
 
-  public Sheet(string name, global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle coordinateSystem, global::Galnerel.Dorvodex.Attribute.ScaleHandle paperScale, global::Galnerel.Dorvodex.Attribute.ScaleHandle horizontalScale, global::Galnerel.Dorvodex.Attribute.ScaleHandle verticalScale) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_Sheet(name, global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle.getCPtr(coordinateSystem), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(paperScale), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(horizontalScale), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(verticalScale)), true) {
+  public Sheet(string name, global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle coordinateSystemHandle, global::Galnerel.Dorvodex.Attribute.ScaleHandle xScaleHandle, global::Galnerel.Dorvodex.Attribute.ScaleHandle yScaleHandle, global::Galnerel.Dorvodex.Attribute.ScaleHandle zScaleHandle) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_Sheet(name, global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle.getCPtr(coordinateSystemHandle), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(xScaleHandle), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(yScaleHandle), global::Galnerel.Dorvodex.Attribute.ScaleHandle.getCPtr(zScaleHandle)), true) {
     if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle CoordinateSystemHandle {
+    get {
+      IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Sheet_CoordinateSystemHandle_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle(cPtr, true);
+    }
+  }
+
+  public global::Galnerel.Dorvodex.Attribute.ScaleHandle XScaleHandle {
+    get {
+      IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Sheet_XScaleHandle_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.ScaleHandle(cPtr, true);
+    }
   }
 }
 

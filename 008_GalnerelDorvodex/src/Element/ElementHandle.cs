@@ -159,6 +159,15 @@ public class ElementHandle : IDisposable {
     } 
   }
 
+  /// <summary>
+  /// This handle itself, for callers written against the nullable-handle form (handle?.Value).
+  /// </summary>
+  public ElementHandle Value {
+    get {
+      return this;
+    }
+  }
+
 }
 
 }

@@ -85,9 +85,9 @@ namespace Galnerel.Dorvodex.IO {
 		/// <summary>
 		/// 一時ファイルパスを発行する
 		/// </summary>
-		/// <param name="deleteFlag">終了時、一時ファイルパスのファイルを削除するか否か</param>
+		/// <param name="init">終了時、一時ファイルパスのファイルを削除するか否か</param>
 		/// <returns>一時ファイルパス</returns>
-		public string Create(bool deleteFlag) {
+		public string Create(bool init) {
 			this.DisposedGuard();
 			// Base64 can contain '/' and '+'; removing invalid file name characters keeps the GUID
 			// text a single path segment.
@@ -110,7 +110,7 @@ namespace Galnerel.Dorvodex.IO {
 				Directory.CreateDirectory(outputDirectoryName);
 			}
 			// リストに追加
-			this._tempPathList.Add(new TempPathPair(tempPath, deleteFlag));
+			this._tempPathList.Add(new TempPathPair(tempPath, init));
 			return tempPath;
 		}
 

@@ -63,6 +63,9 @@ public class ProfileCurve : IDisposable {
   }
 
   public global::Galnerel.Dorvodex.Geometry.ICurve2D Curve {
+    set {
+      SketchModulePINVOKE.Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_set(swigCPtr, value.GetInterfaceCPtr());
+    }
     get {
       IntPtr cPtr = SketchModulePINVOKE.Galnerel_Dorvodex_Sketch_ProfileCurve_Curve_get(swigCPtr);
       return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsICurve2DPROXY(cPtr, false);

@@ -66,6 +66,11 @@ public class Pos2List : IDisposable, global::System.Collections.Generic.IEnumera
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
   }
+
+  public Pos2List(global::System.Collections.Generic.IEnumerable<global::Galnerel.Dorvodex.Core.Math.Pos2> items) : this() {
+    foreach (var item in items)
+      Add(item);
+  }
 }
 
 }

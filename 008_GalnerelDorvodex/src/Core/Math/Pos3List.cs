@@ -38,6 +38,11 @@ public class Pos3List : IDisposable, global::System.Collections.Generic.IEnumera
     }
   }
 
+  public global::Galnerel.Dorvodex.Core.Math.Pos3List GetRange(int index, int count) {
+    IntPtr cPtr = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Pos3List_GetRange(swigCPtr, index, count);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Pos3List(cPtr, true);
+  }
+
   public Pos3List() : this(MathModulePINVOKE.new_Galnerel_Dorvodex_Core_Math_Pos3List(), true) {
   }
 
@@ -67,9 +72,9 @@ public class Pos3List : IDisposable, global::System.Collections.Generic.IEnumera
     return GetEnumerator();
   }
 
-  public global::Galnerel.Dorvodex.Core.Math.Pos3List GetRange(int index, int count) {
-    IntPtr cPtr = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Pos3List_GetRange(swigCPtr, index, count);
-    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Pos3List(cPtr, true);
+  public Pos3List(global::System.Collections.Generic.IEnumerable<global::Galnerel.Dorvodex.Core.Math.Pos3> items) : this() {
+    foreach (var item in items)
+      Add(item);
   }
 }
 

@@ -1,0 +1,76 @@
+// SWIG-style proxy of the native class.
+namespace Galnerel.Dorvodex.Core.Math {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Vec2List : IDisposable, global::System.Collections.Generic.IEnumerable<global::Galnerel.Dorvodex.Core.Math.Vec2> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal Vec2List(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Vec2List obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Vec2List() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathModulePINVOKE.delete_Galnerel_Dorvodex_Core_Math_Vec2List(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public Vec2List() : this(MathModulePINVOKE.new_Galnerel_Dorvodex_Core_Math_Vec2List(), true) {
+  }
+
+  public int Count {
+    get {
+      return MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Vec2List_Count_get(swigCPtr);
+    }
+  }
+
+  public global::Galnerel.Dorvodex.Core.Math.Vec2 this[int index] {
+    get {
+      IntPtr cPtr = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Vec2List_getitem(swigCPtr, index);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Vec2(cPtr, false);
+    }
+  }
+
+  public void Add(global::Galnerel.Dorvodex.Core.Math.Vec2 item) {
+    MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Vec2List_Add(swigCPtr, global::Galnerel.Dorvodex.Core.Math.Vec2.getCPtr(item));
+  }
+
+  public global::System.Collections.Generic.IEnumerator<global::Galnerel.Dorvodex.Core.Math.Vec2> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+
+  public Vec2List(global::System.Collections.Generic.IEnumerable<global::Galnerel.Dorvodex.Core.Math.Vec2> items) : this() {
+    foreach (var item in items)
+      Add(item);
+  }
+}
+
+}
