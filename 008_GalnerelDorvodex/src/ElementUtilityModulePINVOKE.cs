@@ -22,6 +22,10 @@ internal partial class ElementUtilityModulePINVOKE : SWIGModuleBase {
   static extern void SWIGRegisterStringCallback_ElementUtilityModule(SWIGStringDelegate d);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_ColorOption")]
   public static extern void delete_Galnerel_Dorvodex_Element_Utility_ColorOption(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_set")]
+  public static extern void Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Element_Utility_ArrowHandle")]
   public static extern void delete_Galnerel_Dorvodex_Element_Utility_ArrowHandle(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_ITextureMappingOptionVisitor_GetInterfaceCPtr")]

@@ -98,6 +98,8 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Pos3List(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_GetRange")]
   public static extern IntPtr Galnerel_Dorvodex_Core_Math_Pos3List_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_Clear")]
+  public static extern void Galnerel_Dorvodex_Core_Math_Pos3List_Clear(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Core_Math_Pos3List")]
   public static extern IntPtr new_Galnerel_Dorvodex_Core_Math_Pos3List();
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Pos3List_Count_get")]

@@ -43,6 +43,10 @@ public class Pos3List : IDisposable, global::System.Collections.Generic.IEnumera
     return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Pos3List(cPtr, true);
   }
 
+  public void Clear() {
+    MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Pos3List_Clear(swigCPtr);
+  }
+
   public Pos3List() : this(MathModulePINVOKE.new_Galnerel_Dorvodex_Core_Math_Pos3List(), true) {
   }
 

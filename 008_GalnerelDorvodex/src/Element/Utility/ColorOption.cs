@@ -37,6 +37,16 @@ public class ColorOption : IDisposable {
       }
     }
   }
+
+  public global::Galnerel.Dorvodex.Attribute.ColorHandle Handle {
+    set {
+      ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_set(swigCPtr, global::Galnerel.Dorvodex.Attribute.ColorHandle.getCPtr(value));
+    }
+    get {
+      IntPtr cPtr = ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_ColorOption_Handle_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.ColorHandle(cPtr, true);
+    }
+  }
 }
 
 }
