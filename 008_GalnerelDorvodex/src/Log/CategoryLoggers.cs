@@ -27,7 +27,7 @@ namespace Galnerel.Dorvodex.Log
                     default: Logger.Fatal(category, message, func, line); break;
                 }
             }
-            catch (System.DllNotFoundException)
+            catch (System.Exception e) when (e is System.DllNotFoundException || e.InnerException is System.DllNotFoundException)
             {
                 Trace.WriteLine($"[{category}][{severity}] {func}({line}) {message}");
             }
