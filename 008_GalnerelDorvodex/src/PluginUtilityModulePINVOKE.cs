@@ -20,6 +20,16 @@ internal partial class PluginUtilityModulePINVOKE : SWIGModuleBase {
   static extern void SWIGRegisterExceptionArgumentCallbacks_PluginUtilityModule(ExceptionArgumentDelegate d0, ExceptionArgumentDelegate d1, ExceptionArgumentDelegate d2);
   [DllImport("PluginManage", EntryPoint="SWIGRegisterStringCallback_PluginUtilityModule")]
   static extern void SWIGRegisterStringCallback_PluginUtilityModule(SWIGStringDelegate d);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList")]
+  public static extern void delete_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList")]
+  public static extern IntPtr new_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList();
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_Add")]
+  public static extern void Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Plugin_Utility_DrawingRuler_GetPaperHorizontalAngle")]
   public static extern IntPtr Galnerel_Dorvodex_Plugin_Utility_DrawingRuler_GetPaperHorizontalAngle(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Plugin_Utility_DrawingRuler_GetPaperHorizontalAngleOnDrawingStand")]
