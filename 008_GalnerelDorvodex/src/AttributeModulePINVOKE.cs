@@ -57,11 +57,11 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_CoordinateSystem")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_CoordinateSystem(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_CoordinateSystem")]
-  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_CoordinateSystem(HandleRef jarg1, bool jarg2, HandleRef jarg3, HandleRef jarg4, [MarshalAs(UnmanagedType.LPWStr)]string jarg5);
+  public static extern IntPtr new_Galnerel_Dorvodex_Attribute_CoordinateSystem(HandleRef jarg1, int jarg2, HandleRef jarg3, HandleRef jarg4, [MarshalAs(UnmanagedType.LPWStr)]string jarg5);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystem_BasePointOnPaper_get")]
   public static extern IntPtr Galnerel_Dorvodex_Attribute_CoordinateSystem_BasePointOnPaper_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystem_SystemType_get")]
-  public static extern bool Galnerel_Dorvodex_Attribute_CoordinateSystem_SystemType_get(HandleRef jarg1);
+  public static extern int Galnerel_Dorvodex_Attribute_CoordinateSystem_SystemType_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystem_RotateZ_get")]
   public static extern IntPtr Galnerel_Dorvodex_Attribute_CoordinateSystem_RotateZ_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystem_CoordinateOfBasePoint_get")]

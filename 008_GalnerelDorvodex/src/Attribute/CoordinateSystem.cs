@@ -38,7 +38,7 @@ public class CoordinateSystem : IDisposable {
     }
   }
 
-  public CoordinateSystem(global::Galnerel.Dorvodex.Core.Math.Pos3 basePointOnPaper, bool systemType, global::Galnerel.Dorvodex.Core.Math.Angle rotateZ, global::Galnerel.Dorvodex.Core.Math.Pos3 coordinateOfBasePoint, string name) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_CoordinateSystem(global::Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(basePointOnPaper), systemType, global::Galnerel.Dorvodex.Core.Math.Angle.getCPtr(rotateZ), global::Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(coordinateOfBasePoint), name), true) {
+  public CoordinateSystem(global::Galnerel.Dorvodex.Core.Math.Pos3 basePointOnPaper, global::Galnerel.Dorvodex.Attribute.CoordinateSystem.Type systemType, global::Galnerel.Dorvodex.Core.Math.Angle rotateZ, global::Galnerel.Dorvodex.Core.Math.Pos3 coordinateOfBasePoint, string name) : this(AttributeModulePINVOKE.new_Galnerel_Dorvodex_Attribute_CoordinateSystem(global::Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(basePointOnPaper), (int)systemType, global::Galnerel.Dorvodex.Core.Math.Angle.getCPtr(rotateZ), global::Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(coordinateOfBasePoint), name), true) {
     if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -49,11 +49,17 @@ public class CoordinateSystem : IDisposable {
     }
   }
 
-  public bool SystemType {
+  public global::Galnerel.Dorvodex.Attribute.CoordinateSystem.Type SystemType {
     get {
-      bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_CoordinateSystem_SystemType_get(swigCPtr);
+      global::Galnerel.Dorvodex.Attribute.CoordinateSystem.Type ret = (global::Galnerel.Dorvodex.Attribute.CoordinateSystem.Type)AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_CoordinateSystem_SystemType_get(swigCPtr);
       return ret;
     }
+  }
+
+  /// <summary>
+  /// The native kind of the coordinate system, passed through as its number.
+  /// </summary>
+  public enum Type {
   }
 
   public global::Galnerel.Dorvodex.Core.Math.Angle RotateZ {

@@ -58,6 +58,25 @@ public class UniqueId : IDisposable {
   public Guid ToGuid() {
     return Guid.Parse(ToString());
   }
+
+  /// <summary>
+  /// Two ids are equal when their string forms are; profiles and dictionaries key on this.
+  /// </summary>
+  public override bool Equals(object obj) {
+    return obj is UniqueId other && ToString() == other.ToString();
+  }
+
+  public override int GetHashCode() {
+    return ToString().GetHashCode();
+  }
+
+  public static bool operator ==(UniqueId lhs, UniqueId rhs) {
+    return (object)lhs == null ? (object)rhs == null : lhs.Equals(rhs);
+  }
+
+  public static bool operator !=(UniqueId lhs, UniqueId rhs) {
+    return !(lhs == rhs);
+  }
 }
 
 }
