@@ -40,6 +40,8 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern void Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_set(HandleRef jarg1, bool jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_get")]
   public static extern bool Galnerel_Dorvodex_Attribute_LineWidth_IsOverrideByLayer_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_ByLayer_get")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_LineWidth_ByLayer_get();
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_TextStyle")]
   public static extern void delete_Galnerel_Dorvodex_Attribute_TextStyle(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_Sheet")]
@@ -176,6 +178,30 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Attribute_ScaleList_getitem(HandleRef jarg1, int jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleList_Add")]
   public static extern void Galnerel_Dorvodex_Attribute_ScaleList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_ScaleHandleList")]
+  public static extern void delete_Galnerel_Dorvodex_Attribute_ScaleHandleList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleHandleList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_ScaleHandleList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleHandleList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_ScaleHandleList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ScaleHandleList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_ScaleHandleList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList")]
+  public static extern void delete_Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Attribute_LineTypeHandleList")]
+  public static extern void delete_Galnerel_Dorvodex_Attribute_LineTypeHandleList(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeHandleList_Count_get")]
+  public static extern int Galnerel_Dorvodex_Attribute_LineTypeHandleList_Count_get(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeHandleList_getitem")]
+  public static extern IntPtr Galnerel_Dorvodex_Attribute_LineTypeHandleList_getitem(HandleRef jarg1, int jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineTypeHandleList_Add")]
+  public static extern void Galnerel_Dorvodex_Attribute_LineTypeHandleList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ColorHandleList_Add")]
   public static extern void Galnerel_Dorvodex_Attribute_ColorHandleList_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_ColorHandleList_AddRange")]

@@ -154,6 +154,10 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Core_Math_Vec3List_getitem(HandleRef jarg1, int jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Vec3List_Add")]
   public static extern void Galnerel_Dorvodex_Core_Math_Vec3List_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Primitives")]
+  public static extern void delete_Galnerel_Dorvodex_Core_Math_Primitives(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Primitives_DistanceTolerance_get")]
+  public static extern double Galnerel_Dorvodex_Core_Math_Primitives_DistanceTolerance_get();
   [DllImport("PluginManage", EntryPoint="CSharp_Add__SWIG_0")]
   public static extern IntPtr Add__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Add__SWIG_1")]

@@ -26,18 +26,26 @@ internal partial class TableModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlySheetTable_ActiveHandle_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLineTypeTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLineTypeTable(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ReadOnlyLineTypeTable_GetAllHandles")]
+  public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlyLineTypeTable_GetAllHandles(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyColorTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyColorTable(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable_GetAllHandles")]
+  public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable_GetAllHandles(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable_GetAllHandles")]
   public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlyLayerTable_GetAllHandles(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLineWidthTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyLineWidthTable(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ReadOnlyLineWidthTable_GetAllHandles")]
+  public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlyLineWidthTable_GetAllHandles(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ReadOnlyScaleTable")]
   public static extern void delete_Galnerel_Dorvodex_Database_Table_ReadOnlyScaleTable(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ReadOnlyScaleTable_GetAllHandles")]
+  public static extern IntPtr Galnerel_Dorvodex_Database_Table_ReadOnlyScaleTable_GetAllHandles(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Database_Table_ScaleTable_SWIGUpcast")]
   public static extern IntPtr Galnerel_Dorvodex_Database_Table_ScaleTable_SWIGUpcast(IntPtr jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Database_Table_ScaleTable")]

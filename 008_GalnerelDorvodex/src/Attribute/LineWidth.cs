@@ -72,6 +72,13 @@ public class LineWidth : IDisposable {
       return ret;
     }
   }
+
+  public static global::Galnerel.Dorvodex.Attribute.LineWidth ByLayer {
+    get {
+      IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineWidth_ByLayer_get();
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineWidth(cPtr, true);
+    }
+  }
 }
 
 }

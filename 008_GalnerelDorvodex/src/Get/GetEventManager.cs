@@ -36,22 +36,19 @@ public class GetEventManager<T> : IDisposable where T : AbstractGet {
 	/// <summary>
 	/// 取得コマンドを開始し、終了するまでイベントを処理します。
 	/// </summary>
-	/// <returns>入力が確定した場合は true、開始できなかった場合やキャンセルされた場合は false。</returns>
+	/// <returns>入力が確定した場合は true、キャンセルされた場合は false。</returns>
 	public bool Execute(Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
 		// Every Get* class takes (context, eventMessage).
 		_get = (T)Activator.CreateInstance(typeof(T), context, _message);
-		using var callback = new GetEventCallBack(() => _onTemporary?.Invoke(_get));
-		if (!_get.RunStartCommand(callback)) {
-			return false;
-		}
 		_onStarted?.Invoke(_get);
-		_get.ExecLoop(callback);
-		if (_get.IsCanceled) {
+		using var callback = new GetEventCallBack(() => _onTemporary?.Invoke(_get));
+		var result = _get.RunStartCommand(callback);
+		if (result) {
+			_onFinished?.Invoke(_get);
+		} else {
 			_onCanceled?.Invoke(_get);
-			return false;
 		}
-		_onFinished?.Invoke(_get);
-		return true;
+		return result;
 	}
 
 	public void Dispose() {

@@ -37,6 +37,11 @@ public class ReadOnlyCoordinateSystemTable : IDisposable {
       }
     }
   }
+
+  public global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandleList GetAllHandles() {
+    IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlyCoordinateSystemTable_GetAllHandles(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandleList(cPtr, true);
+  }
 }
 
 }

@@ -37,6 +37,11 @@ public class ReadOnlyLineTypeTable : IDisposable {
       }
     }
   }
+
+  public global::Galnerel.Dorvodex.Attribute.LineTypeHandleList GetAllHandles() {
+    IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlyLineTypeTable_GetAllHandles(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineTypeHandleList(cPtr, true);
+  }
 }
 
 }

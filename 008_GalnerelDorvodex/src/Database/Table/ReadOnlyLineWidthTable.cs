@@ -37,6 +37,11 @@ public class ReadOnlyLineWidthTable : IDisposable {
       }
     }
   }
+
+  public global::Galnerel.Dorvodex.Attribute.LineWidthHandleList GetAllHandles() {
+    IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlyLineWidthTable_GetAllHandles(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineWidthHandleList(cPtr, true);
+  }
 }
 
 }

@@ -37,6 +37,11 @@ public class ReadOnlyScaleTable : IDisposable {
       }
     }
   }
+
+  public global::Galnerel.Dorvodex.Attribute.ScaleHandleList GetAllHandles() {
+    IntPtr cPtr = TableModulePINVOKE.Galnerel_Dorvodex_Database_Table_ReadOnlyScaleTable_GetAllHandles(swigCPtr);
+    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.ScaleHandleList(cPtr, true);
+  }
 }
 
 }
