@@ -100,7 +100,7 @@ public class ElementHandle : IDisposable {
   }
 
   public ElementHandle(ElementHandle arg0) : this(ElementModulePINVOKE.new_Galnerel_Dorvodex_Element_ElementHandle__SWIG_1(ElementHandle.getCPtr(arg0)), true) {
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private Galnerel.Dorvodex.Database.Paper _ReferPaper() {
@@ -130,7 +130,7 @@ public class ElementHandle : IDisposable {
 
   public bool Equals(ElementHandle rhs) {
     bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementHandle_Equals(swigCPtr, ElementHandle.getCPtr(rhs));
-    if (ElementModulePINVOKE.SWIGPendingException.Pending()) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
+    if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -157,6 +157,15 @@ public class ElementHandle : IDisposable {
     get {
       return ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementHandle_IsNull_get(swigCPtr);
     } 
+  }
+
+  /// <summary>
+  /// This handle itself, for callers written against the nullable-handle form (handle?.Value).
+  /// </summary>
+  public ElementHandle Value {
+    get {
+      return this;
+    }
   }
 
 }
