@@ -26,7 +26,7 @@ namespace Commands
 			try
 			{
 				var deployer = new PluginDeployer( filename );
-				if( deployer.IsValid() == false )
+				if( deployer.IsValid == false )
 				{
 					CoreLog.LogError( StringTable.GetString142() + filename );
 					return false;

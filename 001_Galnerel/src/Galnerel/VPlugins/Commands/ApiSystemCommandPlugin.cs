@@ -50,7 +50,7 @@ namespace Galnerel.VPlugins.Commands
             // Returns right after opening the window, which stays open alongside the work.
             ApiSystemDialog.ShowCommandWindowModeless(this.ReferPlugin(), context);
 
-            return Result.Success;
+            return Result.Succeeded;
         }
     }
 
@@ -70,7 +70,7 @@ namespace Galnerel.VPlugins.Commands
             // afterwards.
             ApiSystemDialog.ShowManagementWindowModal(this.ReferPlugin());
 
-            return Result.Success;
+            return Result.Succeeded;
         }
     }
 }

@@ -5,15 +5,10 @@ using Galnerel.Dorvodex.Core.Math;
 using Galnerel.Dorvodex.Attribute;
 using Galnerel.Dorvodex.Database;
 using Galnerel.Dorvodex.Element;
-using Galnerel.Dorvodex.Exception;
 using Galnerel.Dorvodex.Plugin.Utility;
 using Galnerel.Dorvodex.UI.Validations;
-using Galnerel.Dorvodex.Variant;
-using Galnerel.Dorvodex.Event;
 using Galnerel.Dorvodex.UI.Controls;
 using Galnerel.Dorvodex.UI;
-using Galnerel.Dorvodex.Get.GetAngle;
-using Galnerel.Dorvodex.Get.GetLength;
 using Commands;
 using System.Xaml;
 

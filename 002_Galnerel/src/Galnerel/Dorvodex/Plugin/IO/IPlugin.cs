@@ -1,8 +1,6 @@
 using Galnerel.Dorvodex;
 using Galnerel.Dorvodex.Core;
-using Galnerel.Dorvodex.Event;
 using Galnerel.Dorvodex.Plugin;
-using Galnerel.Dorvodex.Plugin.Exception;
 using Galnerel.Dorvodex.Plugin.Utility;
 using Galnerel.Dorvodex.UI;
 

@@ -10,10 +10,61 @@ namespace Galnerel.Dorvodex.UI.Controls
     /// Generic wrapper that passes its choice, options and validator through to a view model.
     /// ViewModel needs a parameterless constructor because each control creates its own.
     /// </summary>
-    internal class BaseTypedChoicesControl<Value, ViewModel> : BaseIsolatableControl
-        where ViewModel : BaseTypedChoicesControlViewModel<Value>, new()
+    internal class BaseTypedChoicesControl<Value, ViewModel> : BaseDrawingReferencableChoiceValueDropDownListWithButtonControl
+        where ViewModel : BaseChoicesControlViewModel<Value>, new()
     {
         protected ViewModel viewModel = new ViewModel();
+
+        protected BaseTypedChoicesControl()
+        {
+            viewModel.Owner = this as IBaseControl;
+            viewModel.ChoiceChanged += (s, e) => ChoiceChangedCommand?.Execute(this);
+            DataContext = viewModel;
+        }
+
+        public UIEventManager UIEventManager
+        {
+            get => viewModel.UIEventManager;
+            set => viewModel.UIEventManager = value;
+        }
+
+        public event EventHandler<EventArgs> ChoiceChanged
+        {
+            add => viewModel.ChoiceChanged += value;
+            remove => viewModel.ChoiceChanged -= value;
+        }
+
+        /// <summary>
+        /// Run after each change of the choice, so a parent view can bind its own handling.
+        /// </summary>
+        public static readonly System.Windows.DependencyProperty ChoiceChangedCommandProperty = System.Windows.DependencyProperty.Register(
+            nameof(ChoiceChangedCommand), typeof(System.Windows.Input.ICommand), typeof(BaseTypedChoicesControl<Value, ViewModel>));
+
+        public System.Windows.Input.ICommand ChoiceChangedCommand
+        {
+            get => (System.Windows.Input.ICommand)GetValue(ChoiceChangedCommandProperty);
+            set => SetValue(ChoiceChangedCommandProperty, value);
+        }
+
+        /// <summary>
+        /// Guide text shown while a value is picked from the drawing.
+        /// </summary>
+        public string Message { get; set; } = "";
+
+        public bool HasError => viewModel.HasError;
+
+        public bool Revalidate() => viewModel.Revalidate();
+
+        protected override void root_Loaded(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // Unloading clears DataContext, so it is restored when the control is shown again.
+            DataContext = viewModel;
+        }
+
+        protected override void root_Unloaded(object sender, System.Windows.RoutedEventArgs e)
+        {
+            DataContext = null;
+        }
 
         public bool IsSaveValue { get; internal set; } = true;
 

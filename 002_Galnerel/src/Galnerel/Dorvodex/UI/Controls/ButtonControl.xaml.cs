@@ -152,10 +152,10 @@ namespace Galnerel.Dorvodex.UI.Controls
 
             if (UIEventManager != null)
             {
-                UIEventManager.onRequestValidation -= OnValidationRequested; // validation 시도 이벤트.
-                UIEventManager.onRequestUiCrossBindingClear -= OnUnbindAllEventRequested; // cross binding 해제 이벤트.
-                UIEventManager.onRequestInputClear -= OnClearInputRequested; // 입력 초기화 이벤트.
-                UIEventManager.onRequestWindowClose -= OnWindowClosed; // 창 닫기 이벤트.
+                UIEventManager.ValidationRequested -= OnValidationRequested; // validation 시도 이벤트.
+                UIEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested; // cross binding 해제 이벤트.
+                UIEventManager.ClearInputRequested -= OnClearInputRequested; // 입력 초기화 이벤트.
+                UIEventManager.WindowClosed -= OnWindowClosed; // 창 닫기 이벤트.
             }
 
         }
@@ -174,19 +174,19 @@ namespace Galnerel.Dorvodex.UI.Controls
                 // 기존 이벤트 해제
                 if (uiEventManager != null)
                 {
-                    uiEventManager.onRequestValidation -= OnValidationRequested; // validation 시도 이벤트.
-                    uiEventManager.onRequestUiCrossBindingClear -= OnUnbindAllEventRequested; // cross binding 해제 이벤트.
-                    uiEventManager.onRequestInputClear -= OnClearInputRequested; // 입력 초기화 이벤트.
-                    uiEventManager.onRequestWindowClose -= OnWindowClosed; // 창 닫기 이벤트.
+                    uiEventManager.ValidationRequested -= OnValidationRequested; // validation 시도 이벤트.
+                    uiEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested; // cross binding 해제 이벤트.
+                    uiEventManager.ClearInputRequested -= OnClearInputRequested; // 입력 초기화 이벤트.
+                    uiEventManager.WindowClosed -= OnWindowClosed; // 창 닫기 이벤트.
                 }
 
                 // 새로운 이벤트 연결
                 if (value != null)
                 {
-                    value.onRequestValidation += OnValidationRequested; // validation 시도 이벤트.
-                    value.onRequestUiCrossBindingClear += OnUnbindAllEventRequested; // cross binding 해제 이벤트.
-                    value.onRequestInputClear += OnClearInputRequested; // 입력 초기화 이벤트.
-                    value.onRequestWindowClose += OnWindowClosed; // 창 닫기 이벤트.
+                    value.ValidationRequested += OnValidationRequested; // validation 시도 이벤트.
+                    value.UnbindAllEventRequested += OnUnbindAllEventRequested; // cross binding 해제 이벤트.
+                    value.ClearInputRequested += OnClearInputRequested; // 입력 초기화 이벤트.
+                    value.WindowClosed += OnWindowClosed; // 창 닫기 이벤트.
                 }
 
                 uiEventManager = value;

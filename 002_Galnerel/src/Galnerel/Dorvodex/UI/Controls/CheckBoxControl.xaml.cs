@@ -141,10 +141,10 @@ namespace Galnerel.Dorvodex.UI.Controls
             {
                 if (UIEventManager == null) return;
 
-                UIEventManager.EvValidationRequested -= OnValidationRequested;
-                UIEventManager.EvUnbindAllEventRequested -= OnUnbindAllEventRequested;
-                UIEventManager.EvClearControlsRequested -= OnClearInputRequested;
-                UIEventManager.EvWindowClosed -= OnWindowClosed;
+                UIEventManager.ValidationRequested -= OnValidationRequested;
+                UIEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
+                UIEventManager.ClearInputRequested -= OnClearInputRequested;
+                UIEventManager.WindowClosed -= OnWindowClosed;
             }
             public UIEventManager UIEventManager
             {
@@ -155,18 +155,18 @@ namespace Galnerel.Dorvodex.UI.Controls
                     // so one control never listens to two managers.
                     if (uiEventManager != null)
                     {
-                        uiEventManager.EvValidationRequested -= OnValidationRequested;
-                        uiEventManager.EvUnbindAllEventRequested -= OnUnbindAllEventRequested;
-                        uiEventManager.EvClearControlsRequested -= OnClearInputRequested;
-                        uiEventManager.EvWindowClosed -= OnWindowClosed;
+                        uiEventManager.ValidationRequested -= OnValidationRequested;
+                        uiEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
+                        uiEventManager.ClearInputRequested -= OnClearInputRequested;
+                        uiEventManager.WindowClosed -= OnWindowClosed;
                     }
 
                     if (value != null)
                     {
-                        value.EvValidationRequested += OnValidationRequested;
-                        value.EvUnbindAllEventRequested += OnUnbindAllEventRequested;
-                        value.EvClearControlsRequested += OnClearInputRequested;
-                        value.EvWindowClosed += OnWindowClosed;
+                        value.ValidationRequested += OnValidationRequested;
+                        value.UnbindAllEventRequested += OnUnbindAllEventRequested;
+                        value.ClearInputRequested += OnClearInputRequested;
+                        value.WindowClosed += OnWindowClosed;
                     }
 
                     uiEventManager = value;

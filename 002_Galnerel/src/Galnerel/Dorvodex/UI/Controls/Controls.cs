@@ -10,15 +10,10 @@ using Galnerel.Dorvodex.Attribute;
 using Galnerel.Dorvodex.Database;
 using Galnerel.Dorvodex.Element;
 using Galnerel.Dorvodex.Element.Utility;
-using Galnerel.Dorvodex.Event;
-using Galnerel.Dorvodex.Exception;
-using Galnerel.Dorvodex.Get.GetAngle;
-using Galnerel.Dorvodex.Get.GetLength;
 using Galnerel.Dorvodex.Plugin.Utility;
 using Galnerel.Dorvodex.UI;
 using Galnerel.Dorvodex.UI.Validations;
 using Galnerel.Dorvodex.UI.Validations.Text;
-using Galnerel.Dorvodex.Variant;
 using Color = Galnerel.Dorvodex.Attribute.Color;
 
 namespace Galnerel.Dorvodex.UI.Controls

@@ -301,7 +301,7 @@ internal partial class CoordinatesInputControl : BaseIsolatableControl, ICoordin
 
             if (Validator == null || Validator.Validate(_value))
             {
-                UIEventManager?.NotifyErrorState(this, ErrorStateFactory.Nothing());
+                UIEventManager?.NotifyErrorState(this, ErrorStateFactory.CreateValid());
                 return true;
             }
 
@@ -310,7 +310,7 @@ internal partial class CoordinatesInputControl : BaseIsolatableControl, ICoordin
             ErrorMessage = string.IsNullOrEmpty(Validator.MessageCode)
                 ? "エラー"
                 : Validator.MessageCode;
-            UIEventManager?.NotifyErrorState(this, ErrorStateFactory.Error(ErrorMessage));
+            UIEventManager?.NotifyErrorState(this, ErrorStateFactory.CreateError(ErrorMessage));
             return false;
         }
 

@@ -289,10 +289,10 @@ namespace Galnerel.Dorvodex.UI.Controls
             {
                 if (this.UIEventManager != null)
                 {
-                    this.UIEventManager.OnValidationRequsted -= this.OnValidationRequested;
-                    this.UIEventManager.OnUnbindAllEventRequsted -= this.OnUnbindAllEventRequested;
-                    this.UIEventManager.OnClearInputRequsted -= this.OnClearInputRequested;
-                    this.UIEventManager.OnWindowClosed -= this.OnWindowClosed;
+                    this.UIEventManager.ValidationRequested -= this.OnValidationRequested;
+                    this.UIEventManager.UnbindAllEventRequested -= this.OnUnbindAllEventRequested;
+                    this.UIEventManager.ClearInputRequested -= this.OnClearInputRequested;
+                    this.UIEventManager.WindowClosed -= this.OnWindowClosed;
                 }
             }
 
@@ -305,18 +305,18 @@ namespace Galnerel.Dorvodex.UI.Controls
                 {
                     if (this.uiEventManager != null)
                     {
-                        this.uiEventManager.OnValidationRequsted -= this.OnValidationRequested;
-                        this.uiEventManager.OnUnbindAllEventRequsted -= this.OnUnbindAllEventRequested;
-                        this.uiEventManager.OnClearInputRequsted -= OnClearInputRequested;
-                        this.uiEventManager.OnWindowClosed -= OnWindowClosed;
+                        this.uiEventManager.ValidationRequested -= this.OnValidationRequested;
+                        this.uiEventManager.UnbindAllEventRequested -= this.OnUnbindAllEventRequested;
+                        this.uiEventManager.ClearInputRequested -= OnClearInputRequested;
+                        this.uiEventManager.WindowClosed -= OnWindowClosed;
                     }
 
                     if (value != null)
                     {
-                        value.OnValidationRequsted += this.OnValidationRequested;
-                        value.OnUnbindAllEventRequsted += this.OnUnbindAllEventRequested;
-                        value.OnClearInputRequsted += OnClearInputRequested;
-                        value.OnWindowClosed += OnWindowClosed;
+                        value.ValidationRequested += this.OnValidationRequested;
+                        value.UnbindAllEventRequested += this.OnUnbindAllEventRequested;
+                        value.ClearInputRequested += OnClearInputRequested;
+                        value.WindowClosed += OnWindowClosed;
                     }
 
                     this.uiEventManager = value;
@@ -453,11 +453,11 @@ namespace Galnerel.Dorvodex.UI.Controls
                 {
                     // A validator without a message code falls back to a generic error text.
                     this.ErrorMessage = String.IsNullOrEmpty(this.Validator.MessageCode) == false ? this.Validator.MessageCode : "エラー";
-                    this.UIEventManager?.NotifyErrorState(this, ErrorStateFactory.ERROR(this.ErrorMessage));
+                    this.UIEventManager?.NotifyErrorState(this, ErrorStateFactory.CreateError(this.ErrorMessage));
                     return false;
                 }
 
-                this.UIEventManager?.NotifyErrorState(this, ErrorStateFactory.OK());
+                this.UIEventManager?.NotifyErrorState(this, ErrorStateFactory.CreateValid());
                 return true;
             }
 

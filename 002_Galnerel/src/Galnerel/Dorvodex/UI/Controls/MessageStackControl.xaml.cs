@@ -266,7 +266,7 @@ internal partial class MessageStackControl : BaseControl, IMessageStackControl
             if (UIEventManager == null) return;
 
             UIEventManager.ValidationRequested -= OnValidationRequested;
-            UIEventManager.AllEventUnbindRequested -= OnUnbindAllEventRequested;
+            UIEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
             UIEventManager.ClearInputRequested -= OnClearInputRequested;
             UIEventManager.WindowClosed -= OnWindowClosed;
         }
@@ -280,7 +280,7 @@ internal partial class MessageStackControl : BaseControl, IMessageStackControl
                 if (uiEventManager != null)
                 {
                     uiEventManager.ValidationRequested -= OnValidationRequested;
-                    uiEventManager.AllEventUnbindRequested -= OnUnbindAllEventRequested;
+                    uiEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
                     uiEventManager.ClearInputRequested -= OnClearInputRequested;
                     uiEventManager.WindowClosed -= OnWindowClosed;
                 }
@@ -289,7 +289,7 @@ internal partial class MessageStackControl : BaseControl, IMessageStackControl
                 if (value != null)
                 {
                     value.ValidationRequested += OnValidationRequested;
-                    value.AllEventUnbindRequested += OnUnbindAllEventRequested;
+                    value.UnbindAllEventRequested += OnUnbindAllEventRequested;
                     value.ClearInputRequested += OnClearInputRequested;
                     value.WindowClosed += OnWindowClosed;
                 }

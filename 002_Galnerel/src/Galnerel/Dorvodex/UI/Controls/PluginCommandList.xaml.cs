@@ -33,6 +33,8 @@ namespace Galnerel.Dorvodex.UI.Controls
                 // The command parameter must be the Button itself. Its context menu is opened in
                 // code, so a left click shows it too.
                 if (!(obj is Button button)) { return; }
+                // Opened from code, the menu gets no placement target (nor its DataContext) unless told.
+                button.ContextMenu.PlacementTarget = button;
                 button.ContextMenu.IsOpen = true;
             });
             RenameGroupCommand = new RelayCommand(_ =>

@@ -65,7 +65,7 @@ namespace Galnerel.Dorvodex.UI.Controls
 				UIEventManager.ValidationRequested -= OnValidationRequested;
 				UIEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
 				UIEventManager.ClearInputRequested -= OnClearInputRequested;
-				UIEventManager.Closed -= OnWindowClosed;
+				UIEventManager.WindowClosed -= OnWindowClosed;
 			}
 		}
 
@@ -83,14 +83,14 @@ namespace Galnerel.Dorvodex.UI.Controls
 					_uiEventManager.ValidationRequested -= OnValidationRequested;
 					_uiEventManager.UnbindAllEventRequested -= OnUnbindAllEventRequested;
 					_uiEventManager.ClearInputRequested -= OnClearInputRequested;
-					_uiEventManager.Closed -= OnWindowClosed;
+					_uiEventManager.WindowClosed -= OnWindowClosed;
 				}
 				if (value is not null)
 				{
 					value.ValidationRequested += OnValidationRequested;
 					value.UnbindAllEventRequested += OnUnbindAllEventRequested;
 					value.ClearInputRequested += OnClearInputRequested;
-					value.Closed += OnWindowClosed;
+					value.WindowClosed += OnWindowClosed;
 				}
 
 				_uiEventManager = value;

@@ -466,7 +466,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
                 okCancelDialog = new OkCancelDialog(OkButtonName, CancelButtonName);
                 // Help counts as available only when a help callback was set before Setup.
                 hasHelpItem = OnShowHelp != null;
-                if (ButtonLayout == DialogButtonLayout.OK_CANCEL)
+                if (ButtonLayout == DialogButtonLayout.OKCancel)
                 {
                     okCancelDialog.AddOKCancelButton(dialogView);
                     // The OK button is bound to the view's execute command only in the OK/Cancel
@@ -625,7 +625,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
             // A new button set is built from the current button names, so name changes made after
             // the first Setup take effect here.
             okCancelDialog = new OkCancelDialog(OkButtonName, CancelButtonName);
-            if (ButtonLayout == DialogButtonLayout.OK_CANCEL)
+            if (ButtonLayout == DialogButtonLayout.OKCancel)
             {
                 okCancelDialog.AddOKCancelButton(dialogView);
                 dialogView.ConfigureExecCommand(okCancelDialog.ButtonOK);

@@ -1,4 +1,3 @@
-using Galnerel.Dorvodex.UI.Controls.Native;
 using System;
 using System.Linq;
 using App.Text;

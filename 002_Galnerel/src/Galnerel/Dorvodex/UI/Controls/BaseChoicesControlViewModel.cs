@@ -10,18 +10,41 @@ namespace Galnerel.Dorvodex.UI.Controls
     /// <summary>
     /// Holds the selected choice, the options and the validation state for a typed drop-down list.
     /// </summary>
-    internal class BaseTypedChoicesControlViewModel<T> : ObservableModel
+    internal class BaseChoicesControlViewModel<T> : ObservableModel
     {
-        private ChoiceValue<T>? choice;
-        private ObservableCollection<ChoiceValue<T>> options = null!;
+        protected ChoiceValue<T>? choice;
+        private ObservableCollection<ChoiceValue<T>> options = new();
         private bool isRequired = false;
         private string errorMessage = "";
         private ChoiceValueTypeValidator<T>? validator;
 
+        public BaseChoicesControlViewModel()
+        {
+        }
+
+        public BaseChoicesControlViewModel(IBaseControl owner)
+        {
+            Owner = owner;
+        }
+
+        /// <summary>
+        /// The control whose value changes are reported to the event manager.
+        /// </summary>
+        internal IBaseControl? Owner { get; set; }
+
+        public event EventHandler<EventArgs>? ChoiceChanged;
+
         public ChoiceValue<T>? Choice
         {
             get => choice;
-            set => SetProperty(ref choice, value);
+            set
+            {
+                // A new choice is validated and then reported inside a value-change scope.
+                if (!SetProperty(ref choice, value)) return;
+                Revalidate();
+                using var _ = Owner is null ? null : UIEventManager?.CreateValueChangeScope(Owner);
+                ChoiceChanged?.Invoke(Owner, EventArgs.Empty);
+            }
         }
 
         public T? ChoiceValue
@@ -63,7 +86,20 @@ namespace Galnerel.Dorvodex.UI.Controls
             set => SetProperty(ref options, value);
         }
 
-        public UIEventManager UIEventManager { get; set; } = null!;
+        private UIEventManager uiEventManager = null!;
+
+        public UIEventManager UIEventManager
+        {
+            get => uiEventManager;
+            set
+            {
+                if (uiEventManager != null) uiEventManager.ValidationRequested -= OnValidationRequested;
+                if (value != null) value.ValidationRequested += OnValidationRequested;
+                uiEventManager = value!;
+            }
+        }
+
+        private void OnValidationRequested(object? sender, EventArgs args) => Revalidate();
 
         public bool IsRequired
         {
