@@ -8,6 +8,7 @@ using App.Text;
 using BfzArchiver = Galnerel.Dorvodex.Plugin.IO.BfzArchiver;
 using DonotImplementDirectlyAbstractPlugin = Galnerel.Dorvodex.Plugin.DonotImplementDirectlyAbstractPlugin;
 using PluginManager = Galnerel.Dorvodex.Plugin.PluginManager;
+using SemanticVersion2 = Galnerel.Dorvodex.Plugin.SemanticVersion2;
 using TempPathCreator = Galnerel.Dorvodex.IO.TempPathCreator;
 using ZipArchiver = Galnerel.Dorvodex.IO.ZipArchiver;
 using PluginManager2 = NPluginManageWrapper.PluginControlHelper;
@@ -84,20 +85,20 @@ namespace Commands
 				delegate() 
 				{
 					// A version that fails to parse, on either side, becomes a default
-					// SemanticVersion so the comparison can still run.
-					var matchedBfzVersion  = SemanticVersion.Parse( bfzConfig.Version );
+					// SemanticVersion2 so the comparison can still run.
+					var matchedBfzVersion  = SemanticVersion2.TryParse( bfzConfig.Version );
 					if( matchedBfzVersion == null )
 					{
-						matchedBfzVersion = new SemanticVersion();
+						matchedBfzVersion = new SemanticVersion2();
 					}
-					var matchedPluginVersion = SemanticVersion.Parse( plugins.First().VersionString );
+					var matchedPluginVersion = SemanticVersion2.TryParse( plugins.First().VersionString );
 					if( matchedPluginVersion == null )
 					{
-						matchedPluginVersion = new SemanticVersion();
+						matchedPluginVersion = new SemanticVersion2();
 					}
 					var isDowngrade = 
-						matchedBfzVersion.IsNewerThanOrEqualTo( matchedPluginVersion )
-						|| matchedBfzVersion.IsOlderThanOrEqualTo( matchedPluginVersion ) && matchedBfzVersion != matchedPluginVersion;
+						matchedBfzVersion.IsMajorMinorPatchEqualGreaterThan( matchedPluginVersion )
+						|| matchedBfzVersion.IsMajorMinorPatchEqualLessThan( matchedPluginVersion ) && matchedBfzVersion != matchedPluginVersion;
 					// With AssumeYes no message is shown, and the computed flag alone decides.
 					if( options.AssumeYes ) 
 					{
@@ -257,12 +258,12 @@ namespace Commands
 					try 
 					{
 						var deployer = new PluginDeployer( pluginFilePath );
-						if( deployer.IsValid() == false )
+						if( deployer.IsValid == false )
 						{
 							CoreLog.LogError( StringTable.GetString136() );
 							throw new ApplicationException( StringTable.GetString136() );
 						}
-						currentPath = deployer.BinaryDirectory();
+						currentPath = deployer.BinaryDirectory;
 						deleteBack = deleteBackTemp.Create( true );
 						// The existing binary directory is moved aside before the install so that
 						// the catch below can put it back.
@@ -279,7 +280,7 @@ namespace Commands
 							throw new ApplicationException( StringTable.GetString138() );
 						}
 						if( PluginManager2.LoadDllNetCore(
-							Path.Combine( deployer.BinaryDirectory(), bfzConfig.DllName + StringTable.GetString135() ) )
+							Path.Combine( deployer.BinaryDirectory, bfzConfig.DllName + StringTable.GetString135() ) )
 							== false ) 
 						{
 							throw new ApplicationException( StringTable.GetString139() );
