@@ -13,16 +13,16 @@ namespace Galnerel.VTools.Storage.Core
         protected internal abstract void SetContainerContent(object content);
         public abstract object Clone();
 
-        internal abstract object GetPrimitiveContent();
-        internal abstract void ResetContent();
+        internal abstract object ShadowClone();
+        internal abstract void RenewReferContainers();
         /// <summary>
         /// Child containers are keyed by name, and each name maps to a list of containers.
         /// </summary>
-        internal abstract Dictionary<string, List<IContainer>> GetChildContainers();
-        internal abstract void SetChildContainers(Dictionary<string, List<IContainer>> children);
-        internal abstract List<Relationship> GetRelations(IReader reader);
-        internal abstract List<Relationship> GetRelations(ICreator creator);
-        internal abstract List<Relationship> GetRelations(IUpdater updater);
+        internal abstract Dictionary<string, List<IContainer>> GetRelationContainers();
+        internal abstract void SetRelationContainers(Dictionary<string, List<IContainer>> children);
+        internal abstract List<Relationship> ReadRelationsFromReferContainerAttributeNames(IReader reader);
+        internal abstract List<Relationship> CreateRelationsFromReferContainers(ICreator creator);
+        internal abstract List<Relationship> UpdateRelationsFromReferContainers(IUpdater updater);
 
         public EntityKey EntityKey { get; protected set; }
         /// <summary>

@@ -8,7 +8,7 @@ namespace Galnerel.VTools.Storage.Core;
 /// here.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public class DatabaseVersion(Version version, string description)
+public class DatabaseVersion(Version version, string description) : Ports.IRepository.IDatabaseVersion
 {
     public Version Version { get; } = version;
 

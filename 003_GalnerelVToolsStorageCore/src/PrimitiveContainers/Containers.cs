@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Galnerel.VTools.Storage.Core.ReferContainers;
+using Galnerel.VTools.Storage.Core.ReferContainers.Accessors;
 using Galnerel.VTools.Storage.Core.ReferContainers.Attributes;
 using Galnerel.VTools.Storage.Core.Ports.IService;
 
@@ -101,7 +102,7 @@ namespace Galnerel.VTools.Storage.Core.PrimitiveContainers {
     /// on first use.
     /// </summary>
     public abstract class PrimitiveContainer<TContent, TContainer> : Container {
-        private AccomodationOfReferContainers _accomodationOfReferContainers;
+        private ReferContainerAccessor _accomodationOfReferContainers;
 
         public TContent Content { get; set; }
 
@@ -109,10 +110,10 @@ namespace Galnerel.VTools.Storage.Core.PrimitiveContainers {
         /// Created on first access, so a container that never touches its relations never reflects
         /// over its properties.
         /// </summary>
-        private AccomodationOfReferContainers AccomodationOfReferContainers {
+        private ReferContainerAccessor AccomodationOfReferContainers {
             get {
                 if (_accomodationOfReferContainers is null) {
-                    _accomodationOfReferContainers = AccomodationOfReferContainers.Create(this);
+                    _accomodationOfReferContainers = ReferContainerAccessor.Create(this);
                 }
 
                 return _accomodationOfReferContainers;
@@ -238,27 +239,27 @@ namespace Galnerel.VTools.Storage.Core.PrimitiveContainers {
         internal override void RenewReferContainers() {
             // Replaces the cached refer data instead of clearing it, so the next access does not
             // use the old instance.
-            _accomodationOfReferContainers = AccomodationOfReferContainersFactory.Create(this);
+            _accomodationOfReferContainers = ReferContainerAccessorCreatorCache.CreateEmptyAccessor(this);
         }
 
         internal override Dictionary<string, List<IContainer>> GetRelationContainers() {
-            return AccomodationOfReferContainers.GetRelationContainers();
+            return AccomodationOfReferContainers.GetContainers();
         }
 
         internal override void SetRelationContainers(Dictionary<string, List<IContainer>> relationContainers) {
-            AccomodationOfReferContainers.SetRelationContainers(relationContainers);
+            AccomodationOfReferContainers.SetContainers(relationContainers);
         }
 
         internal override List<Relationship> ReadRelationsFromReferContainerAttributeNames(IReader reader) {
-            return AccomodationOfReferContainers.ReadRelationsFromReferContainerAttributeNames(reader);
+            return AccomodationOfReferContainers.ReadRelations(reader);
         }
 
         internal override List<Relationship> CreateRelationsFromReferContainers(ICreator creator) {
-            return AccomodationOfReferContainers.CreateRelationsFromReferContainers(creator);
+            return AccomodationOfReferContainers.CreateRelations(creator);
         }
 
         internal override List<Relationship> UpdateRelationsFromReferContainers(IUpdater updater) {
-            return AccomodationOfReferContainers.UpdateRelationsFromReferContainers(updater);
+            return AccomodationOfReferContainers.UpdateRelations(updater);
         }
     }
 
@@ -284,6 +285,13 @@ namespace Galnerel.VTools.Storage.Core.PrimitiveContainers {
         internal override object ShadowClone() {
             return Clone();
         }
+
+        /// <summary>
+        /// A proxy holds no content, so any other proxy holds the same content.
+        /// </summary>
+        public override bool EqualContainerContent(IContainer other) => other is ProxyPrimitiveContainer;
+
+        public override bool EqualContainerContent(object content) => content is null;
 
 
         protected internal override object GetContainerContent() {

@@ -10,11 +10,11 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
     internal class ReferContainerAccessorCreator
     {
         private System.Type containerType;
-        private ReferContainerPropertyAnalyzer analyzer;
+        private ReferContainerPropertyInfoCollection analyzer;
         public ReferContainerAccessorCreator(System.Type containerType)
         {
             this.containerType = containerType;
-            analyzer = new ReferContainerPropertyAnalyzer(containerType);
+            analyzer = new ReferContainerPropertyInfoCollection(containerType);
         }
 
         public ReferContainerAccessor CreateAccessor(Galnerel.VTools.Storage.Core.IContainer container)
@@ -25,7 +25,7 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
                 throw new System.ArgumentException(StringResources.TypeMismatch());
             }
             ReferContainerAccessor accessor = new ReferContainerAccessor(container);
-            foreach (var property in analyzer.GetReferContainerProperties())
+            foreach (var property in analyzer.IAsReferContainerAttributeSourcedPropertyInfoList)
             {
                 var value = property.Item1.GetValue(container);
                 if (value is not null)
@@ -42,7 +42,7 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
                     }
                 }
             }
-            foreach (var listProperty in analyzer.GetReferContainerListProperties())
+            foreach (var listProperty in analyzer.IAsReferContainerListAttributeSourcedPropertyInfoList)
             {
                 var listValue = listProperty.Item1.GetValue(container);
                 if (listValue is not null)
@@ -69,7 +69,7 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
                 throw new System.ArgumentException(StringResources.TypeMismatch());
             }
             ReferContainerAccessor accessor = new ReferContainerAccessor(container);
-            foreach (var property in analyzer.GetReferContainerProperties())
+            foreach (var property in analyzer.IAsReferContainerAttributeSourcedPropertyInfoList)
             {
                 var value = property.Item1.GetValue(container);
                 if (value is not null)
@@ -88,7 +88,7 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
                     accessor.ReferContainers.Add(attribute.Name, newValue as Galnerel.VTools.Storage.Core.ReferContainers.AbstractReferContainer);
                 }
             }
-            foreach (var listProperty in analyzer.GetReferContainerListProperties())
+            foreach (var listProperty in analyzer.IAsReferContainerListAttributeSourcedPropertyInfoList)
             {
                 var listValue = listProperty.Item1.GetValue(container);
                 if (listValue is not null)

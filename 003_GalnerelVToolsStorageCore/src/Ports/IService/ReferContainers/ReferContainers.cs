@@ -22,12 +22,12 @@ namespace Galnerel.VTools.Storage.Core.Ports.IService.ReferContainers
         /// The linked container is fetched again on each call, so a recent SetContainer is
         /// reflected.
         /// </summary>
-        protected System.Collections.Generic.List<Relationship> _CreateRelations(ICreator creator, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => ServiceHelper.CreateRelations(creator, beforeRelations, _referContainer.GetContainer(), entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _CreateRelations(ICreator creator, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.CreateRelations(creator, beforeRelations, _referContainer.GetContainer(), entityKey, name);
         /// <summary>
         /// Reading relations needs only the entity key and name, not the linked container.
         /// </summary>
-        protected System.Collections.Generic.List<Relationship> _ReadRelations(IReader reader, EntityKey entityKey, string name) => ServiceHelper.ReadRelations(reader, entityKey, name);
-        protected System.Collections.Generic.List<Relationship> _UpdateRelations(IUpdater updater, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => ServiceHelper.UpdateRelations(updater, beforeRelations, _referContainer.GetContainer(), entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _ReadRelations(IReader reader, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.ListRelations(reader, entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _UpdateRelations(IUpdater updater, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.UpdateRelations(updater, beforeRelations, _referContainer.GetContainer(), entityKey, name);
     }
 
     /// <summary>
@@ -50,8 +50,8 @@ namespace Galnerel.VTools.Storage.Core.Ports.IService.ReferContainers
         /// GetContainers builds a new list, so later changes to the list do not reach the refer
         /// list.
         /// </summary>
-        protected System.Collections.Generic.List<Relationship> _CreateRelations(ICreator creator, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => ServiceHelper.CreateRelations(creator, beforeRelations, _referContainers.GetContainers(), entityKey, name);
-        protected System.Collections.Generic.List<Relationship> _ReadRelations(IReader reader, EntityKey entityKey, string name) => ServiceHelper.ReadRelations(reader, entityKey, name);
-        protected System.Collections.Generic.List<Relationship> _UpdateRelations(IUpdater updater, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => ServiceHelper.UpdateRelations(updater, beforeRelations, _referContainers.GetContainers(), entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _CreateRelations(ICreator creator, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.CreateRelations(creator, beforeRelations, _referContainers.GetContainers(), entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _ReadRelations(IReader reader, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.ListRelations(reader, entityKey, name);
+        protected System.Collections.Generic.List<Relationship> _UpdateRelations(IUpdater updater, System.Collections.Generic.List<Relationship> beforeRelations, EntityKey entityKey, string name) => Core.ReferContainers.Accessors.ReferContainerUtil.UpdateRelations(updater, beforeRelations, _referContainers.GetContainers(), entityKey, name);
     }
 }
