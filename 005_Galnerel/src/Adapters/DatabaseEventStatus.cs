@@ -24,7 +24,7 @@ namespace Adapters
         /// </summary>
         public void Reset()
         {
-            TransactionStatus = TransactionStatus.Idle;
+            TransactionStatus = TransactionStatus.Unknown;
             HasEntityChanged = false;
             HasEntityRelationChanged = false;
             HasTagChanged = false;

@@ -1,6 +1,6 @@
 namespace Adapters;
 
-using Galnerel.VTools.Storage.Core.Ports.IRepository.EntityRequests;
+using IEntityRequest = Galnerel.VTools.Storage.Core.Ports.IRepository.EntityRequests.IEntityRequest;
 using Galnerel.VTools.Storage.StorageService.EntityRequests;
 using Galnerel.VTools.Storage.Core.Ports.IService.ContainerRequests;
 using System.Collections.Generic;

@@ -57,7 +57,7 @@ namespace Galnerel.VTools.Storage.StorageService
                 // and all change queries, so they do not hold the key object owned by the
                 // repository block.
                 var transactionKey = new TransactionKey(this.TransactionKey.SurrogateId);
-                this.StorageEventSource.RefreshStatus(transactionKey, TransactionStatus.Action);
+                this.StorageEventSource.RefreshStatus(transactionKey, TransactionStatus.Commit);
                 // Listeners hear "committing" and the undo service records the transaction before
                 // the repository commit runs, so a failing commit leaves HasCommitted false.
                 this.StorageEventSource.RaiseTransactionCommitting(this.TransactionKey);

@@ -26,7 +26,7 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public IContainer UpdateContainer(IContainer modifyTarget)
         {
-            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[modifyTarget.ContainerType]).Update.Invoke(this, modifyTarget);
+            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[modifyTarget.ContainerType]).UpdateAction.Invoke(this, modifyTarget);
             // The same instance is returned; the update acts on the object the caller passed.
             return modifyTarget;
         }
@@ -37,7 +37,7 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public TContainer UpdateContainer<TContainer>(TContainer modifyTarget) where TContainer : IContainer, new()
         {
-            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).Update.Invoke(this, (IContainer)modifyTarget);
+            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, (IContainer)modifyTarget);
             return modifyTarget;
         }
 
@@ -56,7 +56,7 @@ namespace Galnerel.VTools.Storage.StorageService
             // Fields are copied first and the content is set afterwards, so the new content
             // replaces whatever content was copied.
             ContainerExtensions.SetContainerContent(clone, content);
-            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).Update.Invoke(this, (IContainer)clone);
+            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, (IContainer)clone);
             return clone;
         }
 
@@ -66,7 +66,7 @@ namespace Galnerel.VTools.Storage.StorageService
             // The returned tag gets an event port bound to its key, so its events go through the
             // storage's publisher.
             var accessor = new TagEventPortAccessor(result);
-            accessor.EventPort = new TagEventPortAdapter(result.Key, this.atomicBlock.GetStorage().EventPublisher);
+            accessor.EventPort(new TagEventPortAdapter(result.Key, this.atomicBlock.GetStorage().GetTagEventSource()));
             return result;
         }
 
@@ -84,6 +84,24 @@ namespace Galnerel.VTools.Storage.StorageService
             // Until then the container does not show the new content.
             createdWriter.AddDisposedHandler(c => ContainerExtensions.ApplyEntity((IContainer)binaryContainer, c));
             return createdWriter;
+        }
+
+        /// <summary>
+        /// Relation writes that ReferContainerUtil binds at run time (dynamic) when the number of
+        /// referred containers changes.
+        /// </summary>
+        public RelationWriter Relations() => new RelationWriter(this.atomicBlock);
+
+        public class RelationWriter
+        {
+            private readonly AtomicBlock atomicBlock;
+
+            internal RelationWriter(AtomicBlock atomicBlock) => this.atomicBlock = atomicBlock;
+
+            public Relationship ProtoCreate(EntityKey parentKey, EntityKey childKey, string name, int seq) =>
+                atomicBlock.GetRelationshipManager().Create(parentKey, childKey, atomicBlock.TransactionKey, name, seq);
+
+            public void ProtoDelete(RelationshipKey key) => atomicBlock.GetRelationshipManager().Delete(key, atomicBlock.TransactionKey);
         }
 
         public ICreator CreateCreator() => this.atomicBlock.CreateCreator();

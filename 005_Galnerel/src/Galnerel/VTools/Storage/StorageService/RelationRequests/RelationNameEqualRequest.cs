@@ -3,7 +3,7 @@ using Galnerel.VTools.Storage.Core.Ports.IRepository.RelationRequests;
 namespace Galnerel.VTools.Storage.StorageService.RelationRequests
 {
     /// <inheritdoc />
-    public record RelationNameEqualRequest : IRelationNameEqualRequest
+    public record RelationNameEqualRequest : IRelationNameRequest
     {
         /// <summary>
         /// Name is stored as given; the record type alone marks an exact match.
