@@ -18,7 +18,7 @@ public abstract class JsonContainer<TContent, TContainer> : TypedContainer<TCont
   protected JsonSerializerOptions JsonSerializerOptions => _jsonSerializerOptions ??= new JsonSerializerOptions();
 
   protected void AddPolymorphicClassJsonConverter<TBase>() => JsonSerializerOptions.Converters
-    .Add(new PolymorphicClassJsonConverter<TBase>());
+    .Add(Generator.Generate<TBase>());
 
   protected override void Apply(Entity e)
   {
