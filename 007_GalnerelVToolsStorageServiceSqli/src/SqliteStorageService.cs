@@ -14,6 +14,7 @@ using System.Data.SQLite;
 using System.IO;
 using IStorageService = Galnerel.VTools.Storage.Core.Ports.IService.IStorageService;
 using ServiceFactory = Galnerel.VTools.Storage.StorageService.ServerFactory;
+using Database = Galnerel.Dorvodex.Database.Database;
 
 namespace Galnerel.VTools.StorageService.Sqlite
 {

@@ -39,11 +39,11 @@ namespace Galnerel.VTools.StorageService.Sqlite.Internals
                 case IDatabaseDeserializeResult.FailedStatusType.None:
                     return FailedStatusType.None;
 
-                case IDatabaseDeserializeResult.FailedStatusType.FailedToDeserialize:
+                case IDatabaseDeserializeResult.FailedStatusType.OccurredException:
                     return FailedStatusType.FailedToDeserialize;
 
                 // Anything unmapped throws, so new deserialize statuses must be added here.
-                case IDatabaseDeserializeResult.FailedStatusType.UnSapportedDatabaseVersion:
+                case IDatabaseDeserializeResult.FailedStatusType.UnsupportedDatabaseVersion:
                     return FailedStatusType.UnsupportedDatabaseVersion;
 
                 default:

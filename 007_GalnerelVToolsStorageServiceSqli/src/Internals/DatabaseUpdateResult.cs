@@ -28,8 +28,8 @@ namespace Galnerel.VTools.StorageService.Sqlite.Internals
         }
 
         /// <summary>
-        /// NotUpdateNeeded is passed through as its own status, so callers must not read it alone
-        /// as a failure.
+        /// AlrealdyLatest is passed on as SameOrNewerDatabaseVersion, which the host reads as a usable
+        /// database rather than a failure.
         /// </summary>
         private IExternalDatabaseUpdateResult.FailedStatusType Convert(IDatabaseUpdateResult.FailedStatusType failedStatus)
         {
@@ -37,10 +37,10 @@ namespace Galnerel.VTools.StorageService.Sqlite.Internals
             {
                 case IDatabaseUpdateResult.FailedStatusType.None:
                     return IExternalDatabaseUpdateResult.FailedStatusType.None;
-                case IDatabaseUpdateResult.FailedStatusType.NotUpdateNeeded:
-                    return IExternalDatabaseUpdateResult.FailedStatusType.NotUpdateNeeded;
-                case IDatabaseUpdateResult.FailedStatusType.Failed:
-                    return IExternalDatabaseUpdateResult.FailedStatusType.Failed;
+                case IDatabaseUpdateResult.FailedStatusType.AlrealdyLatest:
+                    return IExternalDatabaseUpdateResult.FailedStatusType.SameOrNewerDatabaseVersion;
+                case IDatabaseUpdateResult.FailedStatusType.NotSupported:
+                    return IExternalDatabaseUpdateResult.FailedStatusType.UnsupportedDatabaseVersion;
                 default:
                     throw new InvalidEnumArgumentException(nameof(failedStatus));
             }
