@@ -1,7 +1,8 @@
 // Stand-in for hidden strings: SqlText's two-letter members held SQL text that is not in the
 // repository (the first commit kept it out of sight). Each member here returns its own name
 // (nameof) and nothing else; the statements HistoryKeeper builds from them are therefore not valid
-// SQL, and every HistoryKeeper query fails with SQLiteException. Replaces the two-letter half of
+// SQL, and every HistoryKeeper query fails with SQLiteException (Undo and Redo fail earlier, with
+// FormatException, where wt() is used as a Guid format). Replaces the two-letter half of
 // Galnerel.VTools.Storage.Repository.Sqlite.SqlText; the named half is in 004_Storage.
 namespace Galnerel.VTools.Storage.Repository.Sqlite;
 

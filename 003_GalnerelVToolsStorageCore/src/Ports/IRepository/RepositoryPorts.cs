@@ -78,7 +78,8 @@ namespace Galnerel.VTools.Storage.Core.Ports.IRepository
     public interface IEntityManager
     {
         /// <summary>
-        /// Version 0 in the key reads the latest version. Throws StoreErrorException for an entity
+        /// Reads the entity's current state; the version in the key is not looked at, so a caller
+        /// holding an older key gets a different key back. Throws StoreErrorException for an entity
         /// that does not exist or was deleted.
         /// </summary>
         Entity GetEntity(EntityKey key);
