@@ -2,6 +2,7 @@ using System.Data.SQLite;
 using System.IO.Compression;
 using Galnerel.DorvodexTool.Bfz;
 using Galnerel.DorvodexTool.Plugin;
+using Galnerel.DorvodexTool.Services;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -95,13 +96,7 @@ internal sealed class TempHome : IDisposable
         }
     }
 
-    public long CountLogs()
-    {
-        using var connection = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = Context.LogFilename }.ToString());
-        connection.Open();
-        using var command = new SQLiteCommand("SELECT COUNT(*) FROM logs", connection);
-        return (long)command.ExecuteScalar();
-    }
+    public long CountLogs() => new LogService(Context).GetLogCount();
 
     public void Dispose()
     {
