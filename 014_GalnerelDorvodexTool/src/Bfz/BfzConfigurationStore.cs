@@ -1,6 +1,4 @@
-using System.Text.Encodings.Web;
-using System.Text.Json;
-using System.Text.Unicode;
+using Galnerel.DorvodexTool.Core;
 
 namespace Galnerel.DorvodexTool.Bfz;
 
@@ -9,27 +7,13 @@ namespace Galnerel.DorvodexTool.Bfz;
 /// </summary>
 public static class BfzConfigurationStore
 {
-    private static readonly JsonSerializerOptions Options = new()
-    {
-        WriteIndented = true,
-        Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
-    };
-
     /// <summary>
     /// 構成ファイルを読み込みます。内容が null の場合は null を返します。
     /// </summary>
-    public static BfzConfiguration? Deserialize(string path)
-    {
-        using var stream = File.OpenRead(path);
-        return JsonSerializer.Deserialize<BfzConfiguration>(stream, Options);
-    }
+    public static BfzConfiguration? Deserialize(string path) => JsonFile.Read<BfzConfiguration>(path);
 
     /// <summary>
     /// 構成ファイルを書き出します。
     /// </summary>
-    public static void Serialize(BfzConfiguration config, string path)
-    {
-        using var stream = File.Create(path);
-        JsonSerializer.Serialize(stream, config, Options);
-    }
+    public static void Serialize(BfzConfiguration config, string path) => JsonFile.Write(config, path);
 }

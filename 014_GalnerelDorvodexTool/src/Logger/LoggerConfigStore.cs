@@ -1,7 +1,3 @@
-using System.Text.Encodings.Web;
-using System.Text.Json;
-using System.Text.Unicode;
-
 namespace Galnerel.DorvodexTool.Core.Logger;
 
 /// <summary>
@@ -9,12 +5,6 @@ namespace Galnerel.DorvodexTool.Core.Logger;
 /// </summary>
 public static class LoggerConfigStore
 {
-    private static readonly JsonSerializerOptions Options = new()
-    {
-        WriteIndented = true,
-        Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
-    };
-
     /// <summary>
     /// すべてのカテゴリに <see cref="LoggerConfig.DefaultSeverity"/> を設定した既定の設定を返します。
     /// </summary>
@@ -37,8 +27,7 @@ public static class LoggerConfigStore
         {
             return GetDefault();
         }
-        using var stream = File.OpenRead(path);
-        return JsonSerializer.Deserialize<LoggerConfig>(stream, Options) ?? GetDefault();
+        return JsonFile.Read<LoggerConfig>(path) ?? GetDefault();
     }
 
     /// <summary>
@@ -51,8 +40,7 @@ public static class LoggerConfigStore
         {
             Directory.CreateDirectory(directory);
         }
-        using var stream = File.Create(path);
-        Serialize(config, stream);
+        JsonFile.Write(config, path);
     }
 
     /// <summary>
@@ -60,6 +48,6 @@ public static class LoggerConfigStore
     /// </summary>
     public static void Serialize(LoggerConfig config, Stream stream)
     {
-        JsonSerializer.Serialize(stream, config, Options);
+        JsonFile.Write(config, stream);
     }
 }

@@ -1,7 +1,5 @@
-using System.Text.Encodings.Web;
-using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Unicode;
+using Galnerel.DorvodexTool.Core;
 
 namespace Galnerel.DorvodexTool.Plugin
 {
@@ -19,22 +17,8 @@ namespace Galnerel.DorvodexTool.Plugin
     /// </summary>
     public static class PluginLoadingInformationStore
     {
-        private static readonly JsonSerializerOptions Options = new()
-        {
-            WriteIndented = true,
-            Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
-        };
+        public static PluginLoadingInformation Deserialize(string path) => JsonFile.Read<PluginLoadingInformation>(path) ?? new();
 
-        public static PluginLoadingInformation Deserialize(string path)
-        {
-            using var stream = System.IO.File.OpenRead(path);
-            return JsonSerializer.Deserialize<PluginLoadingInformation>(stream, Options) ?? new();
-        }
-
-        public static void Serialize(PluginLoadingInformation information, string path)
-        {
-            using var stream = System.IO.File.Create(path);
-            JsonSerializer.Serialize(stream, information, Options);
-        }
+        public static void Serialize(PluginLoadingInformation information, string path) => JsonFile.Write(information, path);
     }
 }
