@@ -168,7 +168,11 @@ public class ContainerTypeManager(Database db) : IContainerTypeManager
 /// </summary>
 public class RelationshipManager(Database db, NameManager names) : IRelationshipManager
 {
-    private const string Select = "SELECT r.id, r.parent_id, p.version, r.child_id, c.version, n.name, r.seq FROM {0} r"
+    /// <summary>
+    /// The columns Read takes, from the relationship table (key column id) or from the history
+    /// table (key column relationship_id).
+    /// </summary>
+    private static string Select(string table, string keyColumn) => $"SELECT r.{keyColumn}, r.parent_id, p.version, r.child_id, c.version, n.name, r.seq FROM {table} r"
         + " LEFT JOIN data p ON p.id = r.parent_id LEFT JOIN data c ON c.id = r.child_id LEFT JOIN name n ON n.id = r.name_id";
 
     public Relationship Create(EntityKey parentKey, EntityKey childKey, TransactionKey trKey, string name, int seq)
@@ -183,11 +187,11 @@ public class RelationshipManager(Database db, NameManager names) : IRelationship
     {
         var parameters = new List<(string, object)>();
         var where = request is null ? string.Empty : " WHERE " + Condition(request, parameters);
-        return db.Query(string.Format(Select, "relationship") + where + " ORDER BY r.parent_id, n.name, r.seq, r.id", Read, parameters.ToArray());
+        return db.Query(Select("relationship", "id") + where + " ORDER BY r.parent_id, n.name, r.seq, r.id", Read, parameters.ToArray());
     }
 
     public Relationship Get(RelationshipKey key) =>
-        db.Query(string.Format(Select, "relationship") + " WHERE r.id = @id", Read, ("@id", key.SurrogateId)).FirstOrDefault()
+        db.Query(Select("relationship", "id") + " WHERE r.id = @id", Read, ("@id", key.SurrogateId)).FirstOrDefault()
         ?? throw new StoreErrorException($"No relationship has the key {key.SurrogateId}.");
 
     public void Delete(RelationshipKey key, TransactionKey tr)
@@ -213,7 +217,7 @@ public class RelationshipManager(Database db, NameManager names) : IRelationship
     public IEnumerable<Relationship> ListUnassignedRelationships(TransactionKey key) => ListHistory(key, "unassigned");
 
     private List<Relationship> ListHistory(TransactionKey key, string status) =>
-        db.Query(string.Format(Select.Replace("r.id,", "r.relationship_id,"), "relationship_history") + " WHERE r.transaction_id = @tr AND r.status = @status ORDER BY r.id",
+        db.Query(Select("relationship_history", "relationship_id") + " WHERE r.transaction_id = @tr AND r.status = @status ORDER BY r.id",
             Read, ("@tr", key.SurrogateId), ("@status", status));
 
     private int NameId(string name) => name is null ? 0 : names.Create(name).SurrogateId;
