@@ -88,7 +88,7 @@ namespace Galnerel.VTools.Storage.StorageService
 
         /// <summary>
         /// Relation writes that ReferContainerUtil binds at run time (dynamic) when the number of
-        /// referred containers changes.
+        /// referred containers changes; they are the creator's and the deleter's relation writes.
         /// </summary>
         public RelationWriter Relations() => new RelationWriter(this.atomicBlock);
 
@@ -99,9 +99,9 @@ namespace Galnerel.VTools.Storage.StorageService
             internal RelationWriter(AtomicBlock atomicBlock) => this.atomicBlock = atomicBlock;
 
             public Relationship ProtoCreate(EntityKey parentKey, EntityKey childKey, string name, int seq) =>
-                atomicBlock.GetRelationshipManager().Create(parentKey, childKey, atomicBlock.TransactionKey, name, seq);
+                atomicBlock.CreateCreator().CreateRelation(parentKey, childKey, name, seq);
 
-            public void ProtoDelete(RelationshipKey key) => atomicBlock.GetRelationshipManager().Delete(key, atomicBlock.TransactionKey);
+            public void ProtoDelete(RelationshipKey key) => atomicBlock.CreateDeleter().DeleteRelation(key);
         }
 
         public ICreator CreateCreator() => this.atomicBlock.CreateCreator();
