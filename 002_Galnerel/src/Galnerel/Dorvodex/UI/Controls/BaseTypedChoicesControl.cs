@@ -55,6 +55,23 @@ namespace Galnerel.Dorvodex.UI.Controls
 
         public bool Revalidate() => viewModel.Revalidate();
 
+        /// <summary>
+        /// Adds to the validator, made on first use, a check that refuses the layer-dependent
+        /// entry; returns the validator so the caller can add more rules.
+        /// </summary>
+        protected ChoiceValueTypeValidator<Value> AddNotLayerDependent(Func<Value, bool> isByLayer, string text)
+        {
+            Validator ??= new ChoiceValueTypeValidator<Value>();
+            Validator.Testers.Add(v =>
+            {
+                if (v == null || v.Value == null || !isByLayer(v.Value)) return true;
+                Validator.MessageCode = text;
+                return false;
+            });
+            Revalidate();
+            return Validator;
+        }
+
         protected override void root_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             // Unloading clears DataContext, so it is restored when the control is shown again.

@@ -154,17 +154,7 @@ namespace Galnerel.Dorvodex.UI.Controls
         }
 
         public ChoiceValueTypeValidator<LineType> AddNotLayerDependent(string text = null)
-        {
-            Validator ??= new ChoiceValueTypeValidator<LineType>();
-            Validator.Testers.Add(v =>
-            {
-                if (v?.Value?.IsOverrideByLayer != true) return true;
-                Validator.MessageCode = text ?? "レイヤ依存線種は選択できません";
-                return false;
-            });
-            Revalidate();
-            return Validator;
-        }
+            => AddNotLayerDependent(value => value.IsOverrideByLayer, text ?? "レイヤ依存線種は選択できません");
 
         public void Accept(IControlMasterVisitor visitor) => visitor.Visit((ILineTypeInputControl)this);
     }
@@ -192,17 +182,7 @@ namespace Galnerel.Dorvodex.UI.Controls
         }
 
         public ChoiceValueTypeValidator<LineWidth> AddNotLayerDependent(string text = null)
-        {
-            Validator ??= new ChoiceValueTypeValidator<LineWidth>();
-            Validator.Testers.Add(v =>
-            {
-                if (v?.Value?.IsOverrideByLayer != true) return true;
-                Validator.MessageCode = text ?? "レイヤ依存線幅は選択できません";
-                return false;
-            });
-            Revalidate();
-            return Validator;
-        }
+            => AddNotLayerDependent(value => value.IsOverrideByLayer, text ?? "レイヤ依存線幅は選択できません");
 
         public void Accept(IControlMasterVisitor visitor) => visitor.Visit((ILineWidthInputControl)this);
     }
