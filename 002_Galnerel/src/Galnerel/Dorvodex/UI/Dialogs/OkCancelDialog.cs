@@ -12,6 +12,7 @@ using Commands;
 using Galnerel.Dorvodex.UI.Controls;
 using Galnerel.Dorvodex.UI.Controls.ValueConverters;
 using FName = System.String;
+using BoolToVisibilityConverter = System.Windows.Controls.BooleanToVisibilityConverter;
 
 namespace Galnerel.Dorvodex.UI.Dialogs;
 
