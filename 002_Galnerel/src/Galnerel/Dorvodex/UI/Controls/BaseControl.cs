@@ -1,7 +1,9 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Markup;
+using Galnerel.Dorvodex.UI.Controls.ValueConverters;
 
 namespace Galnerel.Dorvodex.UI.Controls
 {
@@ -16,6 +18,12 @@ namespace Galnerel.Dorvodex.UI.Controls
         /// </summary>
         public static readonly DependencyProperty ControlToolTipProperty =
             DependencyProperty.Register("ToolTip", typeof(IToolTip), typeof(BaseControl), new PropertyMetadata(null));
+
+        public BaseControl()
+        {
+            // The controls that bind it again in their own constructors replace this same binding.
+            SetBinding(FrameworkElement.ToolTipProperty, new Binding(nameof(ToolTip)) { Source = this, Converter = new ToolTipConverter() });
+        }
 
         public string Id { get; } = Guid.NewGuid().ToString();
 

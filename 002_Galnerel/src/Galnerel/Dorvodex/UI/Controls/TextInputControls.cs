@@ -35,7 +35,6 @@ namespace Galnerel.Dorvodex.UI.Controls
             };
             panel.Children.Add(textBox);
             Content = panel;
-            SetBinding(FrameworkElement.ToolTipProperty, new System.Windows.Data.Binding("ToolTip") { Source = this, Converter = new ToolTipConverter() });
         }
 
         public bool IsSaveValue { get; set; } = true;
