@@ -60,8 +60,6 @@ internal partial class CoreModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr Galnerel_Dorvodex_Core_FontList_getitem(HandleRef jarg1, int jarg2);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_FontList_Add")]
   public static extern void Galnerel_Dorvodex_Core_FontList_Add(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_ReferenceCountObject_ReferenceCount_get")]
-  public static extern int Galnerel_Dorvodex_Core_ReferenceCountObject_ReferenceCount_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_ReferenceCountObject")]
   public static extern void delete_Galnerel_Dorvodex_Core_ReferenceCountObject(HandleRef jarg1);
 }

@@ -82,12 +82,8 @@ internal partial class MathModulePINVOKE : SWIGModuleBase {
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Angle(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Angle_FromDegree")]
   public static extern IntPtr Galnerel_Dorvodex_Core_Math_Angle_FromDegree(double jarg1);
-  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Angle_FromRadian")]
-  public static extern IntPtr Galnerel_Dorvodex_Core_Math_Angle_FromRadian(double jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Angle_AsDegree_get")]
   public static extern double Galnerel_Dorvodex_Core_Math_Angle_AsDegree_get(HandleRef jarg1);
-  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Core_Math_Angle_AsRadian_get")]
-  public static extern double Galnerel_Dorvodex_Core_Math_Angle_AsRadian_get(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Aabb3D")]
   public static extern void delete_Galnerel_Dorvodex_Core_Math_Aabb3D(HandleRef jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_delete_Galnerel_Dorvodex_Core_Math_Aabb2D")]

@@ -41,16 +41,6 @@ public class ReferenceCountObject : IDisposable {
       }
     }
   }
-
-  /// <summary>
-  /// The native reference count, for diagnostics.
-  /// </summary>
-  public int ReferenceCount {
-    get {
-      int ret = CoreModulePINVOKE.Galnerel_Dorvodex_Core_ReferenceCountObject_ReferenceCount_get(swigCPtr);
-      return ret;
-    }
-  }
 }
 
 }

@@ -43,21 +43,9 @@ public class Angle : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
   }
 
-  public static global::Galnerel.Dorvodex.Core.Math.Angle FromRadian(double radian) {
-    IntPtr cPtr = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Angle_FromRadian(radian);
-    return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
-  }
-
   public double AsDegree {
     get {
       double ret = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Angle_AsDegree_get(swigCPtr);
-      return ret;
-    }
-  }
-
-  public double AsRadian {
-    get {
-      double ret = MathModulePINVOKE.Galnerel_Dorvodex_Core_Math_Angle_AsRadian_get(swigCPtr);
       return ret;
     }
   }
