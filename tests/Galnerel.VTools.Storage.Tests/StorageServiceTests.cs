@@ -147,6 +147,7 @@ public class StorageServiceTests
         var child = s.Creator.CreateContainer(new Note { Content = "child" });
         var parent = s.Creator.CreateContainer(new Note { Content = "parent", Next = new ReferContainer<Note> { Container = child } });
         s.Creator.CreateRelation(child.EntityKey, parent.EntityKey, "back", 1);
+        s.Creator.CreateRelation(child.EntityKey, child.EntityKey, "self", 1);
 
         s.Transaction.CreateDeleter().DeleteContainer(child.EntityKey);
 

@@ -126,7 +126,7 @@ namespace Galnerel.VTools.Storage.StorageService
         public void DeleteContainer(EntityKey key)
         {
             var relations = atomicBlock.GetRelationshipManager();
-            foreach (var relation in relations.List(new RelationRequests.ParentEntityKeyRequest(key)).Concat(relations.List(new RelationRequests.ChildEntityKeyRequest(key))).ToList())
+            foreach (var relation in relations.List(new RelationRequests.ParentEntityKeyRequest(key)).Concat(relations.List(new RelationRequests.ChildEntityKeyRequest(key))).Distinct().ToList())
                 relations.Delete(relation.Key, atomicBlock.TransactionKey);
             atomicBlock.GetEntityManager().Delete(key, atomicBlock.TransactionKey);
         }
