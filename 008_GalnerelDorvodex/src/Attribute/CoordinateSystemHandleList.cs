@@ -47,7 +47,7 @@ public class CoordinateSystemHandleList : IDisposable, global::System.Collection
   public global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle this[int index] {
     get {
       IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_CoordinateSystemHandleList_getitem(swigCPtr, index);
-      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.CoordinateSystemHandle(cPtr, false);
     }
   }
 

@@ -47,7 +47,7 @@ public class LineTypeHandleList : IDisposable, global::System.Collections.Generi
   public global::Galnerel.Dorvodex.Attribute.LineTypeHandle this[int index] {
     get {
       IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineTypeHandleList_getitem(swigCPtr, index);
-      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineTypeHandle(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineTypeHandle(cPtr, false);
     }
   }
 

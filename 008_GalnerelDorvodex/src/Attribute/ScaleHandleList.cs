@@ -47,7 +47,7 @@ public class ScaleHandleList : IDisposable, global::System.Collections.Generic.I
   public global::Galnerel.Dorvodex.Attribute.ScaleHandle this[int index] {
     get {
       IntPtr cPtr = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_ScaleHandleList_getitem(swigCPtr, index);
-      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.ScaleHandle(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.ScaleHandle(cPtr, false);
     }
   }
 

@@ -50,7 +50,7 @@ public class ElementHandleList : IDisposable, global::System.Collections.Generic
   public global::Galnerel.Dorvodex.Element.ElementHandle this[int index] {
     get {
       IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_ElementHandleList_getitem(swigCPtr, index);
-      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.ElementHandle(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.ElementHandle(cPtr, false);
     }
   }
 

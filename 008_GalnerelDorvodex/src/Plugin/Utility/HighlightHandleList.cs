@@ -50,7 +50,7 @@ public class HighlightHandleList : IDisposable, global::System.Collections.Gener
   public global::Galnerel.Dorvodex.Plugin.Utility.HighlightHandle this[int index] {
     get {
       IntPtr cPtr = PluginUtilityModulePINVOKE.Galnerel_Dorvodex_Plugin_Utility_HighlightHandleList_getitem(swigCPtr, index);
-      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Plugin.Utility.HighlightHandle(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Plugin.Utility.HighlightHandle(cPtr, false);
     }
   }
 
