@@ -1,4 +1,5 @@
 using System.Linq;
+using App.Text;
 using System.Windows;
 using System.Windows.Controls;
 using Commands;
@@ -19,6 +20,9 @@ namespace Galnerel.Dorvodex.UI.Dialogs
         public ManagementWindow()
         {
             InitializeComponent();
+            PluginGrid.Columns[0].Header = StringTable.GetString118();
+            PluginGrid.Columns[1].Header = StringTable.GetString119();
+            PluginGrid.Columns[2].Header = StringTable.GetString117();
             PluginGrid.ItemsSource = PluginManager.GetPlugins().Select(PluginListItem.From).ToList();
         }
 
@@ -32,14 +36,13 @@ namespace Galnerel.Dorvodex.UI.Dialogs
             PropertyGrid.ItemsSource = PluginGrid.SelectedItem is PluginListItem item
                 ? new[]
                 {
-                    new KeyValue { Key = "名前", Value = item.PluginName },
-                    new KeyValue { Key = "バージョン", Value = item.VersionStr },
-                    new KeyValue { Key = "ID", Value = item.UniqueId },
-                    new KeyValue { Key = "説明", Value = item.Description },
-                    new KeyValue { Key = "著作権", Value = item.Copyright },
-                    new KeyValue { Key = "提供者", Value = item.Company },
-                    new KeyValue { Key = "モジュール", Value = item.ModulePath },
-                    new KeyValue { Key = "読み込み済み", Value = item.HasLoaded },
+                    // The same labels, in the same order, as PluginDetailsWindow's table.
+                    new KeyValue { Key = StringTable.GetString117(), Value = item.UniqueId },
+                    new KeyValue { Key = StringTable.GetString118(), Value = item.PluginName },
+                    new KeyValue { Key = StringTable.GetString119(), Value = item.VersionStr },
+                    new KeyValue { Key = StringTable.GetString120(), Value = item.Description },
+                    new KeyValue { Key = StringTable.GetString121(), Value = item.Copyright },
+                    new KeyValue { Key = StringTable.GetString122(), Value = item.Company },
                 }
                 : null;
         }
