@@ -754,4 +754,16 @@ internal partial class AttributeModulePINVOKE : SWIGModuleBase {
   public static extern IntPtr new_Galnerel_Dorvodex_Attribute_SheetList__SWIG_2(int jarg1);
   [DllImport("PluginManage", EntryPoint="CSharp_new_Galnerel_Dorvodex_Attribute_SxfAttributeGroup__SWIG_0")]
   public static extern IntPtr new_Galnerel_Dorvodex_Attribute_SxfAttributeGroup__SWIG_0(HandleRef jarg1);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Scale_Equals")]
+  public static extern bool Galnerel_Dorvodex_Attribute_Scale_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_CoordinateSystem_Equals")]
+  public static extern bool Galnerel_Dorvodex_Attribute_CoordinateSystem_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Layer_Equals")]
+  public static extern bool Galnerel_Dorvodex_Attribute_Layer_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_Equals")]
+  public static extern bool Galnerel_Dorvodex_Attribute_LineWidth_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_Color_Equals")]
+  public static extern bool Galnerel_Dorvodex_Attribute_Color_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PluginManage", EntryPoint="CSharp_Galnerel_Dorvodex_Attribute_LineWidth_ToString")][return: MarshalAs(UnmanagedType.LPWStr)]
+  public static extern string Galnerel_Dorvodex_Attribute_LineWidth_ToString(HandleRef jarg1);
 }

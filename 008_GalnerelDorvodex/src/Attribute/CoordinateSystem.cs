@@ -103,6 +103,46 @@ public class CoordinateSystem : IDisposable {
       return ret;
     }
   }
+
+  /// <summary>
+  /// Hash is the native address, so two wrappers over one native object hash alike.
+  /// </summary>
+  public override int GetHashCode() {
+    return swigCPtr.Handle.GetHashCode();
+  }
+
+  public override bool Equals(object obj) {
+    CoordinateSystem rhs = obj as CoordinateSystem;
+    if (rhs == null)
+      return false;
+    return this.Equals(rhs);
+  }
+
+  /// <summary>
+  /// Two nulls are equal and exactly one null is unequal. Otherwise the native Equals decides.
+  /// </summary>
+  public static bool operator==(CoordinateSystem lhs, CoordinateSystem rhs) {
+    if (object.Equals(lhs, null)) {
+      if (object.Equals(rhs, null))
+        return true;
+      return false;
+    }
+    else {
+      if (object.Equals(rhs, null))
+        return false;
+    }
+    return lhs.Equals(rhs);
+  }
+
+  public static bool operator!=(CoordinateSystem lhs, CoordinateSystem rhs) {
+    return !(lhs == rhs);
+  }
+
+  public bool Equals(CoordinateSystem rhs) {
+    bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_CoordinateSystem_Equals(swigCPtr, CoordinateSystem.getCPtr(rhs));
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

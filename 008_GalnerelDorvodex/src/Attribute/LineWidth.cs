@@ -79,6 +79,51 @@ public class LineWidth : IDisposable {
       return (cPtr == IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Attribute.LineWidth(cPtr, true);
     }
   }
+
+  /// <summary>
+  /// Hash is the native address, so two wrappers over one native object hash alike.
+  /// </summary>
+  public override int GetHashCode() {
+    return swigCPtr.Handle.GetHashCode();
+  }
+
+  public override bool Equals(object obj) {
+    LineWidth rhs = obj as LineWidth;
+    if (rhs == null)
+      return false;
+    return this.Equals(rhs);
+  }
+
+  /// <summary>
+  /// Two nulls are equal and exactly one null is unequal. Otherwise the native Equals decides.
+  /// </summary>
+  public static bool operator==(LineWidth lhs, LineWidth rhs) {
+    if (object.Equals(lhs, null)) {
+      if (object.Equals(rhs, null))
+        return true;
+      return false;
+    }
+    else {
+      if (object.Equals(rhs, null))
+        return false;
+    }
+    return lhs.Equals(rhs);
+  }
+
+  public static bool operator!=(LineWidth lhs, LineWidth rhs) {
+    return !(lhs == rhs);
+  }
+
+  public bool Equals(LineWidth rhs) {
+    bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineWidth_Equals(swigCPtr, LineWidth.getCPtr(rhs));
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override string ToString() {
+    string ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_LineWidth_ToString(swigCPtr);
+    return ret;
+  }
 }
 
 }

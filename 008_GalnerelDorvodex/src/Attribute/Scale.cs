@@ -61,6 +61,46 @@ public class Scale : IDisposable {
       return ret;
     }
   }
+
+  /// <summary>
+  /// Hash is the native address, so two wrappers over one native object hash alike.
+  /// </summary>
+  public override int GetHashCode() {
+    return swigCPtr.Handle.GetHashCode();
+  }
+
+  public override bool Equals(object obj) {
+    Scale rhs = obj as Scale;
+    if (rhs == null)
+      return false;
+    return this.Equals(rhs);
+  }
+
+  /// <summary>
+  /// Two nulls are equal and exactly one null is unequal. Otherwise the native Equals decides.
+  /// </summary>
+  public static bool operator==(Scale lhs, Scale rhs) {
+    if (object.Equals(lhs, null)) {
+      if (object.Equals(rhs, null))
+        return true;
+      return false;
+    }
+    else {
+      if (object.Equals(rhs, null))
+        return false;
+    }
+    return lhs.Equals(rhs);
+  }
+
+  public static bool operator!=(Scale lhs, Scale rhs) {
+    return !(lhs == rhs);
+  }
+
+  public bool Equals(Scale rhs) {
+    bool ret = AttributeModulePINVOKE.Galnerel_Dorvodex_Attribute_Scale_Equals(swigCPtr, Scale.getCPtr(rhs));
+    if (AttributeModulePINVOKE.SWIGPendingException.Pending) throw AttributeModulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }
