@@ -26,11 +26,11 @@ internal static class JsonFile
     }
 
     /// <summary>
-    /// ファイルに書き出します。
+    /// ファイルに書き出します。書き込み中も読み取りは共有します (PluginSettingObserver が plugin.json を読み直すため)。
     /// </summary>
     public static void Write<T>(T value, string path)
     {
-        using var stream = File.Create(path);
+        using var stream = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.Read);
         Write(value, stream);
     }
 
