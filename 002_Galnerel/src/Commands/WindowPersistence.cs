@@ -702,16 +702,15 @@ internal class WindowPersistence
                 var tabItemedObj = new JsonObject();
 
                 var tabItemIndex = 0;
-                // One writer instance is reused for all children of this tab item. Only
-                // ControlIndex is set for each child.
-                var visitor = new ControlValueWriter();
+                // A new writer is created for each child of this tab item, so no key or value
+                // carries over from the previous child.
                 // Null children do not consume an index here. The reader skips them in the same
                 // way, so child keys line up.
                 foreach (var tabItemChild in c.ChildrenControls!)
                 {
                     if (tabItemChild is not null)
                     {
-                        visitor.ControlIndex = tabItemIndex++;
+                        var visitor = new ControlValueWriter() { ControlIndex = tabItemIndex++ };
                         tabItemChild.Accept(visitor);
                         if (visitor.Key is not null && visitor.Value is not null)
                         {
