@@ -133,7 +133,7 @@ namespace Galnerel.Dorvodex.UI.Controls
                 // Validating null tells whether an empty selection fails, and that result becomes
                 // IsRequired. The field is set directly, so no change notification is raised for
                 // IsRequired.
-                isRequired = value!.Validate(null);
+                isRequired = !value!.Validate(null);
 
                 Revalidate();
             }
