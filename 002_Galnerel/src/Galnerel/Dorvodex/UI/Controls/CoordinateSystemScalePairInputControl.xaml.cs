@@ -224,13 +224,13 @@ internal partial class CoordinateSystemScalePairInputControl : BaseControl, ICoo
         {
             ActualLabelWidth = new GridLength(labelWidth, GridUnitType.Pixel);
         }
-        else if (DefaultLabelWidth.GridUnitType == GridUnitType.Pixel && DefaultLabelWidth.Value == 0)
+        else if (DefaultLabelWidth.IsAuto || (DefaultLabelWidth.GridUnitType == GridUnitType.Pixel && DefaultLabelWidth.Value == 0))
         {
             ActualLabelWidth = new GridLength(0, GridUnitType.Auto);
         }
         else
         {
-            // Any other default becomes pixels using its numeric value, so a star or auto default
+            // Any other default becomes pixels using its numeric value, so a star default
             // of 2 becomes 2 px.
             ActualLabelWidth = new GridLength(DefaultLabelWidth.Value, GridUnitType.Pixel);
         }
