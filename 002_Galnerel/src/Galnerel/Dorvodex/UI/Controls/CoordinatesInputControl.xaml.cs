@@ -380,14 +380,15 @@ internal partial class CoordinatesInputControl : BaseIsolatableControl, ICoordin
         }
 
         /// <summary>
-        /// Cancelling drops the last point. If none are left, the value from before picking started
-        /// is restored.
+        /// Cancelling drops the last point. If none are left, or the list shows an error so Value is
+        /// null, the value from before picking started is restored.
         /// </summary>
         public void OnCanceled(Galnerel.Dorvodex.Get.GetCoordinates get)
         {
-            if (ViewModel.Value.Count != 0)
+            var value = ViewModel.Value;
+            if (value != null && value.Count != 0)
             {
-                ViewModel.SetValue(ViewModel.Value.GetRange(0, ViewModel.Value.Count - 1),
+                ViewModel.SetValue(value.GetRange(0, value.Count - 1),
                     false);
             }
             else
