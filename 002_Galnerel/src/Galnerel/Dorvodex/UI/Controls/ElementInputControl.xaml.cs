@@ -266,12 +266,13 @@ namespace Galnerel.Dorvodex.UI.Controls
             }
 
             /// <summary>
-            /// Writes the field directly, so no property change, text update, validation or change
-            /// event follows; the display text keeps its old value until the next update.
+            /// Goes through the Value setter, so the property change, text update, validation and
+            /// change event follow; the highlight is removed as well.
             /// </summary>
             private void OnClearInputRequested(object sender, EventArgs args)
             {
-                this.value = null;
+                this.Value = null;
+                ClearHighlight();
             }
 
             /// <summary>

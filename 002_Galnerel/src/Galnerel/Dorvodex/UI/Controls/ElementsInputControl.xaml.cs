@@ -298,12 +298,13 @@ namespace Galnerel.Dorvodex.UI.Controls
             }
 
             /// <summary>
-            /// Writes the field directly, so no property change, count update, validation or event
-            /// follows.
+            /// Goes through the Value setter, so the property change, count update, validation and
+            /// event follow; the highlight is removed as well.
             /// </summary>
             private void OnClearInputRequested(object sender, EventArgs args)
             {
-                this.value = null;
+                this.Value = null;
+                ClearHighlight();
             }
 
             private void OnWindowClosed(object sender, EventArgs args)
