@@ -714,7 +714,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
         public void Close()
         {
             // Close does nothing while the status is SHOWING.
-            if (dialogView.Status == UserInterface.DialogStatus.SHOWING)
+            if (dialogView?.Status == UserInterface.DialogStatus.SHOWING)
             {
                 return;
             }
