@@ -35,13 +35,24 @@ namespace Galnerel.Dorvodex.UI.Validations.Text
         {
             try
             {
-                // The empty text passes without parsing; a null value reaches the parser instead.
+                // The empty text passes without parsing; a null value reaches the parser, and its
+                // argument-null error passes as well.
                 return fieldValue == StringTable.GetString10() ? true : CheckMinValue(minValue, fieldValue);
             }
             catch (FormatException fe)
             {
                 CoreLog.LogDebug($"{fe}");
                 return true;
+            }
+            catch (ArgumentNullException ane)
+            {
+                CoreLog.LogDebug($"{ane}");
+                return true;
+            }
+            catch (OverflowException oe)
+            {
+                CoreLog.LogDebug($"{oe}");
+                return false;
             }
         }
 
