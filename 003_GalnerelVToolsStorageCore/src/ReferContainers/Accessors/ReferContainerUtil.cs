@@ -115,6 +115,7 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
             {
                 existing = new List<Galnerel.VTools.Storage.Core.Relationship>();
             }
+            children ??= new List<Galnerel.VTools.Storage.Core.IContainer>();
             // Rows beyond the new child count are deleted. With 3 rows and 1 child, rows at index
             // 1 and 2 are removed.
             if (children.Count < existing.Count)
