@@ -2,6 +2,7 @@ using System.Data.SQLite;
 using Galnerel.VTools.Storage.Core;
 using Galnerel.VTools.Storage.Core.Ports.IRepository;
 using Galnerel.VTools.Storage.Repository.Sqlite;
+using Galnerel.VTools.Storage.StorageService.EntityRequests;
 using Xunit;
 
 namespace StorageTests;
@@ -106,5 +107,15 @@ public class RepositoryTests
         }
         Assert.True(repo.UpdateDatabase(new Version(1, 0, 0)).Success);
         Assert.Equal(new Version(1, 0, 0), repo.DatabaseHeaderManager.GetDatabaseVersion().Version);
+    }
+
+    [Fact]
+    public void List_AndListWithAnEmptyInList_MatchesNothing()
+    {
+        using var file = new TempDatabase();
+        using var repo = file.Open();
+        using var block = repo.CreateAtomicBlock();
+        CreateString(repo, block, "a", "x");
+        Assert.Empty(repo.EntityManager.List(new AndRequestList([new ContainerTypeUidRequest("tests.string"), new InEntityKeyRequest([])])));
     }
 }

@@ -89,8 +89,8 @@ internal class RequestFilterBuilder
     }
 
     /// <summary>
-    /// Children that translate to null are dropped, so an empty "in" list inside an AND list does
-    /// not narrow the result; if every child drops out the whole list yields null.
+    /// A child that translates to null makes the whole list yield null, so an empty "in" list
+    /// inside an AND list fails the request; an empty list also yields null.
     /// </summary>
     private EntityFilter? Translate(IAndRequestList andListRequest)
     {
@@ -98,10 +98,11 @@ internal class RequestFilterBuilder
         foreach (var entityRequest in andListRequest.Requests)
         {
             var condition = Translate(entityRequest);
-            if (condition != null)
+            if (condition == null)
             {
-                conditions.Add(condition);
+                return null;
             }
+            conditions.Add(condition);
         }
         return conditions.Count > 0
             ? new CompositeFilter(conditions)
