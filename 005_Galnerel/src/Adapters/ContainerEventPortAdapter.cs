@@ -36,7 +36,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.Assigned = value;
+                if (_Events != null)
+                {
+                    _Events.Assigned = value;
+                }
             }
         }
 
@@ -50,7 +53,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.Reassigned = value;
+                if (_Events != null)
+                {
+                    _Events.Reassigned = value;
+                }
             }
         }
 
@@ -64,7 +70,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.Unassigned = value;
+                if (_Events != null)
+                {
+                    _Events.Unassigned = value;
+                }
             }
         }
 
@@ -82,7 +91,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.RelationAssigned = value;
+                if (_Events != null)
+                {
+                    _Events.RelationAssigned = value;
+                }
             }
         }
 
@@ -96,7 +108,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.RelationReassigned = value;
+                if (_Events != null)
+                {
+                    _Events.RelationReassigned = value;
+                }
             }
         }
 
@@ -110,7 +125,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_EntityKey);
                 }
 
-                _Events.RelationUnassigned = value;
+                if (_Events != null)
+                {
+                    _Events.RelationUnassigned = value;
+                }
             }
         }
     }

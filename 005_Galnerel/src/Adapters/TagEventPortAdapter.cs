@@ -36,7 +36,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_TagKey);
                 }
 
-                _Events.Assigned = value;
+                if (_Events != null)
+                {
+                    _Events.Assigned = value;
+                }
             }
         }
 
@@ -50,7 +53,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_TagKey);
                 }
 
-                _Events.Reassigned = value;
+                if (_Events != null)
+                {
+                    _Events.Reassigned = value;
+                }
             }
         }
 
@@ -64,7 +70,10 @@ namespace Adapters
                     _Events = _EventSource.GetEvents(_TagKey);
                 }
 
-                _Events.Unassigned = value;
+                if (_Events != null)
+                {
+                    _Events.Unassigned = value;
+                }
             }
         }
     }
