@@ -3,6 +3,7 @@ using Galnerel.VTools.Storage.Core.ContainerRequests;
 using Galnerel.VTools.Storage.Core.PrimitiveContainers;
 using Galnerel.VTools.Storage.Core.RelationRequests;
 using Galnerel.VTools.Storage.Core.ReferContainers;
+using Galnerel.VTools.Storage.StorageService;
 using Xunit;
 
 namespace StorageTests;
@@ -173,5 +174,19 @@ public class StorageServiceTests
         Assert.Throws<StoreErrorException>(() => s.Transaction.CreateUpdater().UpdateContainer(second));
 
         Assert.Throws<KeyNotFoundException>(() => s.Creator.CreateContainer(new Memo { Content = "not registered" }));
+    }
+
+    [Fact]
+    public void RollingBack_AfterACompletedTypeIsRegisteredAgain_DisposesTheTransaction()
+    {
+        using var file = new TempDatabase();
+        using var repo = file.Open();
+        using var service = new StorageService("tests", repo, new UndoService(repo), new ServerFactory().ResetImpl);
+        var transaction = service.CreateTransaction();
+        service.ContainerTypeRegister.RegisterContainerType<Memo>("tests.memo", "a memo");
+        transaction.CreateCreator().CreateContainer(new Memo { Content = "draft" });
+        service.ContainerTypeRegister.RegisterContainerType<Memo>("tests.memo2", "another memo");
+        transaction.Dispose();
+        using var next = service.CreateTransaction();
     }
 }

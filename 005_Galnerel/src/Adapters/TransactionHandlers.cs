@@ -51,9 +51,9 @@ internal class TransactionHandlers : IDisposable
 
    public void Restore()
    {
-      // Dictionary.Add throws if a source was registered again after being suspended.
+      // A source registered again after being suspended keeps its current callback.
       foreach (var item in this.suspended)
-         this.handlers.Add(item.type, item.eventInvoker);
+         this.handlers.TryAdd(item.type, item.eventInvoker);
 
       this.suspended.Clear();
    }
