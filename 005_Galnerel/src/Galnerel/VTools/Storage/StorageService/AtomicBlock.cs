@@ -13,7 +13,7 @@ namespace Galnerel.VTools.Storage.StorageService
     /// <summary>
     /// Wraps one repository transaction: the constructor opens it and announces its start, Commit
     /// makes it durable and then announces every change, and Dispose announces a rollback around
-    /// disposing it.
+    /// disposing it when it was not committed.
     /// </summary>
     public class AtomicBlock : IAtomicBlock
     {
@@ -158,12 +158,12 @@ namespace Galnerel.VTools.Storage.StorageService
         }
 
         /// <summary>
-        /// Dispose runs even after a successful Commit, so the rollback notices are raised whenever
-        /// a key exists. Without a key, the block is only disposed.
+        /// Dispose runs even after a successful Commit, so the rollback notices are raised only when
+        /// a key exists and the block has not committed. Otherwise, the block is only disposed.
         /// </summary>
         public void Dispose()
         {
-            if (this.TransactionKey != null)
+            if (this.TransactionKey != null && !this.HasCommitted)
             {
                 this.StorageEventSource.RaiseTransactionRollingBack(this.TransactionKey);
                 this._AtomicBlock.Dispose();
