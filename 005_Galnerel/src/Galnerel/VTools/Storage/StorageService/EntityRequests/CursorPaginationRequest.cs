@@ -26,7 +26,7 @@ public record CursorPaginationRequest : ICursorPaginationRequest
     {
         if (Limit <= 0)
         {
-            new ArgumentException("Limit tem que ser maior que 0!");
+            throw new ArgumentException("Limit tem que ser maior que 0!");
         }
     }
 };
