@@ -139,7 +139,7 @@ public class AbstractExternalDatabase : IDisposable, IExternalDatabase {
   /// </summary>
   public static AbstractExternalDatabase TryDownCastFrom(IExternalDatabase obj, bool memOwn) {
     IntPtr cPtr = DatabaseModule._IExternalDatabaseCastToAbstractExternalDatabaseInternal(obj.GetInterfaceCPtr().Handle);
-    return (cPtr == IntPtr.Zero) ? null : new AbstractExternalDatabase(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new AbstractExternalDatabase(cPtr, memOwn);
   }
 
   /// <summary>
