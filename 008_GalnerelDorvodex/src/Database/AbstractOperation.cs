@@ -104,7 +104,7 @@ public class AbstractOperation : IDisposable, IOperation {
   /// </summary>
   public static AbstractOperation TryDownCastFrom(IOperation obj, bool memOwn) {
     IntPtr cPtr = DatabaseModule._IOperationCastToAbstractOperationInternal(obj.GetInterfaceCPtr().Handle);
-    return (cPtr == IntPtr.Zero) ? null : new AbstractOperation(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new AbstractOperation(cPtr, memOwn);
   }
 
   public AbstractOperation() : this(DatabaseModulePINVOKE.new_Galnerel_Dorvodex_Database_AbstractOperation(), true) {
