@@ -329,6 +329,7 @@ namespace Galnerel.Dorvodex.Database
                         ByExternalDatabaseGetResult.AdditionalInfoStatus = IExternalDatabaseGetResult.AdditionalInfoStatusType.AlreadyExistSameOrNewerCompatibleVersionDatabase;
                         return;
                     }
+                    ByExternalDatabaseGetResult.FailedStatus = IExternalDatabaseGetResult.FailedStatusType.Unknown;
                 }
                 // 読み込みが失敗
                 else
