@@ -61,10 +61,11 @@ public class CircleCreator : global::System.IDisposable {
   }
 
   /// <summary>
-  /// No pending native exception is checked after this construction, unlike the other calls in
+  /// A pending native exception is checked after this construction, as with the other calls in
   /// these wrappers.
   /// </summary>
   public CircleCreator() : this(ElementUtilityCircleModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_Circle_CircleCreator(), true) {
+    if (ElementUtilityCircleModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityCircleModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
