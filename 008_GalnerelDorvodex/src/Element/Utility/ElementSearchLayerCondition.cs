@@ -180,7 +180,7 @@ public class ElementSearchLayerCondition : IElementSearchCondition, IDisposable 
   /// </summary>
   public static ElementSearchLayerCondition TryDownCastFrom(IElementSearchCondition obj, bool memOwn) {
     IntPtr cPtr = ElementUtilityModule._IElementSearchConditionCastToElementSearchLayerConditionInternal(obj.GetInterfaceCPtr().Handle);
-    return (cPtr == IntPtr.Zero) ? null : new ElementSearchLayerCondition(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new ElementSearchLayerCondition(cPtr, memOwn);
   }
 
 }
