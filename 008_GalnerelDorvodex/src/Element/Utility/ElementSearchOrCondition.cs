@@ -68,7 +68,7 @@ public class ElementSearchOrCondition : IElementSearchCondition, IDisposable {
   /// </summary>
   public static ElementSearchOrCondition TryDownCastFrom(IElementSearchCondition obj, bool memOwn) {
     IntPtr cPtr = ElementUtilityModule._IElementSearchConditionCastToElementSearchOrConditionInternal(obj.GetInterfaceCPtr().Handle);
-    return (cPtr == IntPtr.Zero) ? null : new ElementSearchOrCondition(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new ElementSearchOrCondition(cPtr, memOwn);
   }
 
   public ElementSearchOrCondition() : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_ElementSearchOrCondition(), true) {
