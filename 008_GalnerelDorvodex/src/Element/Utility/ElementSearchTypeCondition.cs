@@ -119,7 +119,7 @@ public class ElementSearchTypeCondition : IElementSearchCondition, IDisposable {
   /// </summary>
   public static ElementSearchTypeCondition TryDownCastFrom(IElementSearchCondition obj, bool memOwn) {
     IntPtr cPtr = ElementUtilityModule._IElementSearchConditionCastToElementSearchTypeConditionInternal(obj.GetInterfaceCPtr().Handle);
-    return (cPtr == IntPtr.Zero) ? null : new ElementSearchTypeCondition(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new ElementSearchTypeCondition(cPtr, memOwn);
   }
 
 }
