@@ -89,4 +89,25 @@ public sealed class ZipArchiverTests : IDisposable
         Assert.False(reader.UncompressEntry("missing.txt", Path.Combine(_root, "out", "m.txt")));
         Assert.Throws<IOException>(() => reader.UncompressEntry("a.txt", target));
     }
+
+    [Fact]
+    public void AnEntryIsExtractedToABareFileNameInTheCurrentFolder()
+    {
+        var zip = Path.Combine(_root, "bare.zip");
+        using (var archiver = ZipArchiver.Open(zip, ZipArchiver.Mode.Create))
+        {
+            archiver.Compress([new(Write("a.txt", "A"), "a.txt")]);
+        }
+        var bare = Path.GetRandomFileName();
+        try
+        {
+            using var reader = ZipArchiver.Open(zip, ZipArchiver.Mode.Read);
+            Assert.True(reader.UncompressEntry("a.txt", bare));
+            Assert.Equal("A", File.ReadAllText(bare));
+        }
+        finally
+        {
+            File.Delete(bare);
+        }
+    }
 }

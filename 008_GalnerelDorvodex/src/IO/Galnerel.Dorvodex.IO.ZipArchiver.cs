@@ -154,7 +154,7 @@ namespace Galnerel.Dorvodex.IO {
 			if (Directory.Exists(destinationFileName) || File.Exists(destinationFileName)) {
 				throw new IOException("同名のファイルまたはディレクトリがあるため、" + destinationFileName + "は解凍できませんでした。");
 			}
-			if (!Directory.Exists(Path.GetDirectoryName(destinationFileName))) {
+			if (!string.IsNullOrEmpty(Path.GetDirectoryName(destinationFileName)) && !Directory.Exists(Path.GetDirectoryName(destinationFileName))) {
 				Directory.CreateDirectory(Path.GetDirectoryName(destinationFileName));
 			}
 			// Both names are resolved against the current directory, so "a/b" and "a\b" can match
@@ -279,7 +279,7 @@ namespace Galnerel.Dorvodex.IO {
 					return;
 				}
 				// ディレクトリがなければ作成する
-				if (!Directory.Exists(Path.GetDirectoryName(path))) {
+				if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path))) {
 					Directory.CreateDirectory(Path.GetDirectoryName(path));
 				}
 				// ファイルがあれば強制フラグを見る
