@@ -137,7 +137,12 @@ internal static class CastHelper
 		{
 			return null;
 		}
-		return (T?)typeInfoToTryDownCastFunctionMaps[typeInfo].Invoke(null, new object[] { e , memOwn});
+		var tryDownCastFunction = typeInfoToTryDownCastFunctionMaps[typeInfo];
+		if (tryDownCastFunction.GetParameters()[0].ParameterType.IsInstanceOfType(e) == false) 
+		{
+			return null;
+		}
+		return (T?)tryDownCastFunction.Invoke(null, new object[] { e , memOwn});
 	}
 	/// <summary>
 	/// Each TryInternalDownCastAs method follows the same pattern. A non-owning temporary wrapper
@@ -284,9 +289,9 @@ internal static class CastHelper
 		}
 		var tmp = new Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOptionPROXY(ptr, false);
 		var typeInfo = Galnerel.Dorvodex.Utility.TypeInfoConverter.Convert(tmp);
-		// Unlike the methods above, this returns null when no down-cast is registered, not a base
-		// wrapper.
-		return _TryDownCast<Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption>(tmp, typeInfo, memOwn);
+		// Falls back to a base wrapper when no down-cast is registered.
+		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption>(tmp, typeInfo, memOwn);
+		return rtn ?? new Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOptionPROXY(ptr, memOwn);
 	}
 	public static Galnerel.Dorvodex.Element.Utility.Text.ITextCreatorInput? TryInternalDownCastAsITextCreatorInputPROXY(System.IntPtr ptr, bool memOwn)
 	{
