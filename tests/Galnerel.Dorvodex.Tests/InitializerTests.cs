@@ -23,7 +23,7 @@ public class InitializerTests
 
         Initializer.ReleaseAll();
         Assert.Empty(Initializer.UnloadInstances);
-        Assert.Empty(Initializer.SharedAssemblies);
+        Assert.Same(typeof(Initializer).Assembly, Assert.Single(Initializer.SharedAssemblies).Value);
     }
 
     [Fact]

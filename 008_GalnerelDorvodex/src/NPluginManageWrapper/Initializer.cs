@@ -333,9 +333,12 @@ namespace NPluginManageWrapper
                 item.Dispose();
             }
             UnloadInstances.Clear();
-            // The shared cache is emptied together with the loaders. A later load registers the
-            // shared assemblies again.
+            // The shared cache is emptied together with the loaders, except for this assembly,
+            // which is registered again at once. A later load registers the other shared
+            // assemblies again.
             _sharedAssemblies.Clear();
+            var self = Assembly.GetExecutingAssembly();
+            _sharedAssemblies[self.GetName().Name] = self;
 
             // Collect, then run finalizers, then collect again. Objects freed by finalizers are
             // then gone too, so the unloaded contexts can be collected.
