@@ -91,7 +91,7 @@ internal class GraphEditor2DCurveHandles : IDisposable, IEnumerable<GraphEditor2
   /// A node that already belongs to a list is rejected. On success the detached node is bound to
   /// the new front iterator.
   /// </summary>
-  public void AddFirst(GraphEditor2DCurveHandlesNode newNode) {ValidateNewNode(newNode);if(!newNode.hasMyList) {push_front(newNode.nodeValue);newNode.myListIter=getFirstIter();newNode.hasMyList=true;} else
+  public void AddFirst(GraphEditor2DCurveHandlesNode newNode) {ValidateNewNode(newNode);if(!newNode.hasMyList) {push_front(newNode.nodeValue);newNode.myListIter=getFirstIter();newNode.myList=this;newNode.hasMyList=true;} else
       throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
 
   public GraphEditor2DCurveHandlesNode AddLast(GraphEditor2DCurveHandle value) {
@@ -99,7 +99,7 @@ internal class GraphEditor2DCurveHandles : IDisposable, IEnumerable<GraphEditor2
     return new GraphEditor2DCurveHandlesNode(getLastIter(), this);
   }
 
-  public void AddLast(GraphEditor2DCurveHandlesNode newNode) { ValidateNewNode(newNode);if(!newNode.hasMyList) {push_back(newNode.nodeValue);newNode.myListIter=getLastIter();newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
+  public void AddLast(GraphEditor2DCurveHandlesNode newNode) { ValidateNewNode(newNode);if(!newNode.hasMyList) {push_back(newNode.nodeValue);newNode.myListIter=getLastIter();newNode.myList=this;newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
   
   /// <summary>
   /// Unlike the node overload, this does not validate node, so a null or foreign node reaches the
@@ -109,7 +109,7 @@ internal class GraphEditor2DCurveHandles : IDisposable, IEnumerable<GraphEditor2
     return new GraphEditor2DCurveHandlesNode(insertNode(node.myListIter, value), this);
   }
 
-  public void AddBefore(GraphEditor2DCurveHandlesNode node, GraphEditor2DCurveHandlesNode newNode) { ValidateNode(node);ValidateNewNode(newNode);if(!newNode.hasMyList) {newNode.myListIter=insertNode(node.myListIter, newNode.nodeValue);newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
+  public void AddBefore(GraphEditor2DCurveHandlesNode node, GraphEditor2DCurveHandlesNode newNode) { ValidateNode(node);ValidateNewNode(newNode);if(!newNode.hasMyList) {newNode.myListIter=insertNode(node.myListIter, newNode.nodeValue);newNode.myList=this;newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
   
   /// <summary>
   /// The native insert places an item before an iterator, so adding after the last node falls back
@@ -121,16 +121,16 @@ internal class GraphEditor2DCurveHandles : IDisposable, IEnumerable<GraphEditor2
   /// The newNode must be detached. Insertion goes before node.Next, or to the end when node is
   /// Last.
   /// </summary>
-  public void AddAfter(GraphEditor2DCurveHandlesNode node, GraphEditor2DCurveHandlesNode newNode) { ValidateNode(node);ValidateNewNode(newNode);if(!newNode.hasMyList) {if(node == Last) { AddLast(newNode); return; }node=node.Next;newNode.myListIter=insertNode(node.myListIter, newNode.nodeValue);newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
+  public void AddAfter(GraphEditor2DCurveHandlesNode node, GraphEditor2DCurveHandlesNode newNode) { ValidateNode(node);ValidateNewNode(newNode);if(!newNode.hasMyList) {if(node == Last) { AddLast(newNode); return; }node=node.Next;newNode.myListIter=insertNode(node.myListIter, newNode.nodeValue);newNode.myList=this;newNode.hasMyList=true;} else throw new InvalidOperationException(ESketchUtilityModule.Get("yotoimzqtiecutmwtkcrkoshtschisntsahcwppeogbohcneihdboogeefeoubngetrttecnnktieoxe")+newNode.GetType().Name+ESketchUtilityModule.Get("uieatliottfodslkowceebtnmplsftbileyesmiaontpttaooeoyslnaeosgiuaobhmnootaeoyvv")+GetType().Name); }
 
   public void Add(GraphEditor2DCurveHandle value) {
     AddLast(value);
   }
   
   /// <summary>
-  /// Erasing invalidates node's iterator. The node object must not be used afterwards.
+  /// Erases the native element and detaches the node from this list.
   /// </summary>
-  public void Remove(GraphEditor2DCurveHandlesNode node) { ValidateNode(node);eraseIter(node.myListIter);}
+  public void Remove(GraphEditor2DCurveHandlesNode node) { ValidateNode(node);eraseIter(node.myListIter);node.myList=null;node.hasMyList=false;}
 
   public void CopyTo(GraphEditor2DCurveHandle[] array, int index) {
     if (array == null)

@@ -107,6 +107,7 @@ internal class GraphEditor2DEdgeHandles : IDisposable, IEnumerable, global::Syst
       // The iterator is set only after the native push succeeds, so a failed push leaves the node
       // unused.
       newNode.iter = getFirstIter();
+      newNode.list = this;
       newNode.beingUsed = true;
     } else {
       throw new System.InvalidOperationException("The GraphEditor2DEdgeHandlesNode " + newNode.GetType().Name + " is already being used by the " + GetType().Name);
@@ -123,6 +124,7 @@ internal class GraphEditor2DEdgeHandles : IDisposable, IEnumerable, global::Syst
     if (newNode.beingUsed == false) {
       this.push_back(newNode.item);
       newNode.iter = getLastIter();
+      newNode.list = this;
       newNode.beingUsed = true;
     } else {
       throw new System.InvalidOperationException("The GraphEditor2DEdgeHandlesNode " + newNode.GetType().Name + " is already being used by the " + GetType().Name);
@@ -140,6 +142,7 @@ internal class GraphEditor2DEdgeHandles : IDisposable, IEnumerable, global::Syst
     ValidateNewNode(newNode);
     if (newNode.beingUsed == false) {
       newNode.iter = insertNode(node.iter, newNode.item);
+      newNode.list = this;
       newNode.beingUsed = true;
     } else {
       throw new System.InvalidOperationException("The GraphEditor2DEdgeHandlesNode " + newNode.GetType().Name + " is already being used by the " + GetType().Name);
@@ -169,6 +172,7 @@ internal class GraphEditor2DEdgeHandles : IDisposable, IEnumerable, global::Syst
       }
       node = node.Next;
       newNode.iter = insertNode(node.iter, newNode.item);
+      newNode.list = this;
       newNode.beingUsed = true;
     } else {
       throw new System.InvalidOperationException("The GraphEditor2DEdgeHandlesNode " + newNode.GetType().Name + " is already being used by the " + GetType().Name);
@@ -181,9 +185,10 @@ internal class GraphEditor2DEdgeHandles : IDisposable, IEnumerable, global::Syst
 
   public void Remove(GraphEditor2DEdgeHandlesNode node) {
     ValidateNode(node);
-    // Only the native element is erased. The node wrapper keeps its iterator and beingUsed flag,
-    // so reusing it afterwards is not guarded here.
+    // The native element is erased and the node wrapper is detached from this list.
     eraseIter(node.iter);
+    node.list = null;
+    node.beingUsed = false;
   }
 
   public void CopyTo(GraphEditor2DEdgeHandle[] array, int index) {
