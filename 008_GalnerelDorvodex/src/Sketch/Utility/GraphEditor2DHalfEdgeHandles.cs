@@ -99,6 +99,7 @@ internal class GraphEditor2DHalfEdgeHandles : IDisposable, IEnumerable, IEnumera
     if (!newNode.valid) {
       push_front(newNode.nodeValue);
       newNode.nodeIter = getFirstIter();
+      newNode.ownerList = this;
       newNode.valid = true;
     } else
       throw new System.InvalidOperationException(StringConstant.dtq() + newNode.GetType().Name + StringConstant.dtr() + this.GetType().Name);
@@ -114,6 +115,7 @@ internal class GraphEditor2DHalfEdgeHandles : IDisposable, IEnumerable, IEnumera
     if (!newNode.valid) {
       push_back(newNode.nodeValue);
       newNode.nodeIter = getLastIter();
+      newNode.ownerList = this;
       newNode.valid = true;
     } else
       throw new System.InvalidOperationException(StringConstant.dtq() + newNode.GetType().Name + StringConstant.dtr() + this.GetType().Name);
@@ -134,6 +136,7 @@ internal class GraphEditor2DHalfEdgeHandles : IDisposable, IEnumerable, IEnumera
 
     if (!newNode.valid) {
       newNode.nodeIter = insertNode(node.nodeIter, newNode.nodeValue);
+      newNode.ownerList = this;
       newNode.valid = true;
     } else
       throw new System.InvalidOperationException(StringConstant.dtq() + newNode.GetType().Name + StringConstant.dtr() + this.GetType().Name);
@@ -162,6 +165,7 @@ internal class GraphEditor2DHalfEdgeHandles : IDisposable, IEnumerable, IEnumera
       }
       node = node.Next;
       newNode.nodeIter = insertNode(node.nodeIter, newNode.nodeValue);
+      newNode.ownerList = this;
       newNode.valid = true;
     } else
       throw new System.InvalidOperationException(StringConstant.dtq() + newNode.GetType().Name + StringConstant.dtr() + this.GetType().Name);
@@ -172,12 +176,13 @@ internal class GraphEditor2DHalfEdgeHandles : IDisposable, IEnumerable, IEnumera
   }
 
   /// <summary>
-  /// Erases the native element; the node keeps its stale iterator and valid flag, so it must not be
-  /// used afterwards.
+  /// Erases the native element and detaches the node from this list.
   /// </summary>
   public void Remove(GraphEditor2DHalfEdgeHandles.GraphEditor2DHalfEdgeHandlesNode node) {
     ValidateNode(node);
     eraseIter(node.nodeIter);
+    node.ownerList = null;
+    node.valid = false;
   }
 
   /// <summary>
