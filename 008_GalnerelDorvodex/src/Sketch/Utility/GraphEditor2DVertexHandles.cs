@@ -124,6 +124,7 @@ internal class GraphEditor2DVertexHandles : IDisposable, global::System.Collecti
       // The iterator is read back after the push so the node points at the element just inserted
       // at the front.
       newNode._iter = getFirstIter();
+      newNode._list = this;
       newNode._valid = true;
     } else
       throw new InvalidOperationException("Cannot re-add an allocated node, " + newNode.GetType().Name + ", using AddFirst, list: " + this.GetType().Name);
@@ -139,6 +140,7 @@ internal class GraphEditor2DVertexHandles : IDisposable, global::System.Collecti
     if (!newNode._valid) {
       push_back(newNode._value);
       newNode._iter = getLastIter();
+      newNode._list = this;
       newNode._valid = true;
     } else
       throw new InvalidOperationException("Cannot re-add an allocated node, " + newNode.GetType().Name + ", using AddLast, list: " + this.GetType().Name);
@@ -157,6 +159,7 @@ internal class GraphEditor2DVertexHandles : IDisposable, global::System.Collecti
     ValidateNewNode(newNode);
     if (!newNode._valid) {
       newNode._iter = insertNode(node._iter, newNode._value);
+      newNode._list = this;
       newNode._valid = true;
     } else
       throw new InvalidOperationException("Cannot re-add an allocated node, " + newNode.GetType().Name + ", using AddBefore, list: " + this.GetType().Name);
@@ -184,6 +187,7 @@ internal class GraphEditor2DVertexHandles : IDisposable, global::System.Collecti
       }
       node = node.Next;
       newNode._iter = insertNode(node._iter, newNode._value);
+      newNode._list = this;
       newNode._valid = true;
     } else
       throw new InvalidOperationException("Cannot re-add an allocated node, " + newNode.GetType().Name + ", using AddAfter, list: " + this.GetType().Name);
@@ -194,11 +198,13 @@ internal class GraphEditor2DVertexHandles : IDisposable, global::System.Collecti
   }
 
   /// <summary>
-  /// Only the native element is erased; the node object keeps its iterator and its valid flag.
+  /// The native element is erased and the node is detached from this list.
   /// </summary>
   public void Remove(GraphEditor2DVertexHandlesNode node) {
     ValidateNode(node);
     eraseIter(node._iter);
+    node._list = null;
+    node._valid = false;
   }
 
   /// <summary>
