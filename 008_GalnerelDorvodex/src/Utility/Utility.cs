@@ -224,6 +224,9 @@ namespace Galnerel.Dorvodex.Utility
 				catch (System.IO.EndOfStreamException eose) {
 					ExceptionPendingHelper.SetPending(eose.ToString(), Exceptions.EndOfStreamException);
 				}
+				catch (PluginCommandAbortedException pcae) {
+					ExceptionPendingHelper.SetPending(pcae.ToString(), Exceptions.PluginCommandAbortedException);
+				}
 				catch (System.Exception e) {
 					ExceptionPendingHelper.SetPending(e.ToString(), Exceptions.SystemException);
 				}
