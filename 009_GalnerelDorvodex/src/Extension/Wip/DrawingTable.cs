@@ -316,6 +316,8 @@ namespace Galnerel.Dorvodex.Extension.Wip
             // Every row gets the same height of 8.
             double drawingScale = 8;
             double heightInTable = drawingScale-3.5;
+            columnCellSize.Clear();
+            tableDataCellSize.Clear();
             for (int i = 0; i < column.Count; i++)
             {
                 double textOffset = 3.5;
