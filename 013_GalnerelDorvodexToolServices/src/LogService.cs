@@ -365,7 +365,7 @@ namespace Galnerel.DorvodexTool.Services
             var writer = new StreamWriter(stream, new System.Text.UTF8Encoding(false));
             var options = new JsonSerializerOptions()
             {
-                WriteIndented = true,
+                WriteIndented = false,
                 Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
             };
             // Each entry is serialized and written separately, so a lazily read sequence is

@@ -50,4 +50,18 @@ public class LogServiceTests
         Assert.Equal(1, service.DeleteLog());
         Assert.Equal(0, home.CountLogs());
     }
+
+    [Fact]
+    public void DumpNdJsonWritesOneEntryPerLine()
+    {
+        using var home = new TempHome();
+        home.MakeLog(("System", "Info"), ("ApiCore", "Error"));
+        ILogService service = new LogService(home.Context);
+        using var stream = new MemoryStream();
+
+        service.Dump(stream, service.GetLogs([], [], 10, SortOrder.Asc), OutputFormat.NdJson);
+
+        var lines = System.Text.Encoding.UTF8.GetString(stream.ToArray()).Split('\n', StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(new[] { "message0", "message1" }, lines.Select(x => System.Text.Json.JsonDocument.Parse(x).RootElement.GetProperty("message").GetString()));
+    }
 }
