@@ -61,7 +61,7 @@ namespace Galnerel.DorvodexTool.Services
 
         public void Dispose()
         {
-            if( !IsDisposed )
+            if( !IsDisposed && Watcher != null )
             {
                 Watcher.Changed -= Watcher_Changed;
                 Watcher.Created -= Watcher_Created;
