@@ -54,4 +54,21 @@ public class BfzCommandTests
         var info = PluginInfoStore.Deserialize(Path.Combine(home.Root, "info.xml"))!;
         Assert.Equal(("Sample", uid, version, "net10.0"), (info.DllName, info.Uid, info.Version, info.PlatformType));
     }
+
+    [Fact]
+    public void InitWritesIntoAnExistingFolderOrABareFileName()
+    {
+        using var home = new TempHome();
+        var project = MakeProject(home);
+        var outDir = Directory.CreateDirectory(Path.Combine(home.Root, "out")).FullName;
+        var cwd = Environment.CurrentDirectory;
+
+        Assert.Equal(0, home.Run("bfz", "init", project, "bin/Sample.dll", "--outpath", outDir).Code);
+        Environment.CurrentDirectory = home.Root;
+        try { Assert.Equal(0, home.Run("bfz", "init", project, "bin/Sample.dll", "--outpath", "bare.conf").Code); }
+        finally { Environment.CurrentDirectory = cwd; }
+
+        Assert.True(File.Exists(Path.Combine(outDir, ".bfzconf")));
+        Assert.True(File.Exists(Path.Combine(home.Root, "bare.conf")));
+    }
 }

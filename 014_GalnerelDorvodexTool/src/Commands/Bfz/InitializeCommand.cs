@@ -76,6 +76,10 @@ internal class InitializeCommand : HierarchicalCommand
         {
             outPath = Path.Combine(projectDir, DefaultBfzConfigName);
         }
+        else if (Directory.Exists(outPath))
+        {
+            outPath = Path.Combine(outPath, DefaultBfzConfigName);
+        }
         // Only .pdb files are excluded from binaries; docs, resources and configs get no filter.
         var config = BfzConfiguration.FromFileSystem(
             projectDir,
@@ -87,9 +91,10 @@ internal class InitializeCommand : HierarchicalCommand
         {
             // Serialize needs the parent folder to exist; a bare file name gives an empty
             // directory name here.
-            if (!Directory.Exists(Path.GetDirectoryName(outPath)))
+            var outDir = Path.GetDirectoryName(outPath);
+            if (!string.IsNullOrEmpty(outDir) && !Directory.Exists(outDir))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(outPath));
+                Directory.CreateDirectory(outDir);
             }
             BfzConfigurationStore.Serialize(config, outPath);
             Console.WriteLine("構成ファイル: " + outPath + "を生成しました");
