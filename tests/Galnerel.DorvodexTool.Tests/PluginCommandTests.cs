@@ -102,4 +102,27 @@ public class PluginCommandTests
         home.Run("plugin", "clean", "-U", "-y");
         Assert.False(Directory.Exists(home.Context.DorvodexRoamingAppDataDirectory));
     }
+
+    /// <summary>
+    /// Standard input at its end: ReadLine gives null, and throws once asked too often.
+    /// </summary>
+    private sealed class EndOfInput : TextReader
+    {
+        private int reads;
+        public override string ReadLine() => reads++ < 100 ? null : throw new EndOfStreamException("asked again and again at end of input");
+    }
+
+    [Fact]
+    public void CleanAtEndOfInputIsCancelled()
+    {
+        using var home = new TempHome();
+        home.Run("plugin", "install", home.MakeBfz(Guid.NewGuid()));
+        var (oldOut, oldIn) = (Console.Out, Console.In);
+        Console.SetOut(TextWriter.Null);
+        Console.SetIn(new EndOfInput());
+        try { Assert.Equal(0, Program.Main(["plugin", "clean"])); }
+        finally { Console.SetOut(oldOut); Console.SetIn(oldIn); }
+
+        Assert.Single(new PluginManager(home.Context).Plugins);
+    }
 }

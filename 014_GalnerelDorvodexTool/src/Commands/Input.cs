@@ -78,8 +78,8 @@ namespace Galnerel.DorvodexTool.Commands
                 Console.WriteLine(message);
                 
                 var line = Console.ReadLine();
-                // A null line, at end of input, repeats the prompt without end.
-                if (line == null) continue;
+                // A null line, at end of input, is taken as no.
+                if (line == null) return false;
                 if (line.Equals("y", StringComparison.CurrentCultureIgnoreCase) || line.Equals("Yes", StringComparison.CurrentCultureIgnoreCase)) return true;
                 if (line.Equals("N", StringComparison.CurrentCultureIgnoreCase) || line.Equals("No" , StringComparison.CurrentCultureIgnoreCase)) return false;
             }
