@@ -59,4 +59,14 @@ public class PluginManagerTests
         Assert.False(Assert.Single(new PluginManager(home.Context).GetInstalledPlugins()).IsEnabled);
         Assert.True(changed.Wait(TimeSpan.FromSeconds(10)));
     }
+
+    [Fact]
+    public void LoadingRefusesAPluginWhoseIdIsNoBracketedGuid()
+    {
+        using var home = new TempHome();
+        Directory.CreateDirectory(home.Context.DorvodexRoamingConfigDirectory);
+        File.WriteAllText(home.Context.InstalledPluginSettingFilename, """{"targets":[{"id":""}]}""");
+
+        Assert.Throws<InvalidDataException>(() => new PluginManager(home.Context));
+    }
 }

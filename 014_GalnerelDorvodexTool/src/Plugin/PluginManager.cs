@@ -71,9 +71,9 @@ namespace Galnerel.DorvodexTool.Plugin
             {
                 PluginLoadingInformation loadTarget = PluginLoadingInformationStore.Deserialize(Context.InstalledPluginSettingFilename);
 
-                // This loop verifies the list held before the assignment below, not the freshly
-                // deserialized targets.
-                foreach (var plugin in Plugins)
+                // This loop verifies the freshly deserialized targets before the assignment below
+                // adopts them.
+                foreach (var plugin in loadTarget.Targets)
                 {
                     plugin.Verify();
                 }
