@@ -14,19 +14,19 @@ namespace Commands
         /// <summary>
         /// 确保可关闭提示内容
         /// </summary>
-        /// <param name="message"> 试图删除的文件路径 </param>
+        /// <param name="filePath"> 试图删除的文件路径 </param>
         /// <param name="raiseErrorTip"> 是否报错提示 </param>
         /// <returns> 是否成功 </returns>
-        private static bool _EnsureCloseableTip(string message, bool raiseErrorTip)
+        private static bool _EnsureCloseableTip(string filePath, bool raiseErrorTip)
         {
-            bool bGoon;
+            bool retry;
             do
             {
-                bGoon = false;
+                retry = false;
                 try
                 {
-                    if (File.Exists(message))
-                        File.Delete(message);
+                    if (File.Exists(filePath))
+                        File.Delete(filePath);
                 }
                 catch (Exception e)
                 {
@@ -39,14 +39,14 @@ namespace Commands
                         throw new ApplicationException(StringTable.GetString199());
                     if (result == MessageBoxResult.No)
                     {
-                        bGoon = true;
+                        retry = true;
                     }
                     else if (result == MessageBoxResult.Yes)
                     {
                         return false;
                     }
                 }
-            } while (bGoon);
+            } while (retry);
             return true;
         }
 
@@ -54,7 +54,7 @@ namespace Commands
         /// Moves files with their relative paths; existing targets are skipped unless overwriting
         /// is allowed and the old file could be deleted.
         /// </summary>
-        internal static void MoveFiles(string sourceFolderPath, string targetFolderPath, bool overallCoverage)
+        internal static void MoveFiles(string sourceFolderPath, string targetFolderPath, bool overwrite)
         {
             if (!Directory.Exists(sourceFolderPath))
                 return;
@@ -68,7 +68,7 @@ namespace Commands
                 // prefix.
                 string relativePath = Regex.Replace(sourceFilePath, PathNormalizer.Normalize(sourceFolderPath) + StringTable.GetString200(), StringTable.GetString201());
                 string targetFilePath = Path.Combine(targetFolderPath, relativePath);
-                if (File.Exists(targetFilePath) && (!overallCoverage || !_EnsureCloseableTip(targetFilePath, true)))
+                if (File.Exists(targetFilePath) && (!overwrite || !_EnsureCloseableTip(targetFilePath, true)))
                 {
                     continue;
                 }

@@ -41,7 +41,7 @@ namespace Commands
         /// Expects at least two fixed arguments and returns the first two as text; an attribute
         /// with fewer arguments throws out of the read.
         /// </summary>
-        private static (string attributeTypeName, string attributeNamespace) GetNameOfCapabilityGuardAttribute(CustomAttribute attribute)
+        private static (string enumTypeName, string enumValue) GetNameOfCapabilityGuardAttribute(CustomAttribute attribute)
         {
             CustomAttributeValue<string> value = attribute.DecodeValue(
             new CustomAttributeTypeProvider());

@@ -113,12 +113,12 @@ namespace Commands
             return null;
         }
 
-        public bool IsPathInsideInstall(string skinDirectoryName)
+        public bool IsPathInsideInstall(string directoryPath)
         {
-            string path = Path.GetRelativePath(GetInstallDirectory(), skinDirectoryName);
+            string path = Path.GetRelativePath(GetInstallDirectory(), directoryPath);
             // Rejects the install folder itself, a path leading outward, and a different root
             // where the relative result is the input unchanged.
-            return path != string.Empty && !path.StartsWith(StringTable.GetString8()) && path != skinDirectoryName;
+            return path != string.Empty && !path.StartsWith(StringTable.GetString8()) && path != directoryPath;
         }
 
         public bool IsBinaryDirectoryInstalled()
@@ -213,10 +213,10 @@ namespace Commands
         /// </summary>
         private static string? _FindBackupFolder(string? directory)
         {
-            string? innerBackupFolder = _FindOuterBackupFolder(directory);
-            if (innerBackupFolder != string.Empty)
+            string? outerBackupFolder = _FindOuterBackupFolder(directory);
+            if (outerBackupFolder != string.Empty)
             {
-                return innerBackupFolder;
+                return outerBackupFolder;
             }
             return _FindInnerBackupFolder(directory);
         }
@@ -249,21 +249,21 @@ namespace Commands
         }
 
         // 安装插件
-        public bool InstallFromPath(string skinFilePath)
+        public bool InstallFromPath(string pluginFilePath)
         {
             // 设置插件文件目录
-            string pluginInstalllDirectory = GetInstallDirectory();
-            if (Directory.Exists(pluginInstalllDirectory))
+            string pluginInstallDirectory = GetInstallDirectory();
+            if (Directory.Exists(pluginInstallDirectory))
             {
-                Directory.Delete(pluginInstalllDirectory, true);
+                Directory.Delete(pluginInstallDirectory, true);
             }
-            Directory.CreateDirectory(pluginInstalllDirectory);
+            Directory.CreateDirectory(pluginInstallDirectory);
             // 查找皮肤文件目录
-            string skinParentDirectory = Path.GetDirectoryName(skinFilePath)!;
+            string pluginFileDirectory = Path.GetDirectoryName(pluginFilePath)!;
             // Copies binaries before restoring backup folders, and those folders replace existing
             // ones with overwrite allowed.
-            CopyPluginFiles(skinParentDirectory, pluginInstalllDirectory);
-            string? backupFolderPath = _FindBackupFolder(skinParentDirectory);
+            CopyPluginFiles(pluginFileDirectory, pluginInstallDirectory);
+            string? backupFolderPath = _FindBackupFolder(pluginFileDirectory);
             if (backupFolderPath != string.Empty)
             {
                 _InstallBackupFolders(backupFolderPath!);
@@ -325,7 +325,7 @@ namespace Commands
         /// The destination is always deleted first, even when the source is missing, which leaves
         /// the destination empty.
         /// </summary>
-        private static void _InstallFolder(string? sourceFolderPath, string? destinationFolderPath, bool overallCoverage)
+        private static void _InstallFolder(string? sourceFolderPath, string? destinationFolderPath, bool overwrite)
         {
             if (Directory.Exists(destinationFolderPath))
             {
@@ -338,7 +338,7 @@ namespace Commands
                 string relativePath = Path.GetRelativePath(sourceFolderPath, sourceFilePath);
                 string destinationFilePath = Path.Combine(destinationFolderPath!, relativePath);
                 Directory.CreateDirectory(Path.GetDirectoryName(destinationFilePath)!);
-                File.Copy(sourceFilePath, destinationFilePath, overallCoverage);
+                File.Copy(sourceFilePath, destinationFilePath, overwrite);
             }
         }
     }

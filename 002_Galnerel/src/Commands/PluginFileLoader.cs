@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using App.Text;
 
-using PluginManager2 = NPluginManageWrapper.PluginControlHelper;
+using PluginControlHelper = NPluginManageWrapper.PluginControlHelper;
 
 namespace Commands
 {
@@ -51,12 +51,12 @@ namespace Commands
 				// The duplicate is removed only after deployment and roaming setup have succeeded.
 				// A failure before that leaves the existing plugin registered.
 				var duplicate = deployer.FindDuplicatePlugin();
-				if( duplicate != null && PluginManager2.Remove( duplicate ) == false )
+				if( duplicate != null && PluginControlHelper.Remove( duplicate ) == false )
 				{
 					CoreLog.LogWarn( StringTable.GetString146() + filename );
 					return false;
 				}
-				if( PluginManager2.LoadDllNetCore( filename ) == false )
+				if( PluginControlHelper.LoadDllNetCore( filename ) == false )
 				{
 					CoreLog.LogError( StringTable.GetString147() + filename );
 					return false;

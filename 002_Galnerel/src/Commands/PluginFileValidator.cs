@@ -13,23 +13,23 @@ namespace Commands
 	/// </summary>
 	class PluginFileValidator
 	{
-		private Dictionary<string, List<string>> m_acceptedSeparated;
-		private List<string> m_notUseBasicFiles = new List<string>();
-		private bool m_hasExpand;
-		private readonly bool m_hasNecessaryPlugin;
+		private Dictionary<string, List<string>> m_filesByExtension;
+		private List<string> m_errors = new List<string>();
+		private bool m_hasValidExtension;
+		private readonly bool m_alreadyInstalled;
 		
 		/// <summary>
 		/// 特定のプラグインが既に読み込まれているかどうか
 		/// </summary>
-		public bool AlreadyInstalled => m_hasNecessaryPlugin;
+		public bool AlreadyInstalled => m_alreadyInstalled;
 		
 		/// <summary>
 		/// 検証に失敗したファイル名
 		/// </summary>
 		public List<string> Errors
 		{
-			get => m_notUseBasicFiles;
-			set => m_notUseBasicFiles = value;
+			get => m_errors;
+			set => m_errors = value;
 		}
 
 		/// <summary>
@@ -37,25 +37,25 @@ namespace Commands
 		/// </summary>
 		public List<(string, Func<string, bool>)> Validators 
 		{
-			get => m_Acceptor;
-			set => m_Acceptor = value;
+			get => m_validators;
+			set => m_validators = value;
 		}
 
-		private List<(string, Func<string, bool>)> m_Acceptor;
+		private List<(string, Func<string, bool>)> m_validators;
 
 		/// <summary>
 		/// 拡張子ごとのファイルパス
 		/// </summary>
 		public Dictionary<string, List<string>> FilesByExtension 
 		{
-			get => m_acceptedSeparated;
-			set => m_acceptedSeparated = value;
+			get => m_filesByExtension;
+			set => m_filesByExtension = value;
 		}
 
 		/// <summary>
 		/// 対象の拡張子を持つファイルがあるかどうか
 		/// </summary>
-		public bool HasValidExtension => m_hasExpand;
+		public bool HasValidExtension => m_hasValidExtension;
 
 		/// <summary>
 		/// コンストラクタ
@@ -69,7 +69,7 @@ namespace Commands
 			{
 				if( plugin.HasLoaded && plugin.UniqueClassId.ToString() == uniqueId.ToString() )
 				{
-					m_hasNecessaryPlugin = true;
+					m_alreadyInstalled = true;
 					break;
 				}
 			}
@@ -83,9 +83,9 @@ namespace Commands
 			// Validators must be set before Validate is called. A repeated extension in it makes
 			// Add throw. Keys must be upper case to match the lookups below.
 			FilesByExtension = new Dictionary<string, List<string>>();
-			foreach( var acceptorElement in Validators ) 
+			foreach( var validator in Validators ) 
 			{
-				FilesByExtension.Add( acceptorElement.Item1, new List<string>() );
+				FilesByExtension.Add( validator.Item1, new List<string>() );
 			}
 			foreach( var path in filePaths ) 
 			{
@@ -98,11 +98,11 @@ namespace Commands
 				}
 			}
 			Errors = new List<string>();
-			foreach( var acceptorElement in Validators ) 
+			foreach( var validator in Validators ) 
 			{
-				foreach( var path in FilesByExtension[acceptorElement.Item1] ) 
+				foreach( var path in FilesByExtension[validator.Item1] ) 
 				{
-					if( acceptorElement.Item2(path) == false ) 
+					if( validator.Item2(path) == false ) 
 					{
 						// Only the file name is recorded, so equal names from different folders
 						// cannot be told apart.
@@ -120,15 +120,15 @@ namespace Commands
 		{
 			// The flag is reset on each call and set when any path matches any validator
 			// extension.
-			m_hasExpand = false;
+			m_hasValidExtension = false;
 			foreach( var path in paths )
 			{
 				var extension = Path.GetExtension( path ).ToUpper();
-				foreach( var acceptorElement in Validators ) 
+				foreach( var validator in Validators ) 
 				{
-					if( acceptorElement.Item1 == extension ) 
+					if( validator.Item1 == extension ) 
 					{
-						m_hasExpand = true;
+						m_hasValidExtension = true;
 					}
 				}
 			}

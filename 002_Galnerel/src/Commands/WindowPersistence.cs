@@ -1322,7 +1322,7 @@ internal class WindowPersistence
                 return;
             }
 
-            var me = (control as LengthInputControl)!;
+            var lengthControl = (control as LengthInputControl)!;
 
             if (JsonValue is not JsonObject json)
             {
@@ -1337,15 +1337,15 @@ internal class WindowPersistence
                 // The unit is set before the length is built, because the stored number is
                 // interpreted in SelectedUnit. Reversing the order would read the number in the
                 // previous unit.
-                me.SelectedUnitString = selectedUnit!;
+                lengthControl.SelectedUnitString = selectedUnit!;
                 if (numeric.HasValue)
                 {
                     // A missing or null number clears the length instead of leaving the old value.
-                    me.Length = new LengthValue((double)numeric, me.SelectedUnit!);
+                    lengthControl.Length = new LengthValue((double)numeric, lengthControl.SelectedUnit!);
                 }
                 else
                 {
-                    me.Millimeter = null;
+                    lengthControl.Millimeter = null;
                 }
             }
             catch

@@ -176,7 +176,7 @@ namespace Galnerel.Dorvodex.UI.Controls
         {
             if (viewModel.PluginCommandContext is null) return;
 
-            var stt = viewModel.PluginCommandContext.SystemSettingManager;
+            var settingManager = viewModel.PluginCommandContext.SystemSettingManager;
 
             var options = new List<ChoiceValue<Color>>();
 
@@ -184,7 +184,7 @@ namespace Galnerel.Dorvodex.UI.Controls
             // default choice.
             options.Add(new ChoiceValue<Color>() { Name = "レイヤ依存色", Value = Color.ByLayer });
 
-            var customColors = stt.ColorManager.GetAllColors();
+            var customColors = settingManager.ColorManager.GetAllColors();
 
             foreach (var item in customColors)
             {

@@ -369,10 +369,10 @@ internal partial class CoordinateSystemScalePairInputControl : BaseControl, ICoo
         }
         // Reuses an existing scale record equal to the chosen one, or adds it inside the
         // transaction.
-        var sHandle = transaction.ScaleTable.GetOrCreateHandle(Scale);
-        var cHandle = transaction.CoordinateSystemTable.GetOrCreateHandle(CoordinateSystem);
+        var scaleHandle = transaction.ScaleTable.GetOrCreateHandle(Scale);
+        var coordinateSystemHandle = transaction.CoordinateSystemTable.GetOrCreateHandle(CoordinateSystem);
         // The same scale handle fills all three scale slots of the sheet.
-        return new Sheet(name, cHandle, sHandle, sHandle, sHandle);
+        return new Sheet(name, coordinateSystemHandle, scaleHandle, scaleHandle, scaleHandle);
     }
 
     public SheetHandle GetOrCreateSheetHandle(string name, Transaction transaction)

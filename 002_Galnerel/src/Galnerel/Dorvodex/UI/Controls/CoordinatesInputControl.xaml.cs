@@ -276,8 +276,8 @@ internal partial class CoordinatesInputControl : BaseIsolatableControl, ICoordin
         {
             // Squared distances are compared, so no square root is needed. For example, a
             // tolerance of 0.01 compares against 0.0001.
-            var tol = Primitives.DistanceTolerance;
-            var tolance_squared = tol * tol;
+            var tolerance = Primitives.DistanceTolerance;
+            var toleranceSquared = tolerance * tolerance;
 
             if (lhs.Count != rhs.Count)
                 return false;
@@ -285,7 +285,7 @@ internal partial class CoordinatesInputControl : BaseIsolatableControl, ICoordin
             var count = lhs.Count();
             for (var i = 0; i < count; ++i)
             {
-                if (lhs[i].GetDistanceSquared(rhs[i]) > tolance_squared)
+                if (lhs[i].GetDistanceSquared(rhs[i]) > toleranceSquared)
                     return false;
             }
 

@@ -227,17 +227,17 @@ namespace Galnerel.Dorvodex.UI.Controls
         /// the item is briefly in the list twice and the list never holds fewer items than it
         /// started with.
         /// </summary>
-        private static void ReorderItem<T>(IList<T> collenction, int sourceIndex, int targetIndex)
+        private static void ReorderItem<T>(IList<T> collection, int sourceIndex, int targetIndex)
         {
-            var item = collenction[sourceIndex];
+            var item = collection[sourceIndex];
 
             if (sourceIndex < targetIndex)
             {
                 // Moving down: insert just after the target first. The indices before the target
                 // do not shift, so the source index still holds the item. Example: A,B,C,D moving
                 // 0 to 2 gives A,B,C,A,D, then removing index 0 gives B,C,A,D.
-                collenction.Insert(targetIndex + 1, item);
-                collenction.RemoveAt(sourceIndex);
+                collection.Insert(targetIndex + 1, item);
+                collection.RemoveAt(sourceIndex);
             }
             else
             {
@@ -246,10 +246,10 @@ namespace Galnerel.Dorvodex.UI.Controls
                 // gives A,D,B,C,D, then removing index 4 gives A,D,B,C. When the indices are
                 // equal, the list ends up unchanged.
                 var removeIndex = sourceIndex + 1;
-                if (collenction.Count + 1 > removeIndex)
+                if (collection.Count + 1 > removeIndex)
                 {
-                    collenction.Insert(targetIndex, item);
-                    collenction.RemoveAt(removeIndex);
+                    collection.Insert(targetIndex, item);
+                    collection.RemoveAt(removeIndex);
                 }
             }
         }

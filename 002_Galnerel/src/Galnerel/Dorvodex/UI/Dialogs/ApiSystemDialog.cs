@@ -41,9 +41,9 @@ public static class ApiSystemDialog
     /// </summary>
     public static void ShowManagementWindowModal(DonotImplementDirectlyAbstractPlugin parentplugin)
     {
-        var wind = new ManagementWindow();
-        wind.AttachPersistence(new WindowPersistence(parentplugin, wind));
-        wind.ShowDialog();
+        var window = new ManagementWindow();
+        window.AttachPersistence(new WindowPersistence(parentplugin, window));
+        window.ShowDialog();
     }
 
     /// <summary>

@@ -11,8 +11,6 @@ using App.Text;
 using Commands;
 using Galnerel.Dorvodex.UI.Controls;
 using Galnerel.Dorvodex.UI.Controls.ValueConverters;
-using FName = System.String;
-using BoolToVisibilityConverter = System.Windows.Controls.BooleanToVisibilityConverter;
 
 namespace Galnerel.Dorvodex.UI.Dialogs;
 
@@ -23,35 +21,35 @@ namespace Galnerel.Dorvodex.UI.Dialogs;
 public class OkCancelDialog
 {
     #region TITLE BAR   
-    private static readonly FName closedText = StringTable.GetString105();
-    private static readonly FName maximizeText = StringTable.GetString106();
-    private static readonly FName restoreText = StringTable.GetString107();
-    private static readonly FName minimizeText = StringTable.GetString108();
-    private static readonly FName helpText = StringTable.GetString109();
+    private static readonly string closedText = StringTable.GetString105();
+    private static readonly string maximizeText = StringTable.GetString106();
+    private static readonly string restoreText = StringTable.GetString107();
+    private static readonly string minimizeText = StringTable.GetString108();
+    private static readonly string helpText = StringTable.GetString109();
 
-    private static readonly double ol_HeigthLanguegeBar = 5;
+    private static readonly double buttonTopMargin = 5;
     /// <summary>
     /// The default is zero until CreateChrome copies the window's WindowChrome value.
     /// </summary>
     internal static Thickness resizeBorderThickness = new(0.0);
 
-    internal static FName ClosedText
+    internal static string ClosedText
     {
         get { return OkCancelDialog.closedText; }
     }
-    internal static FName MaximizeText
+    internal static string MaximizeText
     {
         get { return OkCancelDialog.maximizeText; }
     }
-    internal static FName RestoreText
+    internal static string RestoreText
     {
         get { return OkCancelDialog.restoreText; }
     }
-    internal static FName MinimizeText
+    internal static string MinimizeText
     {
         get { return OkCancelDialog.minimizeText; }
     }
-    internal static FName HelpText
+    internal static string HelpText
     {
         get { return OkCancelDialog.helpText; }
     }
@@ -62,8 +60,8 @@ public class OkCancelDialog
     private Dictionary<string, Dictionary<string, IBaseControl>> directoryValue;
     private Dictionary<string, IBaseControl> inputDictionary;
 
-    private FName ip_bq_OKMsg;
-    private FName ip_st_CanceliMsg;
+    private string okLabel;
+    private string cancelLabel;
 
     private SystemControl systemControl_OK;
     private SystemControl systemControl_Cancel;
@@ -84,7 +82,7 @@ public class OkCancelDialog
     private event RoutedEventHandler MinimizeButtonEvent;
     private event RoutedEventHandler HelpButtonEvent;
 
-    private UIEventManager aa_UIEventManager;
+    private UIEventManager uiEventManager;
     #endregion
 
     #region Constructor   
@@ -94,16 +92,16 @@ public class OkCancelDialog
     /// </summary>
     internal OkCancelDialog()
     {
-        this.ip_bq_OKMsg = StringTable.GetString50();
-        this.ip_st_CanceliMsg = StringTable.GetString51();
+        this.okLabel = StringTable.GetString50();
+        this.cancelLabel = StringTable.GetString51();
 
         this.directoryValue = new Dictionary<string, Dictionary<string, IBaseControl>>();
         this.inputDictionary = new Dictionary<string, IBaseControl>();
     }
-    internal OkCancelDialog(FName label_OK, FName label_Cancel)
+    internal OkCancelDialog(string okLabel, string cancelLabel)
     {
-        this.ip_bq_OKMsg = label_OK;
-        this.ip_st_CanceliMsg = label_Cancel;
+        this.okLabel = okLabel;
+        this.cancelLabel = cancelLabel;
 
         this.directoryValue = new Dictionary<string, Dictionary<string, IBaseControl>>();
         this.inputDictionary = new Dictionary<string, IBaseControl>();
@@ -174,22 +172,22 @@ public class OkCancelDialog
     #region Event handler
     private UIEventManager UIEventManager
     {
-        get { return this.aa_UIEventManager; }
+        get { return this.uiEventManager; }
         // This detaches from the previous manager before attaching to the new one. A reassignment
         // therefore never leaves a second subscription that would run the dispose handler for a
         // stale window.
         set
         {
-            if (null != this.aa_UIEventManager)
+            if (null != this.uiEventManager)
             {
-                this.aa_UIEventManager.DisposeInvokedEvent -= this.UIEventManageDisposeHandler;
+                this.uiEventManager.DisposeInvokedEvent -= this.UIEventManageDisposeHandler;
             }
 
             if (null != value)
             {
                 value.DisposeInvokedEvent += this.UIEventManageDisposeHandler;
             }
-            this.aa_UIEventManager = value;
+            this.uiEventManager = value;
         }
     }
     /// <summary>
@@ -218,10 +216,10 @@ public class OkCancelDialog
         // cleanup.
         this.UIEventManager = ui.UIEventManager;
 
-        SystemControl bt_OKSysControl = new
-            (this.ip_bq_OKMsg, new Thickness(0, OkCancelDialog.ol_HeigthLanguegeBar, 10, 0));
-        SystemControl bt_CancelSysControl = new
-            (this.ip_st_CanceliMsg, new Thickness(0, OkCancelDialog.ol_HeigthLanguegeBar, 0, 0));
+        SystemControl okControl = new
+            (this.okLabel, new Thickness(0, OkCancelDialog.buttonTopMargin, 10, 0));
+        SystemControl cancelControl = new
+            (this.cancelLabel, new Thickness(0, OkCancelDialog.buttonTopMargin, 0, 0));
 
         this.OK += delegate (object sender, RoutedEventArgs e)
         {
@@ -234,15 +232,15 @@ public class OkCancelDialog
 
         // The click handlers are the event fields themselves. Clearing those fields later does not
         // detach what was already added to the buttons.
-        bt_OKSysControl.Button.Click += this.OK;
-        bt_CancelSysControl.Button.Click += this.Cancel;
+        okControl.Button.Click += this.OK;
+        cancelControl.Button.Click += this.Cancel;
 
-        bt_OKSysControl.Button.Measure
+        okControl.Button.Measure
             (new Size(double.PositiveInfinity, double.PositiveInfinity));
-        _ = bt_OKSysControl.Button.DesiredSize;
+        _ = okControl.Button.DesiredSize;
 
-        this.ButtonOK = bt_OKSysControl;
-        this.ButtonCancel = bt_CancelSysControl;
+        this.ButtonOK = okControl;
+        this.ButtonCancel = cancelControl;
         this.ErrorMessage = new ErrorIndicator()
         {
             Margin = new Thickness(0, 1, 0, 0),
@@ -333,15 +331,15 @@ public class OkCancelDialog
         this.RestoreButton = restoreBtn;
         this.MinimizeButton = minimizeBtn;
 
-        // Visibility follows a bool property on the window through BoolToVisibilityConverter. The
+        // Visibility follows a bool property on the window through BooleanToVisibilityConverter. The
         // binding path must name a property that exists on UserInterface.
-        void setWindowButtonBinding(System.Windows.Controls.Button btn, FName bindingPath)
+        void setWindowButtonBinding(System.Windows.Controls.Button btn, string bindingPath)
         {
             btn.SetBinding(UIElement.VisibilityProperty,
                 new Binding(bindingPath)
                 {
                     Source = ui,
-                    Converter = new BoolToVisibilityConverter(),
+                    Converter = new BooleanToVisibilityConverter(),
                 });
         };
 
@@ -374,10 +372,10 @@ public class OkCancelDialog
 
         // Dictionary.Add throws on a duplicate key. Calling CreateChrome twice on the same window,
         // or giving two buttons the same Id, fails here.
-        ui.WindowChromeControlMastes.Add(closeBtn.Id, this.ClosedButton);
-        ui.WindowChromeControlMastes.Add(this.MaximizeButton.Id, this.MaximizeButton);
-        ui.WindowChromeControlMastes.Add(this.RestoreButton.Id, this.RestoreButton);
-        ui.WindowChromeControlMastes.Add(this.MinimizeButton.Id, this.MinimizeButton);
+        ui.WindowChromeControlMasters.Add(closeBtn.Id, this.ClosedButton);
+        ui.WindowChromeControlMasters.Add(this.MaximizeButton.Id, this.MaximizeButton);
+        ui.WindowChromeControlMasters.Add(this.RestoreButton.Id, this.RestoreButton);
+        ui.WindowChromeControlMasters.Add(this.MinimizeButton.Id, this.MinimizeButton);
 
         if (ui.HasHelpItem)
         {
@@ -392,7 +390,7 @@ public class OkCancelDialog
             helpBtn.Button.Click += this.HelpButtonEvent;
 
             this.HelpButton = helpBtn;
-            ui.WindowChromeControlMastes.Add(this.HelpButton.Id, this.HelpButton);
+            ui.WindowChromeControlMasters.Add(this.HelpButton.Id, this.HelpButton);
 
             buttonBar.Children.Add(this.HelpButton);
         }
@@ -409,7 +407,7 @@ public class OkCancelDialog
         return panel;
     }
 
-    private TextBlock CreateCaptionTextblock(FName caption)
+    private TextBlock CreateCaptionTextblock(string caption)
     {
         TextBlock tb = new()
         {
@@ -472,7 +470,7 @@ public class OkCancelDialog
     /// and FrameworkElement properties being present on whatever element it is applied to.
     /// </summary>
     internal static Style CreateButtonStyle
-        (FName content, FName ToolTip)
+        (string content, string toolTip)
     {
         Style dialogButtonStyle = new();
 
@@ -501,11 +499,11 @@ public class OkCancelDialog
         controlBorderThickness.Value = new Thickness(0);
         dialogButtonStyle.Setters.Add(controlBorderThickness);
 
-        Setter content_property = new();
-        content_property.Property = ContentControl.ContentProperty;
+        Setter controlContent = new();
+        controlContent.Property = ContentControl.ContentProperty;
         // The content is set by the style, so a button with a local Content value overrides it.
-        content_property.Value = content;
-        dialogButtonStyle.Setters.Add(content_property);
+        controlContent.Value = content;
+        dialogButtonStyle.Setters.Add(controlContent);
 
         Setter controlHorizontalAlignment = new();
         controlHorizontalAlignment.Property = FrameworkElement.HorizontalAlignmentProperty;
@@ -519,7 +517,7 @@ public class OkCancelDialog
 
         Setter controlToolTip = new();
         controlToolTip.Property = FrameworkElement.ToolTipProperty;
-        controlToolTip.Value = ToolTip;
+        controlToolTip.Value = toolTip;
         dialogButtonStyle.Setters.Add(controlToolTip);
 
         Setter controlHeight = new();
@@ -548,7 +546,7 @@ public class OkCancelDialog
     }
 
     internal static ControlTemplate CreateButtonTemplate
-        (FName rectangleName)
+        (string rectangleName)
     {
         ControlTemplate dialogButtonControlTemplate = new();
         // The template targets Button, so it fails if it is applied to any other control type.

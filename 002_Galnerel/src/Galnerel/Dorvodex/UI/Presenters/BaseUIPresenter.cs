@@ -483,7 +483,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
 
                 // Validation runs once before showing, so the error text and preview gating start
                 // from the current input values.
-                FroceUpdateUIError();
+                ForceUpdateUIError();
 
                 // This calls the inherited Setup, which runs Initialize; a modal dialog blocks
                 // here until it closes.
@@ -600,7 +600,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
             dialogView.ControlMasters = new List<IBaseControl>();
             dialogView.FooterControls = new List<IBaseControl>();
             dialogView.SystemControls = new List<IBaseControl>();
-            dialogView.WindowChromeControlMastes = new Dictionary<string, IBaseControl>();
+            dialogView.WindowChromeControlMasters = new Dictionary<string, IBaseControl>();
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
             dialogView.ControlMasters = new List<IBaseControl>();
             dialogView.FooterControls = new List<IBaseControl>();
             dialogView.SystemControls = new List<IBaseControl>();
-            dialogView.WindowChromeControlMastes = new Dictionary<string, IBaseControl>();
+            dialogView.WindowChromeControlMasters = new Dictionary<string, IBaseControl>();
         }
         /// <summary>
         /// <para lang="ja">ボタンとキュッと再作成するメソッドです。</para>
@@ -1063,7 +1063,7 @@ namespace Galnerel.Dorvodex.UI.Presenters
         /// <para lang="ja">入力値内容が正しいか判定するメソッドです。</para>
         /// <para lang="en">A method to determine whether the input value is correct.</para>
         /// </summary>
-        private void FroceUpdateUIError()
+        private void ForceUpdateUIError()
         {
             dialogView.Revalidate();
         }

@@ -58,9 +58,9 @@ namespace Galnerel.Dorvodex.UI.Controls.ValueConverters
 					Grid.SetColumn(tb, col++);
 					grid.Children.Add(tb);
 				}
-				var tbm = new TextBlock { Text = e.Message, };
-				Grid.SetColumn(tbm, col++);
-				grid.Children.Add(tbm);
+				var messageBlock = new TextBlock { Text = e.Message, };
+				Grid.SetColumn(messageBlock, col++);
+				grid.Children.Add(messageBlock);
 				return grid;
 			}
 			// アイコン指定が無ければ、headerを返す.

@@ -46,8 +46,8 @@ namespace Galnerel.Dorvodex.UI.Validations.Text
             }
             // Spaces, tabs and commas all separate parts, and empty pieces from repeated
             // separators are dropped, so "1, 2 ,3" gives three parts.
-            var splitDeli = new char[] { ' ', '\t', ',' };
-            var arrayValue = fieldValue.Split(splitDeli).Where(d => d != StringTable.GetString10()).ToArray();
+            var separators = new char[] { ' ', '\t', ',' };
+            var arrayValue = fieldValue.Split(separators).Where(d => d != StringTable.GetString10()).ToArray();
 
             // Exactly three parts are required; "1,2" and "1,2,3,4" both fail.
             if (arrayValue.Count() != 3)
