@@ -29,23 +29,23 @@ public class ContainerAttributeCollector : IContainerAttributeCollector
     /// any other marked property is dropped without error.
     /// </summary>
     private List<(PropertyInfo PropertyInfo, TAttr)> GetPropertyAttributes<TAttr, TContainerBase>(
-        List<Type> typeLists)
+        List<Type> types)
         where TAttr : Attribute
     {
         var result = new List<(PropertyInfo, TAttr)>();
-        foreach (var tp in typeLists)
+        foreach (var type in types)
         {
             // Non-public properties are included, and inherited public ones are found again on
             // each derived type, so one property can appear more than once.
-            var mflist = tp.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            var properties = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 
-            foreach (var pp in mflist)
+            foreach (var property in properties)
             {
                 // GetCustomAttribute throws if a property carries more than one TAttr.
-                var attr = pp.GetCustomAttribute<TAttr>();
-                if (attr is not null && pp.PropertyType.IsAssignableTo(typeof(TContainerBase)))
+                var attr = property.GetCustomAttribute<TAttr>();
+                if (attr is not null && property.PropertyType.IsAssignableTo(typeof(TContainerBase)))
                 {
-                    result.Add((pp, attr));
+                    result.Add((property, attr));
                 }
             }
         }
@@ -59,22 +59,22 @@ public class ContainerAttributeCollector : IContainerAttributeCollector
     /// </summary>
     public ContainerAttributeCollector(Type containerClassType)
     {
-        var tpList = new List<Type>();
-        var tp = containerClassType;
+        var typeList = new List<Type>();
+        var type = containerClassType;
         // A do-while adds the given type before any check, so passing typeof(object) itself would
         // reach a null base type.
         do
         {
-            tpList.Add(tp);
-            tp = tp.BaseType!;
-        } while (tp != typeof(object));
+            typeList.Add(type);
+            type = type.BaseType!;
+        } while (type != typeof(object));
 
-        foreach (var v in GetPropertyAttributes<AsReferContainerAttribute, AbstractReferContainer>(tpList))
+        foreach (var v in GetPropertyAttributes<AsReferContainerAttribute, AbstractReferContainer>(typeList))
         {
             _containerAttributes.Add((v.Item1, v.Item2));
         }
 
-        foreach (var v in GetPropertyAttributes<AsReferContainerListAttribute, AbstractReferContainerList>(tpList))
+        foreach (var v in GetPropertyAttributes<AsReferContainerListAttribute, AbstractReferContainerList>(typeList))
         {
             _containerListAttributes.Add((v.Item1, v.Item2));
         }

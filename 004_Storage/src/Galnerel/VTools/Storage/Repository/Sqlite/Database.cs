@@ -18,8 +18,6 @@ public class Database : IDisposable
     }
 
     internal SQLiteConnection DbConn => _connection;
-    internal SQLiteConnection dh => _connection;
-    internal SQLiteConnection connector => _connection;
     internal SQLiteConnection GetConnection() => _connection;
 
     /// <summary>The header table: one key/value row per header item.</summary>

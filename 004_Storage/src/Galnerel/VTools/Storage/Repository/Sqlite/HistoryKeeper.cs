@@ -5,7 +5,7 @@ namespace Galnerel.VTools.Storage.Repository.Sqlite;
 
 /// <summary>
 /// Undoes and redoes one recorded transaction and reports what it touched. Each public call opens
-/// its own command on db.dh, so any two calls are independent of each other.
+/// its own command on db.DbConn, so any two calls are independent of each other.
 /// </summary>
 public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
 {
@@ -28,9 +28,9 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     {
         // Every statement below runs inside this database transaction. If any step throws, Commit
         // is skipped and disposing t rolls the work back, so a partial undo is never kept.
-        using (var t = db.dh.BeginTransaction())
+        using (var t = db.DbConn.BeginTransaction())
         {
-            using (var cmd = db.dh.CreateCommand())
+            using (var cmd = db.DbConn.CreateCommand())
             {
                 // The scope is disposed, and its drop statements run, before t.Commit. Those drops
                 // are therefore part of the same transaction. If a drop fails while an exception
@@ -117,9 +117,9 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     /// </summary>
     public void Redo(TransactionKey key)
     {
-        using (var t = db.dh.BeginTransaction())
+        using (var t = db.DbConn.BeginTransaction())
         {
-            using (var cmd = db.dh.CreateCommand())
+            using (var cmd = db.DbConn.CreateCommand())
             {
                 using (var tmp = new TempTableScope(cmd))
                 {
@@ -196,7 +196,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     /// </summary>
     public bool HasChangedEntities(TransactionKey key)
     {
-        using var cmd = db.dh.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
 
         var param_key = new SQLiteParameter();
         param_key.ParameterName = SqlText.kn();
@@ -210,7 +210,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
 
     public bool HasChangedEntityRelations(TransactionKey key)
     {
-        using var cmd = db.dh.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
 
         var param_key = new SQLiteParameter();
         param_key.ParameterName = SqlText.kn();
@@ -224,7 +224,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
 
     public bool HasChangedTags(TransactionKey key)
     {
-        using var cmd = db.dh.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
 
         var param_key = new SQLiteParameter();
         param_key.ParameterName = SqlText.kn();
@@ -244,7 +244,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListUndoAssignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -268,7 +268,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListUndoReassignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -291,7 +291,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListUndoUnassignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -314,7 +314,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListRedoAssignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -337,7 +337,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListRedoReassignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -360,7 +360,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<EntityKey> ListRedoUnassignedEntityKeys(TransactionKey key)
     {
         List<EntityKey> result = new List<EntityKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -387,7 +387,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListUndoAssignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -409,7 +409,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListUndoReassignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -431,7 +431,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListUndoUnassignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -453,7 +453,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListRedoAssignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -475,7 +475,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListRedoReassignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -497,7 +497,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<TagKey> ListRedoUnassignedTagKeys(TransactionKey key)
     {
         List<TagKey> result = new List<TagKey>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -555,7 +555,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListUndoAssignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -568,14 +568,14 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
                 while (reader.Read())
                 {
 
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
                     // resolveEntity also returns null when the stored id is 0, so a null subject
                     // can come from either NULL or 0.
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -586,7 +586,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListUndoReassignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -598,12 +598,12 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
             {
                 while (reader.Read())
                 {
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -614,7 +614,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListUndoUnassignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -626,12 +626,12 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
             {
                 while (reader.Read())
                 {
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -641,7 +641,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListRedoAssignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -653,12 +653,12 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
             {
                 while (reader.Read())
                 {
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -668,7 +668,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListRedoReassignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -680,12 +680,12 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
             {
                 while (reader.Read())
                 {
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -695,7 +695,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     public IEnumerable<Relationship> ListRedoUnassignedRelationships(TransactionKey key)
     {
         List<Relationship> result = new List<Relationship>();
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             var pkey = new SQLiteParameter();
             pkey.ParameterName = SqlText.kn();
@@ -707,13 +707,13 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
             {
                 while (reader.Read())
                 {
-                    var relationship_key = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
-                    EntityKey subj = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
-                    EntityKey obj = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
-                    string ty = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
+                    var relationshipKey = new RelationshipKey(Convert.ToInt32(reader.GetInt64(0)));
+                    EntityKey parentKey = reader.IsDBNull(1) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(1)));
+                    EntityKey childKey = reader.IsDBNull(2) ? null! : resolveEntity(Convert.ToInt32(reader.GetInt64(2)));
+                    string name = reader.IsDBNull(3) ? null! : resolveName(Convert.ToInt32(reader.GetInt64(3)));
                     var order = reader.IsDBNull(4) ? 0 : Convert.ToInt32(reader.GetInt64(4));
 
-                    result.Add(new Relationship(relationship_key, subj, obj, ty, order));
+                    result.Add(new Relationship(relationshipKey, parentKey, childKey, name, order));
                 }
             }
         }
@@ -727,7 +727,7 @@ public class HistoryKeeper : Core.Ports.IRepository.IHistoryKeeper
     /// </summary>
     public IEnumerable<ContainerType> ListRegisteredContainerTypes(TransactionKey transactionKey)
     {
-        using (var cmd = db.dh.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.Parameters.AddWithValue(SqlText.lm(), transactionKey.SurrogateId);
             cmd.CommandText = SqlText.lt() + db.cs + SqlText.sf();

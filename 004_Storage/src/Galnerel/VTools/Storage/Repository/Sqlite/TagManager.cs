@@ -22,7 +22,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
 
     internal static void CreateTables(Database db)
     {
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.CreateTable() + db.tagTable + SqlText.TagTableColumns();
             var r = cmd.ExecuteNonQuery();
@@ -47,7 +47,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
         }
 
         // Relation tables are created after the tag tables, in a separate command.
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.CreateTable() + db.relationTable + SqlText.RelationTableColumns();
             var r = cmd.ExecuteNonQuery();
@@ -68,23 +68,23 @@ public class TagManager : Core.Ports.IRepository.ITagManager
     /// Drop results are not checked, so a failure here surfaces only as an exception from the
     /// provider.
     /// </summary>
-    internal static void DropTables(Database s)
+    internal static void DropTables(Database db)
     {
-        using (var cmd = s.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
-            cmd.CommandText = SqlText.DropTable() + s.tagTable;
+            cmd.CommandText = SqlText.DropTable() + db.tagTable;
             cmd.ExecuteNonQuery();
-            cmd.CommandText = SqlText.DropTable() + s.tagSequence;
+            cmd.CommandText = SqlText.DropTable() + db.tagSequence;
             cmd.ExecuteNonQuery();
-            cmd.CommandText = SqlText.DropTable() + s.tagHistory;
+            cmd.CommandText = SqlText.DropTable() + db.tagHistory;
             cmd.ExecuteNonQuery();
         }
 
-        using (var cmd = s.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
-            cmd.CommandText = SqlText.DropTable() + s.relationTable;
+            cmd.CommandText = SqlText.DropTable() + db.relationTable;
             cmd.ExecuteNonQuery();
-            cmd.CommandText = SqlText.DropTable() + s.relationHistory;
+            cmd.CommandText = SqlText.DropTable() + db.relationHistory;
             cmd.ExecuteNonQuery();
         }
     }
@@ -96,7 +96,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
     /// </summary>
     public Core.Tag CreateTag(Core.TransactionKey tr, string name, string description)
     {
-        using var cmd = db.connector.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
         var surrogateId = -1;
         var sequenceId = -1;
 
@@ -182,7 +182,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
             return null;
         }
         Core.Tag? res;
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.SelectTagNameDescription() + db.tagSequence + SqlText.JoinTagTable() + db.tagTable + SqlText.ActiveTagFilter();
             cmd.Parameters.AddWithValue(SqlText.ParamTagId(), key.SurrogateId);
@@ -216,7 +216,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
     public List<Core.Tag> ListTags()
     {
         var res = new List<Core.Tag>();
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             // Only rows passing the active-tag filter are listed, so deleted tags are left out.
             cmd.CommandText = SqlText.SelectTagColumns() + db.tagSequence + SqlText.JoinTagTableForList() + db.tagTable + SqlText.ActiveTagFilter();
@@ -241,7 +241,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
         {
             return null;
         }
-        using var cmd = db.connector.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
         var tagSeqId = -1;
         var tagSurrId = -1;
         cmd.CommandText = SqlText.StatementHead() + db.tagTable + SqlText.TagSequenceIdByName();
@@ -295,7 +295,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
         }
         int tagSeqId = -1;
         int tagSurrId = -1;
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.SelectIds() + db.tagSequence + SqlText.TagIdsByKeyFilter();
             cmd.Parameters.AddWithValue(SqlText.ParamTagId(), key.SurrogateId);
@@ -323,7 +323,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
 
     public void CreateRelation(Core.TransactionKey tr, Core.TagKey tagKey, Core.EntityKey entityKey)
     {
-        using var cmd = db.connector.CreateCommand();
+        using var cmd = db.DbConn.CreateCommand();
 
         var entitySeqId = -1;
         cmd.Parameters.AddWithValue(SqlText.ParamTransactionId(), tr.SurrogateId);
@@ -369,7 +369,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
             matchCnd = SqlText.InListOpen() + string.Join(SqlText.CommaSpace(), seqIds) + SqlText.CloseBracket();
         }
         var res = new List<Core.EntityKey>();
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.SelectDistinctEntities() + db.relationTable + SqlText.Space() + matchCnd + SqlText.Space();
             using (var r = cmd.ExecuteReader())
@@ -396,7 +396,7 @@ public class TagManager : Core.Ports.IRepository.ITagManager
         {
             return;
         }
-        using (var cmd = db.connector.CreateCommand())
+        using (var cmd = db.DbConn.CreateCommand())
         {
             cmd.CommandText = SqlText.SelectIds() + db.relationTable + SqlText.RelationByKeysFilter();
             cmd.Parameters.AddWithValue(SqlText.ParamSurrogateId(), tagKey.SurrogateId);
