@@ -13,7 +13,6 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using IStorageService = Galnerel.VTools.Storage.Core.Ports.IService.IStorageService;
-using ServiceFactory = Galnerel.VTools.Storage.StorageService.ServerFactory;
 using Database = Galnerel.Dorvodex.Database.Database;
 
 namespace Galnerel.VTools.StorageService.Sqlite
@@ -141,7 +140,7 @@ namespace Galnerel.VTools.StorageService.Sqlite
             _sqliteDatabaseBlobFilePath = Path.Combine(_directoryPath, "binary");
 
 
-            var _ = new ServiceFactory();
+            var factory = new ServerFactory();
 
             // WAL journal with normal sync; the file is only a working copy, durability comes from
             // the blob saved into the document.
@@ -158,7 +157,7 @@ namespace Galnerel.VTools.StorageService.Sqlite
 
             // The transaction manager must exist before the blob and archiver, since loading and
             // later writes go through the inner server.
-            _InnerServer = _.Create(_serviceName, _repository, _undo);
+            _InnerServer = factory.Create(_serviceName, _repository, _undo);
             _transactionManager = new TransactionManager(this);
 
             _blob = new ExternalDatabaseBlob(database, _externalDatabaseId.ToString(), _sqliteDatabaseBlobFilePath);

@@ -31,14 +31,14 @@ namespace Adapters
         /// </summary>
         public void Dispose()
         {
-            Entity _Entity = default;
-            Action<Entity> action = delegate (Entity p1) { _Entity = p1; };
+            Entity disposedEntity = default;
+            Action<Entity> action = delegate (Entity entity) { disposedEntity = entity; };
 
             this._Writer.Disposed += action;
             this._Writer?.Dispose();
             // Detached so the temporary handler is kept alive no longer than this call.
             this._Writer.Disposed -= action;
-            this._Disposed?.Invoke(_Entity);
+            this._Disposed?.Invoke(disposedEntity);
         }
 
         public BinaryContentWriterWrapper(Galnerel.VTools.Storage.Core.Ports.IRepository.IBinaryContentWriter writer)

@@ -8,11 +8,11 @@ namespace Adapters
     /// </summary>
     internal class ContainerEventForwarder : IEntityOperations
     {
-        private IEntityEventSource _control;
+        private IEntityEventSource _eventSource;
 
-        public ContainerEventForwarder(IEntityEventSource control)
+        public ContainerEventForwarder(IEntityEventSource eventSource)
         {
-            _control = control;
+            _eventSource = eventSource;
         }
 
         /// <summary>
@@ -21,20 +21,20 @@ namespace Adapters
         /// </summary>
         public void Add(EntityKey entityKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseAssigned(entityKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseAssigned(entityKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseAssigned(entityKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseAssigned(entityKey);
         }
 
         public void Remove(EntityKey entityKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseReassigned(entityKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseReassigned(entityKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseReassigned(entityKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseReassigned(entityKey);
         }
 
         public void Clear(EntityKey entityKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseUnassigned(entityKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseUnassigned(entityKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseUnassigned(entityKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseUnassigned(entityKey);
         }
 
         /// <summary>
@@ -43,20 +43,20 @@ namespace Adapters
         /// </summary>
         public void Add(EntityKey entityKey, RelationshipKey relationshipKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseAssigned(relationshipKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseAssigned(relationshipKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseAssigned(relationshipKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseAssigned(relationshipKey);
         }
 
         public void Remove(EntityKey entityKey, RelationshipKey relationshipKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseReassigned(relationshipKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseReassigned(relationshipKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseReassigned(relationshipKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseReassigned(relationshipKey);
         }
 
         public void Clear(EntityKey entityKey, RelationshipKey relationshipKey)
         {
-            ((ContainerEventRelay)_control.Subscribe())?.RaiseUnassigned(relationshipKey);
-            ((ContainerEvents)_control.Subscribe(entityKey))?.RaiseUnassigned(relationshipKey);
+            ((ContainerEventRelay)_eventSource.Subscribe())?.RaiseUnassigned(relationshipKey);
+            ((ContainerEvents)_eventSource.Subscribe(entityKey))?.RaiseUnassigned(relationshipKey);
         }
     }
 }

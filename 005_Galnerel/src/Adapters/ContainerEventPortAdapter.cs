@@ -15,13 +15,13 @@ namespace Adapters
         IEntityEventSource _EventSource;
         ContainerEventsBase _Events;
 
-        public ContainerEventPortAdapter(EntityKey c, IEntityEventSource s)
+        public ContainerEventPortAdapter(EntityKey entityKey, IEntityEventSource eventSource)
         {
-            _EventSource = s;
-            _EntityKey = c;
+            _EventSource = eventSource;
+            _EntityKey = entityKey;
             // Subscribe may return null; every setter then fetches the events object by key on
             // first assignment.
-            _Events = _EventSource.Subscribe(c);
+            _Events = _EventSource.Subscribe(entityKey);
         }
 
         public Action<EntityKey> Assigned

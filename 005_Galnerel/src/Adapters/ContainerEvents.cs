@@ -71,20 +71,20 @@ internal class ContainerEvents : IContainerEvents2, IContainerEvents, IDisposabl
 
    /// <summary>Determines whether the source handler has to be combined into the current one.</summary>
    ///
-   /// <param name="c"> The current handler.</param>
-   /// <param name="s"> The source handler.</param>
+   /// <param name="current"> The current handler.</param>
+   /// <param name="source"> The source handler.</param>
    ///
    /// <returns>True if the source handler is set and differs from the current one.</returns>
-   private bool ShouldCombine(object? c, object? s)
+   private bool ShouldCombine(object? current, object? source)
    {
       // A null source adds nothing, which keeps a null source from wiping out the current slot.
-      if (s is null)
+      if (source is null)
          return false;
 
       // With both operands typed as object, this compares references. Only a source that is the
       // very same delegate instance as the current slot is skipped. A current multicast that
       // merely contains the source's handler still gets it appended again.
-      return c != s;
+      return current != source;
    }
 
    /// <summary>Merges the handlers of the given events into this one.</summary>

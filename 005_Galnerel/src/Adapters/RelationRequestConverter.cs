@@ -56,19 +56,19 @@ namespace Adapters
         /// </summary>
         private static RepositoryRelationRequest ConvertAndRequestList(IAndRequestList c)
         {
-            List<RepositoryRelationRequest> _Sub = new List<RepositoryRelationRequest>();
+            List<RepositoryRelationRequest> requests = new List<RepositoryRelationRequest>();
 
-            foreach (IRelationRequest _Current in c.Requests)
+            foreach (IRelationRequest subRequest in c.Requests)
             {
-                RepositoryRelationRequest _Transformed = ConvertRelationRequest(_Current);
-                if (_Transformed != null)
+                RepositoryRelationRequest converted = ConvertRelationRequest(subRequest);
+                if (converted != null)
                 {
-                    _Sub.Add(_Transformed);
+                    requests.Add(converted);
                 }
             }
 
             // Example: three children where two have null keys yield an and-list of one request.
-            return _Sub.Count > 0 ? new AndRequestList(_Sub) : null;
+            return requests.Count > 0 ? new AndRequestList(requests) : null;
         }
     }
 }

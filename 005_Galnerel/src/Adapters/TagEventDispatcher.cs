@@ -12,11 +12,11 @@ internal class TagEventDispatcher : ITagOperations
    /// Subscribe() results are cast to TagEvents and Subscribe(tag) results to TagEventSet. Any
    /// other implementation throws InvalidCastException.
    /// </summary>
-   private ITagEventSource mainHolder;
+   private ITagEventSource eventSource;
 
-   public TagEventDispatcher(ITagEventSource mainHolder)
+   public TagEventDispatcher(ITagEventSource eventSource)
    {
-      this.mainHolder = mainHolder;
+      this.eventSource = eventSource;
    }
    /// <summary>
    /// The per-tag event set is null for a non-positive surrogate id or an unsubscribed tag, and is
@@ -24,19 +24,19 @@ internal class TagEventDispatcher : ITagOperations
    /// </summary>
    public void Add(Galnerel.VTools.Storage.Core.TagKey tag)
    {
-      ((TagEvents?)this.mainHolder.Subscribe())?.RaiseAssigned(tag);
-      ((TagEventSet?)this.mainHolder.Subscribe(tag))?.RaiseAssigned(tag);
+      ((TagEvents?)this.eventSource.Subscribe())?.RaiseAssigned(tag);
+      ((TagEventSet?)this.eventSource.Subscribe(tag))?.RaiseAssigned(tag);
    }
 
    public void Remove(Galnerel.VTools.Storage.Core.TagKey tag)
    {
-      ((TagEvents?)this.mainHolder.Subscribe())?.RaiseReassigned(tag);
-      ((TagEventSet?)this.mainHolder.Subscribe(tag))?.RaiseReassigned(tag);
+      ((TagEvents?)this.eventSource.Subscribe())?.RaiseReassigned(tag);
+      ((TagEventSet?)this.eventSource.Subscribe(tag))?.RaiseReassigned(tag);
    }
 
    public void Clear(Galnerel.VTools.Storage.Core.TagKey tag)
    {
-      ((TagEvents?)this.mainHolder.Subscribe())?.RaiseUnassigned(tag);
-      ((TagEventSet?)this.mainHolder.Subscribe(tag))?.RaiseUnassigned(tag);
+      ((TagEvents?)this.eventSource.Subscribe())?.RaiseUnassigned(tag);
+      ((TagEventSet?)this.eventSource.Subscribe(tag))?.RaiseUnassigned(tag);
    }
 }

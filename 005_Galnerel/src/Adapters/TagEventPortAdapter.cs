@@ -15,12 +15,12 @@ namespace Adapters
         ITagEventSource _EventSource;
         ITagEvents _Events;
 
-        public TagEventPortAdapter(TagKey c, ITagEventSource s)
+        public TagEventPortAdapter(TagKey tagKey, ITagEventSource eventSource)
         {
-            _EventSource = s;
-            _TagKey = c;
+            _EventSource = eventSource;
+            _TagKey = tagKey;
             // Subscribe may return null; the setters below then fall back to GetEvents.
-            _Events = _EventSource.Subscribe(c);
+            _Events = _EventSource.Subscribe(tagKey);
         }
 
         public Action<TagKey> Assigned

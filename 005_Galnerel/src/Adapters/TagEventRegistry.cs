@@ -10,38 +10,38 @@ using System.Collections.Generic;
 /// </summary>
 internal class TagEventRegistry : ITagEventSource, IDisposable
 {
-   private readonly ITagEvents event4Service = new TagEvents();
+   private readonly ITagEvents serviceEvents = new TagEvents();
 
    /// <summary>
-   /// Every value must be a TagEventSet, because Dispose and Subscribe(holder, port) cast to it.
+   /// Every value must be a TagEventSet, because Dispose and Subscribe(tagKey, port) cast to it.
    /// </summary>
-   private Dictionary<int, ITagEvents> event4Containers = new();
+   private Dictionary<int, ITagEvents> tagEvents = new();
 
-   public ITagEvents Subscribe() => this.event4Service;
+   public ITagEvents Subscribe() => this.serviceEvents;
 
    public void Dispose()
    {
       ((TagEvents)this.Subscribe()).Dispose();
 
       // Disposes each per-tag set before the map is emptied, so none keeps its subscribers.
-      foreach (var pair in this.event4Containers)
+      foreach (var pair in this.tagEvents)
          ((TagEventSet)pair.Value).Dispose();
 
-      this.event4Containers.Clear();
+      this.tagEvents.Clear();
    }
 
    /// <summary>
    /// Looks up only, never creates. The dispatcher uses this so firing events adds no entries.
    /// </summary>
-   public ITagEvents? Subscribe(TagKey holder)
+   public ITagEvents? Subscribe(TagKey tagKey)
    {
-      var surrogate = holder.SurrogateId;
+      var surrogate = tagKey.SurrogateId;
       // Ids of zero or below have no per-tag events.
       if (surrogate <= 0)
          return null;
 
-      if (this.event4Containers.ContainsKey(surrogate))
-         return this.event4Containers[surrogate];
+      if (this.tagEvents.ContainsKey(surrogate))
+         return this.tagEvents[surrogate];
 
       return null;
    }
@@ -50,32 +50,32 @@ internal class TagEventRegistry : ITagEventSource, IDisposable
    /// Creates an empty set the first time a positive id is asked for, so repeated calls return the
    /// same instance.
    /// </summary>
-   public ITagEvents? GetEvents(TagKey holder)
+   public ITagEvents? GetEvents(TagKey tagKey)
    {
-      var surrogate = holder.SurrogateId;
+      var surrogate = tagKey.SurrogateId;
       if (surrogate <= 0)
          return null;
 
-      if (!this.event4Containers.ContainsKey(surrogate))
-         this.event4Containers.Add(surrogate, TagEventsFactory.Create());
+      if (!this.tagEvents.ContainsKey(surrogate))
+         this.tagEvents.Add(surrogate, TagEventsFactory.Create());
 
-      return this.event4Containers[surrogate];
+      return this.tagEvents[surrogate];
    }
 
    /// <summary>
    /// Merges into the existing set or creates one from the port. Merging the same port twice
    /// appends its handlers twice unless a slot is still that exact instance.
    /// </summary>
-   public void Subscribe(TagKey holder, Galnerel.VTools.Storage.Core.Ports.IService.Events.ITagEventPort eventPort)
+   public void Subscribe(TagKey tagKey, Galnerel.VTools.Storage.Core.Ports.IService.Events.ITagEventPort eventPort)
    {
-      var surrogate = holder.SurrogateId;
+      var surrogate = tagKey.SurrogateId;
       // A non-positive id is ignored, and the port's handlers are dropped.
       if (surrogate <= 0)
          return;
 
-      if (this.event4Containers.ContainsKey(surrogate))
-         ((TagEventSet?)this.event4Containers[surrogate])?.MergeFrom(eventPort);
+      if (this.tagEvents.ContainsKey(surrogate))
+         ((TagEventSet?)this.tagEvents[surrogate])?.MergeFrom(eventPort);
       else
-         this.event4Containers.Add(surrogate, TagEventsFactory.Create(eventPort));
+         this.tagEvents.Add(surrogate, TagEventsFactory.Create(eventPort));
    }
 }

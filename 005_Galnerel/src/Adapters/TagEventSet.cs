@@ -68,19 +68,19 @@ internal class TagEventSet : Galnerel.VTools.Storage.Core.Ports.IService.ITagEve
 
    /// <summary>Determines whether the source handler has to be combined into the current one.</summary>
    ///
-   /// <param name="c"> The current handler.</param>
-   /// <param name="s"> The source handler.</param>
+   /// <param name="current"> The current handler.</param>
+   /// <param name="source"> The source handler.</param>
    ///
    /// <returns>True if the source handler is set and is not the same instance as the current one.</returns>
-   private bool ShouldCombine(Action<Galnerel.VTools.Storage.Core.TagKey>? c, Action<Galnerel.VTools.Storage.Core.TagKey>? s)
+   private bool ShouldCombine(Action<Galnerel.VTools.Storage.Core.TagKey>? current, Action<Galnerel.VTools.Storage.Core.TagKey>? source)
    {
       // A null source adds nothing, so a merge never clears an existing handler.
-      if (s is null)
+      if (source is null)
          return false;
 
       // Only an identical delegate instance is skipped. An equal but separate delegate, or one
       // already inside a multicast, is appended again.
-      return !ReferenceEquals(c, s);
+      return !ReferenceEquals(current, source);
    }
 
    /// <summary>Merges the handlers of the given events into this one.</summary>

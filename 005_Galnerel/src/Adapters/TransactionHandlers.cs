@@ -16,7 +16,7 @@ internal class TransactionHandlers : IDisposable
    /// <summary>
    /// Holds callbacks already fired, in completion order, so Restore can reinstate them.
    /// </summary>
-   private readonly List<(Type type, Action<TransactionKey> eventInvoker)> suspended = new();
+   private readonly List<(Type type, Action<TransactionKey> handler)> suspended = new();
 
    public void Dispose()
    {
@@ -24,7 +24,7 @@ internal class TransactionHandlers : IDisposable
       this.suspended.Clear();
    }
 
-   public void Register(Type source, Action<TransactionKey>? register)
+   public void Register(Type source, Action<TransactionKey>? handler)
    {
       // First registration wins; later ones for the same type are ignored until the entry is
       // removed.
@@ -33,17 +33,17 @@ internal class TransactionHandlers : IDisposable
 
       // A null callback is stored as is. CompleteTransaction then invokes nothing but still
       // suspends the entry.
-      this.handlers.Add(source, register!);
+      this.handlers.Add(source, handler!);
    }
 
-   public void CompleteTransaction(Type source, TransactionKey trans)
+   public void CompleteTransaction(Type source, TransactionKey transactionKey)
    {
       if (!this.handlers.ContainsKey(source))
          return;
 
       // The callback runs before the entry is suspended. If it throws, the entry stays registered
       // and is not suspended.
-      this.handlers[source]?.Invoke(trans);
+      this.handlers[source]?.Invoke(transactionKey);
       this.suspended.Add((source, this.handlers[source]));
       // Removing the entry makes a second completion for the same source a no-op until Restore.
       this.handlers.Remove(source);
@@ -53,7 +53,7 @@ internal class TransactionHandlers : IDisposable
    {
       // A source registered again after being suspended keeps its current callback.
       foreach (var item in this.suspended)
-         this.handlers.TryAdd(item.type, item.eventInvoker);
+         this.handlers.TryAdd(item.type, item.handler);
 
       this.suspended.Clear();
    }

@@ -21,7 +21,7 @@ namespace Galnerel.VTools.StorageService.JsonConverters
             /// <summary>
             /// 対象の型のアセンブリから対象のポリモーフィズムのオブジェクトを取得する。
             /// </summary>
-            FromCalssType
+            FromClassType
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Galnerel.VTools.StorageService.JsonConverters
                 var assemblies = method switch
                 {
                     PolymorphicGeneratingMethods.FromAppDomain => AppDomain.CurrentDomain.GetAssemblies(),
-                    PolymorphicGeneratingMethods.FromCalssType => new[] { baseType.Assembly },
+                    PolymorphicGeneratingMethods.FromClassType => new[] { baseType.Assembly },
                     _ => throw new NotImplementedException(),
                 };
 

@@ -125,10 +125,10 @@ namespace Galnerel.VTools.StorageService.JsonConverters
             // 指定したオブジェクトに対応したキーを取得する。
             var targetType = value.GetType();
             // 対象のタイプからキーを検索
-            var arrayWrapper = m_nameToType.FirstOrDefault(nameValuePair => nameValuePair.Value.Equals(targetType)).Key;
+            var typeKey = m_nameToType.FirstOrDefault(nameValuePair => nameValuePair.Value.Equals(targetType)).Key;
 
             // オブジェクトに対応したキーが取得できたか
-            if (arrayWrapper == null)   
+            if (typeKey == null)   
             {
                 // The lookup compares exact runtime types. A subclass that is not in the table
                 // fails here even if its base type is registered. The search is linear in the
@@ -141,7 +141,7 @@ namespace Galnerel.VTools.StorageService.JsonConverters
 
             // 配列と配列に対応したキーの出力
             // ここでは、型に対応したキーをプロパティ名として、配列を出力しています。
-            writer.WriteStartArray(arrayWrapper);
+            writer.WriteStartArray(typeKey);
 
             // 配列の中のオブジェクトのシリアル化
             JsonSerializer.Serialize(writer, value, targetType, options);

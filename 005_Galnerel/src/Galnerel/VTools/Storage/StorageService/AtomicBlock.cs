@@ -73,31 +73,31 @@ namespace Galnerel.VTools.Storage.StorageService
 
                 // Assigned, reassigned and unassigned keys go into one list so they are announced
                 // by version, not grouped by kind.
-                var assignedEntityKeys = new List<(EntityKey, Action)>();
+                var allEntityKeys = new List<(EntityKey, Action)>();
 
                 //  Assigned
                 foreach (var item in this.GetEntityManager().ListAssignedEntityKeys(transactionKey))
                 {
-                    assignedEntityKeys.Add((item, () => this.EntityOperations.Add(item)));
+                    allEntityKeys.Add((item, () => this.EntityOperations.Add(item)));
                 }
 
                 //  ReAssigned
                 foreach (var item in this.GetEntityManager().ListReassignedEntityKeys(transactionKey))
                 {
-                    assignedEntityKeys.Add((item, () => this.EntityOperations.Remove(item)));
+                    allEntityKeys.Add((item, () => this.EntityOperations.Remove(item)));
                 }
 
                 //  Unassigned
                 foreach (var item in this.GetEntityManager().ListUnassignedEntityKeys(transactionKey))
                 {
-                    assignedEntityKeys.Add((item, () => this.EntityOperations.Clear(item)));
+                    allEntityKeys.Add((item, () => this.EntityOperations.Clear(item)));
                 }
 
                 // List.Sort is not stable, so the relative order of keys with equal versions may
                 // change. For example, versions 3, 1, 2 run as 1, 2, 3.
-                assignedEntityKeys.Sort((c, s) => c.Item1.Version.CompareTo(s.Item1.Version));
+                allEntityKeys.Sort((c, s) => c.Item1.Version.CompareTo(s.Item1.Version));
 
-                foreach (var (key, act) in assignedEntityKeys)
+                foreach (var (key, act) in allEntityKeys)
                 {
                     act();
                 }

@@ -86,11 +86,11 @@ namespace Galnerel.VTools.Storage.StorageService
         /// when it does not exist yet.
         /// </summary>
         public void Add<TContainer>(string uid, string description) where TContainer : IContainer =>
-            atomicBlock.GetStorage().containerTypeRegistry.RegisterContainerType<TContainer>(atomicBlock.TransactionKey, uid, description);
+            atomicBlock.GetStorage().containerTypeRegister.RegisterContainerType<TContainer>(atomicBlock.TransactionKey, uid, description);
 
         public IContainer CreateContainer(IContainer target)
         {
-            atomicBlock.GetStorage().containerTypeRegistry.Create(this, target);
+            atomicBlock.GetStorage().containerTypeRegister.Create(this, target);
             return target;
         }
 

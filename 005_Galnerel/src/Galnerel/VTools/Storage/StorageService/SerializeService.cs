@@ -30,27 +30,27 @@ public class SerializeService : ISerializeService
         GetStorage().GetUndoService()?.ClearState();
         // The cached type info is copied before Reset clears the store, so it can be replayed
         // against the loaded repository.
-        var ctinfolist = GetStorage().GetContainerTypeStore().Cacheinfo.ToList();
+        var cachedTypeInfos = GetStorage().GetContainerTypeStore().Cacheinfo.ToList();
         GetStorage().GetContainerTypeStore().Reset();
         // The repository is replaced here; type objects from before this call belong to the old
         // data and must not be reused.
-        var r = new DatabaseDeserializeResult(GetStorage().Repository.Deserialize(s));
+        var result = new DatabaseDeserializeResult(GetStorage().Repository.Deserialize(s));
         using (var tr = GetStorage().CreateTransaction())
         {
             tr.CreateCreator();
             // Each cached type is created again in the new repository (TryCreate) and re-added
             // with its content, sub-types and dependent types.
-            foreach (var info in ctinfolist)
+            foreach (var info in cachedTypeInfos)
             {
-                var ct = GetStorage().Repository.ContainerTypeManager.TryCreate(tr.TransactionKey, info.ContainerType.Uid, info.ContainerType.PrimitiveContentType, info.ContainerType.Description);
-                GetStorage().GetContainerTypeStore().Add(info.ContainerClassType, ct, info.GetContent(), info.GetSubContainerTypes(), info.GetDependentContainerTypes());
+                var containerType = GetStorage().Repository.ContainerTypeManager.TryCreate(tr.TransactionKey, info.ContainerType.Uid, info.ContainerType.PrimitiveContentType, info.ContainerType.Description);
+                GetStorage().GetContainerTypeStore().Add(info.ContainerClassType, containerType, info.GetContent(), info.GetSubContainerTypes(), info.GetDependentContainerTypes());
 
             }
             tr.Commit();
         }
         // Discovered types are registered only after the commit, so they see the rebuilt store.
-        GetStorage().containerTypeRegistry.RegisterDiscoveredContainerTypes();
-        return r;
+        GetStorage().containerTypeRegister.RegisterDiscoveredContainerTypes();
+        return result;
     }
 
     public void Serialize(Stream s)

@@ -54,6 +54,6 @@ public class ServerFactory
         creator.Add<BinaryContainer>(StringTable.GetString12(), StringTable.GetString13());
         creator.Add<UriContainer>(StringTable.GetString14(), StringTable.GetString15());
         creator.Add<FileCacheContainer>(StringTable.GetString16(), StringTable.GetString17());
-        (service as StorageService)?.containerTypeRegistry.RegisterDiscoveredContainerTypes();
+        (service as StorageService)?.containerTypeRegister.RegisterDiscoveredContainerTypes();
     }
 }

@@ -20,7 +20,7 @@ public class StorageService : IStorageService, IDisposable
 
     public string ApplicationName { get; private set; }
     public IContainerTypes RuntimeContainerTypes { get; protected set; }
-    public IContainerTypeRegister ContainerTypeRegister => containerTypeRegistry;
+    public IContainerTypeRegister ContainerTypeRegister => containerTypeRegister;
     readonly IRepository _repository;
     protected internal IRepository Repository => _repository;
 
@@ -32,7 +32,7 @@ public class StorageService : IStorageService, IDisposable
     ContainerTypeRegistry _containerTypeStore;
     internal ContainerTypeRegistry GetContainerTypeStore() => _containerTypeStore;
     internal void SetContainerTypeStore(ContainerTypeRegistry value) => _containerTypeStore = value;
-    internal Adapters.ContainerTypeRegister containerTypeRegistry;
+    internal Adapters.ContainerTypeRegister containerTypeRegister;
     readonly IUndoService _undoService;
 
     private readonly Adapters.DatabaseEvents _databaseEvents;
@@ -78,7 +78,7 @@ public class StorageService : IStorageService, IDisposable
         ((UndoService)_undoService).SetTagUndoHandler(_tagEventRelay);
 
         // Created last, since it gets this instance and may use the members set above.
-        containerTypeRegistry = new Adapters.ContainerTypeRegister(this);
+        containerTypeRegister = new Adapters.ContainerTypeRegister(this);
         
     }
 
@@ -90,7 +90,7 @@ public class StorageService : IStorageService, IDisposable
         _databaseEvents.Dispose();
         ((EntityPortMap)_containerEventSource).Dispose();
         ((TagEventRegistry)_tagEventSource).Dispose();
-        containerTypeRegistry.Dispose();
+        containerTypeRegister.Dispose();
         GetContainerTypeStore().Reset();
     }
 

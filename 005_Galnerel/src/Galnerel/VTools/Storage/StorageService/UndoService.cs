@@ -18,13 +18,13 @@ namespace Galnerel.VTools.Storage.StorageService
         /// Keys of finished transactions; the top is the next one Undo reverts. Redo pushes back
         /// onto this stack.
         /// </summary>
-        private readonly Stack<TransactionKey> calledUndoTransaction = new Stack<TransactionKey>();
+        private readonly Stack<TransactionKey> doneTransactions = new Stack<TransactionKey>();
 
         /// <summary>
         /// Keys of undone transactions; the top is the next one Redo reapplies. Any newly finished
         /// transaction empties this stack.
         /// </summary>
-        private readonly Stack<TransactionKey> calledRedoTransaction = new Stack<TransactionKey>();
+        private readonly Stack<TransactionKey> undoneTransactions = new Stack<TransactionKey>();
 
         private IEntityOperations entityUndoHandler;
 
@@ -39,9 +39,9 @@ namespace Galnerel.VTools.Storage.StorageService
             Repository = repository;
         }
 
-        internal Stack<TransactionKey> DoneTransactions() => calledUndoTransaction;
+        internal Stack<TransactionKey> DoneTransactions() => doneTransactions;
 
-        internal Stack<TransactionKey> UndoneTransactions() => calledRedoTransaction;
+        internal Stack<TransactionKey> UndoneTransactions() => undoneTransactions;
 
         internal IEntityOperations GetEntityUndoHandler() => entityUndoHandler;
 
@@ -69,8 +69,8 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public void ClearState()
         {
-            calledUndoTransaction.Clear();
-            calledRedoTransaction.Clear();
+            doneTransactions.Clear();
+            undoneTransactions.Clear();
         }
 
         /// <summary>
@@ -78,10 +78,10 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public void AddDoneTransaction(TransactionKey transaction)
         {
-            calledUndoTransaction.Push(transaction);
+            doneTransactions.Push(transaction);
             // A new transaction starts a new branch of history, so whatever was undone before it
             // can no longer be redone.
-            calledRedoTransaction.Clear();
+            undoneTransactions.Clear();
         }
 
         /// <summary>
@@ -90,12 +90,12 @@ namespace Galnerel.VTools.Storage.StorageService
         public void Undo()
         {
             // On an empty history Undo does nothing and raises no events.
-            if (calledUndoTransaction.Count > 0)
+            if (doneTransactions.Count > 0)
             {
-                var fromTransaction = calledUndoTransaction.Pop();
+                var fromTransaction = doneTransactions.Pop();
                 // The target is the transaction that becomes current after the undo, or key 0 when
                 // the whole history has been undone.
-                var toTransaction = calledUndoTransaction.Count > 0 ? calledUndoTransaction.Peek() : new TransactionKey(0);
+                var toTransaction = doneTransactions.Count > 0 ? doneTransactions.Peek() : new TransactionKey(0);
                 // The listener is told the status before the repository changes, so handlers of
                 // the Undoing event already see the undo in progress.
                 this.undoListener?.RefreshStatus(fromTransaction, TransactionStatus.Undo);
@@ -103,7 +103,7 @@ namespace Galnerel.VTools.Storage.StorageService
                 // The repository is reverted before the key moves to the redo stack. If this
                 // throws, the key has already been popped and is pushed nowhere.
                 Repository.HistoryKeeper.Undo(fromTransaction);
-                calledRedoTransaction.Push(fromTransaction);
+                undoneTransactions.Push(fromTransaction);
                 this.undoListener?.RaiseUndone(fromTransaction, toTransaction);
                 // Entity, relationship and tag notifications come only after the Undone event, in
                 // that order, and sit between the propagation start and finish events.
@@ -131,7 +131,7 @@ namespace Galnerel.VTools.Storage.StorageService
                     // Ascending version order. For example, keys with versions 7, 3 and 5 are
                     // notified as 3, 5, 7, whatever list they came from. List.Sort is unstable, so
                     // the order among equal versions is not fixed.
-                    changed.Sort((c, s) => c.Item1.Version.CompareTo(s.Item1.Version));
+                    changed.Sort((a, b) => a.Item1.Version.CompareTo(b.Item1.Version));
 
                     foreach (var call in changed)
                     {
@@ -194,12 +194,12 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public void Redo()
         {
-            if (calledRedoTransaction.Count > 0)
+            if (undoneTransactions.Count > 0)
             {
                 // Read before the redo key is pushed, so this is the transaction that was current
                 // before the redo, or key 0 if there was none.
-                var toTransaction = calledUndoTransaction.Count > 0 ? calledUndoTransaction.Peek() : new TransactionKey(0);
-                var fromTransaction = calledRedoTransaction.Pop();
+                var toTransaction = doneTransactions.Count > 0 ? doneTransactions.Peek() : new TransactionKey(0);
+                var fromTransaction = undoneTransactions.Pop();
 
                 this.undoListener?.RefreshStatus(fromTransaction, TransactionStatus.Redo);
                 // The argument order is the reverse of Undo: the earlier transaction comes first
@@ -207,7 +207,7 @@ namespace Galnerel.VTools.Storage.StorageService
                 this.undoListener?.RaiseRedoing(toTransaction, fromTransaction);
                 Repository.HistoryKeeper.Redo(fromTransaction);
                 // The reapplied key goes back onto the done stack, so the next Undo reverts it.
-                calledUndoTransaction.Push(fromTransaction);
+                doneTransactions.Push(fromTransaction);
                 this.undoListener?.RaiseRedone(toTransaction, fromTransaction);
                 this.undoListener?.RaiseChangePropagationStarting();
 
@@ -229,7 +229,7 @@ namespace Galnerel.VTools.Storage.StorageService
 
                     // Same ordering rule as Undo: ascending entity version, with no fixed order
                     // among equal versions.
-                    changed.Sort((c, s) => c.Item1.Version.CompareTo(s.Item1.Version));
+                    changed.Sort((a, b) => a.Item1.Version.CompareTo(b.Item1.Version));
                     foreach (var call in changed)
                     {
                         call.Item2();

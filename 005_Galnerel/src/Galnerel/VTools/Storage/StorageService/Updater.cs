@@ -37,7 +37,7 @@ namespace Galnerel.VTools.Storage.StorageService
         /// </summary>
         public TContainer UpdateContainer<TContainer>(TContainer modifyTarget) where TContainer : IContainer, new()
         {
-            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, (IContainer)modifyTarget);
+            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, modifyTarget);
             return modifyTarget;
         }
 
@@ -56,7 +56,7 @@ namespace Galnerel.VTools.Storage.StorageService
             // Fields are copied first and the content is set afterwards, so the new content
             // replaces whatever content was copied.
             ContainerExtensions.SetContainerContent(clone, content);
-            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, (IContainer)clone);
+            ((ContainerTypeInfo)this.atomicBlock.RuntimeContainerTypes[typeof(TContainer)]).UpdateAction.Invoke(this, clone);
             return clone;
         }
 

@@ -74,15 +74,15 @@ namespace Adapters
             transactionHandlers.Restore();
          };
 
-         DatabaseEvents.Undone += (s1, s2) =>
+         DatabaseEvents.Undone += (triggerTransactionKey, targetTransactionKey) =>
          {
             // Only types recorded in the history for this transaction are touched. An undo with no
             // registrations adds no entry.
-            var history = Repository.HistoryKeeper.ListRegisteredContainerTypes(s1);
+            var history = Repository.HistoryKeeper.ListRegisteredContainerTypes(triggerTransactionKey);
             if (!history.Any())
                return;
-            if (!sortedContainerTypeInfoList.ContainsKey(s1))
-               sortedContainerTypeInfoList.Add(s1, new List<IContainerTypeInfo>());
+            if (!sortedContainerTypeInfoList.ContainsKey(triggerTransactionKey))
+               sortedContainerTypeInfoList.Add(triggerTransactionKey, new List<IContainerTypeInfo>());
             foreach (var containerTypeItem in history)
             {
                // The info is read from the registry before Unregister removes it. Swapping these
@@ -90,23 +90,23 @@ namespace Adapters
                var containerTypeInfo = TypeRegistry[containerTypeItem];
                // Skips duplicates, so repeated undo of the same key does not register a type twice
                // on redo.
-               if (!sortedContainerTypeInfoList[s1].Contains(containerTypeInfo))
-                  sortedContainerTypeInfoList[s1].Add(containerTypeInfo);
+               if (!sortedContainerTypeInfoList[triggerTransactionKey].Contains(containerTypeInfo))
+                  sortedContainerTypeInfoList[triggerTransactionKey].Add(containerTypeInfo);
                TypeRegistry.Unregister(containerTypeItem);
             }
          };
-         DatabaseEvents.Redone += (s1, s2) =>
+         DatabaseEvents.Redone += (triggerTransactionKey, targetTransactionKey) =>
          {
             // Redone looks up its second argument, while Undone stores under its first. The two
             // must hold the same key for an undone type to be restored.
-            if (!sortedContainerTypeInfoList.ContainsKey(s2))
+            if (!sortedContainerTypeInfoList.ContainsKey(targetTransactionKey))
                return;
-            var list = sortedContainerTypeInfoList[s2];
-            foreach (var stInfo in list)
+            var list = sortedContainerTypeInfoList[targetTransactionKey];
+            foreach (var containerTypeInfo in list)
             {
-               RegisterContainerType(stInfo.ContainerClassType, stInfo.ContainerType);
+               RegisterContainerType(containerTypeInfo.ContainerClassType, containerTypeInfo.ContainerType);
             }
-            sortedContainerTypeInfoList.Remove(s2);
+            sortedContainerTypeInfoList.Remove(targetTransactionKey);
          };
       }
 
@@ -179,17 +179,17 @@ namespace Adapters
 
       public void RegisterDiscoveredContainerTypes()
       {
-         var registeredTypes = this.FindContainerTypes();
+         var discoveredTypes = this.FindContainerTypes();
          // This query is lazy, so it is evaluated again against the current store on each pass of
          // the loop below.
-         var unregisteredTypes = storageService.GetContainerTypeStore().Types.Select(t => t.Uid);
-         foreach (var type in registeredTypes)
+         var registeredUids = storageService.GetContainerTypeStore().Types.Select(t => t.Uid);
+         foreach (var type in discoveredTypes)
          {
             var containerTypeAttribute = type.GetCustomAttribute<ContainerTypeAttribute>();
             var uid = containerTypeAttribute.Uid;
             // Skips a class that is already registered, and also a uid already taken by another
             // class. This means two classes sharing a uid register only the first one found.
-            if (!storageService.GetContainerTypeStore().Contains(type) && !unregisteredTypes.Contains(uid))
+            if (!storageService.GetContainerTypeStore().Contains(type) && !registeredUids.Contains(uid))
             {
                var description = containerTypeAttribute.Description;
                RegisterContainerType(type, uid, description);
@@ -228,9 +228,9 @@ namespace Adapters
          for (int i = 0; i < relatedEntityKeys.Count; i++)
          {
             var entityKey = relatedEntityKeys[i];
-            var content = Repository.EntityManager.GetEntity(entityKey);
-            var container = Activator.CreateInstance(TypeRegistry[content.ContainerType].ContainerClassType) as Container;
-            ContainerExtensions.ApplyEntity(container, content);
+            var entity = Repository.EntityManager.GetEntity(entityKey);
+            var container = Activator.CreateInstance(TypeRegistry[entity.ContainerType].ContainerClassType) as Container;
+            ContainerExtensions.ApplyEntity(container, entity);
             var relationships = ContainerExtensions.ReadRelationsFromAttributes(container, reader);
             ContainerExtensions.SetRelations(container, relationships);
             new ContainerEventPortAccessor(container).SetEventPort(new ContainerEventPortAdapter(entityKey, EventSource));
