@@ -6,9 +6,7 @@ using System.CodeDom;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using Galnerel.DorvodexTool.Utility;
-using Galnerel.DorvodexTool.Styles;
 using System.CodeDom.Compiler;
-using Galnerel.DorvodexTool.ViewModel.Message;
 using Galnerel.DorvodexTool.LogTool.Windows;
 
 namespace Galnerel.DorvodexTool.LogTool;

@@ -1,4 +1,3 @@
-using Galnerel.DorvodexTool.Client;
 using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.Plugin;
 using System;

@@ -3,7 +3,6 @@ using Galnerel.DorvodexTool.Core.Logger;
 using Galnerel.DorvodexTool.LogTool.Services;
 using Galnerel.DorvodexTool.Services;
 using Galnerel.DorvodexTool.ViewModel;
-using Galnerel.DorvodexTool.Windows;
 using System;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;

@@ -91,7 +91,7 @@ namespace Galnerel.DorvodexTool.Commands
         /// </summary>
         /// <param name="parameter">コマンドの処理で利用するパラメータ</param>
         /// <returns>常にtrue</returns>
-        public bool CanExecute(object d)
+        public bool CanExecute(object parameter)
         {
             // Refusal while the main application runs happens inside Execute with a message, not
             // by disabling the control.
@@ -126,10 +126,10 @@ namespace Galnerel.DorvodexTool.Commands
 
             // ToList runs the collection once, so the empty check and the delete loop see the same
             // paths.
-            var cache = GarbageCollector.Collect(result == InteractionResult.Yes, true).ToList();
+            var paths = GarbageCollector.Collect(result == InteractionResult.Yes, true).ToList();
 
             // When nothing is found, the user gets a notice and no delete runs.
-            if (cache.Count == 0)
+            if (paths.Count == 0)
             {
                 UserInteractor.ShowMessage("通知", "不要なファイルが見つかりませんでした");
                 return;
@@ -137,20 +137,20 @@ namespace Galnerel.DorvodexTool.Commands
 
             bool isFailureZero = true;
 
-            foreach (var p in cache)
+            foreach (var path in paths)
             {
                 try
                 {
                     // Each path is tested as a folder first, then as a file. A path that has
                     // already gone, for example inside a folder deleted earlier, is skipped
                     // without counting as a failure.
-                    if (Directory.Exists(p))
+                    if (Directory.Exists(path))
                     {
-                        Directory.Delete(p, true);
+                        Directory.Delete(path, true);
                     }
-                    else if (File.Exists(p))
+                    else if (File.Exists(path))
                     {
-                        File.Delete(p);
+                        File.Delete(path);
                     }
                 }
                 catch (Exception)

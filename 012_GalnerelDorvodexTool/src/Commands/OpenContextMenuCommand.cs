@@ -61,11 +61,11 @@ namespace Galnerel.DorvodexTool.Commands
         public void Execute(object? parameter)
         {
             if
-            (parameter is FrameworkElement FE)
+            (parameter is FrameworkElement element)
             {
                 // This assumes the element has a ContextMenu; a null menu throws here. A parameter
                 // that is not a FrameworkElement does nothing.
-                FE.ContextMenu.IsOpen = true;
+                element.ContextMenu.IsOpen = true;
             }
 
         }

@@ -82,7 +82,7 @@ namespace Galnerel.DorvodexTool.Commands
         /// </summary>
         /// <param name="parameter">コマンドの処理で利用するパラメータ</param>
         /// <returns>常にtrue</returns>
-        public bool CanExecute(object d)
+        public bool CanExecute(object parameter)
         {
             // Whether the command can run is checked inside Execute, which shows a message instead
             // of disabling the control.

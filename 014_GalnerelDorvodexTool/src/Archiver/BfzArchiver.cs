@@ -177,9 +177,9 @@ public static class BfzArchiver
     /// <summary>
     /// 署名対象のファイルパスを取得する
     /// </summary>
-    private static IEnumerable<string> GetSignTargets(IEnumerable<FileInfo> @file)
+    private static IEnumerable<string> GetSignTargets(IEnumerable<FileInfo> files)
     {
-        return @file
+        return files
             .Where(c => c.Sign == true)
             .Select(x => x.Source);
     }

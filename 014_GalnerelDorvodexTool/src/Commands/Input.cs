@@ -174,7 +174,7 @@ namespace Galnerel.DorvodexTool.Commands
             /// </summary>
             public string[] SelectedOptions => SelectedIndices.Select(x => Options[x]).ToArray();
 
-            private const ConsoleColor ForcusColor = ConsoleColor.Blue;
+            private const ConsoleColor FocusColor = ConsoleColor.Blue;
 
             private const ConsoleColor SelectedColor = ConsoleColor.Red;
 
@@ -224,7 +224,7 @@ namespace Galnerel.DorvodexTool.Commands
                     else if (i == Position)
                     {
                         var prev = Console.ForegroundColor;
-                        Console.ForegroundColor = ForcusColor;
+                        Console.ForegroundColor = FocusColor;
                         Console.WriteLine(option);
                         Console.ForegroundColor = prev;
                     }

@@ -1,7 +1,6 @@
 using Microsoft.Win32;
 using System;
 using System.Windows;
-using MsgBox = System.Windows.MessageBox;
 
 namespace Galnerel.DorvodexTool.Services
 {
@@ -10,7 +9,7 @@ namespace Galnerel.DorvodexTool.Services
         public bool AskOkCancel(string title, string message, MessageType messageType)
         {
             // Only OK returns true; Cancel and closing the box both return false.
-            var dialogResult = MsgBox.Show(message, title, MessageBoxButton.OKCancel, GetImage(messageType));
+            var dialogResult = MessageBox.Show(message, title, MessageBoxButton.OKCancel, GetImage(messageType));
             if (dialogResult == MessageBoxResult.OK)
                 return true;
             else
@@ -19,7 +18,7 @@ namespace Galnerel.DorvodexTool.Services
 
         public bool AskYesNo(string title, string message, MessageType messageType)
         {
-            var dialogResult = MsgBox.Show(message, title, MessageBoxButton.YesNo, GetImage(messageType));
+            var dialogResult = MessageBox.Show(message, title, MessageBoxButton.YesNo, GetImage(messageType));
             if (dialogResult == MessageBoxResult.Yes)
                 return true;
             else
@@ -28,7 +27,7 @@ namespace Galnerel.DorvodexTool.Services
 
         public InteractionResult AskYesNoCancel(string title, string message, MessageType messageType)
         {
-            var dialogResult = MsgBox.Show(message, title, MessageBoxButton.YesNoCancel, GetImage(messageType));
+            var dialogResult = MessageBox.Show(message, title, MessageBoxButton.YesNoCancel, GetImage(messageType));
             switch (dialogResult)
             {
                 case MessageBoxResult.Yes:
@@ -48,7 +47,7 @@ namespace Galnerel.DorvodexTool.Services
 
         public void ShowMessage(string title, string message, MessageType messageType)
         {
-            MsgBox.Show(message, title, MessageBoxButton.OK, GetImage(messageType));
+            MessageBox.Show(message, title, MessageBoxButton.OK, GetImage(messageType));
         }
 
         public bool SelectFile(string title, string filter, out string outFilePath, string defaultDirectory="")

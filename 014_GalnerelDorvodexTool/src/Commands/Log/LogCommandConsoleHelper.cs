@@ -23,12 +23,12 @@ internal static class LogCommandConsoleHelper
     /// </summary>
     /// <param name="level"></param>
     /// <param name="category"></param>
-    /// <param name="Context"></param>
-    public static void SetSeverity(string level, Category category, IRuntimeContext Context)
+    /// <param name="context"></param>
+    public static void SetSeverity(string level, Category category, IRuntimeContext context)
     {
         // Loads the saved settings, or the defaults when no file exists, so a change to one
         // category keeps the other categories as they were.
-        LoggerConfig config = LoggerConfigStore.LoadOrDefault(Context.LoggerConfigFilename);
+        LoggerConfig config = LoggerConfigStore.LoadOrDefault(context.LoggerConfigFilename);
         // The word "default" is checked before parsing a severity, because StringToSeverity throws
         // on any word that matches no Severity name.
         if (level.ToLower() == "default")
@@ -71,7 +71,7 @@ internal static class LogCommandConsoleHelper
         }
 
         // 保存
-        LoggerConfigStore.Serialize(config, Context.LoggerConfigFilename);
+        LoggerConfigStore.Serialize(config, context.LoggerConfigFilename);
     }
 
     /// <summary>
@@ -92,13 +92,13 @@ internal static class LogCommandConsoleHelper
         // matching name comes first.
         foreach (Severity severity_value in Enum.GetValues(typeof(Severity)))
         {
-            string? level_str = Enum.GetName(severity_value)?.ToLower();
+            string? severityName = Enum.GetName(severity_value)?.ToLower();
 
-            if (level_str?.StartsWith(levelStr) == true)
+            if (severityName?.StartsWith(levelStr) == true)
             {
                 // This always holds once StartsWith has succeeded. An empty input matches the
                 // first enum name.
-                if (levelStr.Length <= level_str.Length)
+                if (levelStr.Length <= severityName.Length)
                 {
                     severity = severity_value;
                     return true;

@@ -125,7 +125,7 @@ public class LogInteractiveCommand : HierarchicalCommand
                 new Tuple<string, Category[]>("操作ログ", [Category.Activity, Category.UserOperation]),
             };
 
-            string caterogyGroup = Input.SelectOption("変更するログのカテゴリを選択してください。", target_category_options.Select(x => x.Item1).ToArray());
+            string categoryGroup = Input.SelectOption("変更するログのカテゴリを選択してください。", target_category_options.Select(x => x.Item1).ToArray());
 
             var options = new[]
             {
@@ -137,11 +137,11 @@ public class LogInteractiveCommand : HierarchicalCommand
                 new Tuple<string, string>("初期設定に戻す", "default"),
             };
 
-            string level = Input.SelectOption($"変更するログのカテゴリ: {caterogyGroup}\nログの出力設定を選択してください。", options.Select(x => x.Item1).ToArray());
+            string level = Input.SelectOption($"変更するログのカテゴリ: {categoryGroup}\nログの出力設定を選択してください。", options.Select(x => x.Item1).ToArray());
 
             // The level is applied to each category of the chosen group one by one, and each call
             // loads and saves the config file.
-            foreach (Category target_category in target_category_options.First(x => x.Item1 == caterogyGroup).Item2)
+            foreach (Category target_category in target_category_options.First(x => x.Item1 == categoryGroup).Item2)
             {
                 // The value passed is the level word, such as "fatal" or "default", which
                 // SetSeverity parses.
@@ -204,7 +204,7 @@ public class LogInteractiveCommand : HierarchicalCommand
                 new Tuple<string, Category[]>("操作ログ", [Category.Activity, Category.UserOperation]),
             };
 
-            string caterogyGroup = Input.SelectOption("表示するログのカテゴリを選択してください。", target_category_options.Select(x => x.Item1).ToArray());
+            string categoryGroup = Input.SelectOption("表示するログのカテゴリを選択してください。", target_category_options.Select(x => x.Item1).ToArray());
 
             // 出力ログレベル
             var level_options = new[]
@@ -244,7 +244,7 @@ public class LogInteractiveCommand : HierarchicalCommand
             }
 
             // 出力を行う
-            LogCommandConsoleHelper.DumpLog(OutputFormat.Raw, target_category_options.First(x => x.Item1 == caterogyGroup).Item2,
+            LogCommandConsoleHelper.DumpLog(OutputFormat.Raw, target_category_options.First(x => x.Item1 == categoryGroup).Item2,
                                             level_options.First(x => x.Item1 == level).Item2, rows, Context);
 
             // 次状態

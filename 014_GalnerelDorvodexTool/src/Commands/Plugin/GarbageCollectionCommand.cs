@@ -37,7 +37,7 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
         private void Handle(bool withUserData, bool withOldPluginOption, bool yesOption)
         {
             // -y skips the confirmation prompt.
-            PluginCommandConsoleHelper.GabaseCollection(withUserData, withOldPluginOption, yesOption, Context);
+            PluginCommandConsoleHelper.GarbageCollection(withUserData, withOldPluginOption, yesOption, Context);
         }
     }
 }

@@ -39,9 +39,9 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
         {
             // When the flag is true the prompt is skipped entirely; otherwise the user's answer
             // decides.
-            bool CanExecute(bool ec, string message)
+            bool CanExecute(bool assumeYes, string message)
             {
-                if (ec) return true;
+                if (assumeYes) return true;
                 if (Input.AskYesNo(message)) return true;
 
                 return false;
@@ -92,9 +92,9 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
         {
             // When the flag is true the prompt is skipped entirely; otherwise the user's answer
             // decides.
-            bool CanExecute(bool x, string message)
+            bool CanExecute(bool assumeYes, string message)
             {
-                if (x) return true;
+                if (assumeYes) return true;
                 if (Input.AskYesNo(message)) return true;
 
                 return false;
@@ -138,7 +138,7 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
             Console.WriteLine("削除が完了しました");
         }
 
-        public static void GabaseCollection(bool withUserData, bool withOldPluginOption, bool yesOption, IRuntimeContext context)
+        public static void GarbageCollection(bool withUserData, bool withOldPluginOption, bool yesOption, IRuntimeContext context)
         {
             var collector = new GarbageCollector(context);
             var dirs = collector.Collect(withUserData, withOldPluginOption).ToList();

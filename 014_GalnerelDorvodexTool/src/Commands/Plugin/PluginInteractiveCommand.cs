@@ -178,7 +178,7 @@ namespace Galnerel.DorvodexTool.Commands.Plugin
             {
                 var withUserData = Input.AskYesNo($"設定やリソースも同時に削除してよろしいですか？ YesもしくはNoを入力してください。");
                 var withOldPluginOption = Input.AskYesNo($"古いバージョンのプラグインのデータを削除してもよろしいですか？ YesもしくはNoを入力してください。");
-                PluginCommandConsoleHelper.GabaseCollection(withUserData, withOldPluginOption,false, Context);
+                PluginCommandConsoleHelper.GarbageCollection(withUserData, withOldPluginOption,false, Context);
                 return new ReturnHomeState(Context);
             }
         }
