@@ -61,9 +61,9 @@ namespace Galnerel.VTools.Storage.Repository.Sqlite
         {
             using (var cmd = db.DbConn.CreateCommand())
             {
-                // This runs whatever statement InsertIntoValues holds against the target. Nothing
+                // This deletes every row of the target. Nothing
                 // checks the row count, so this never throws on zero rows.
-                cmd.CommandText = SQLiteCommandDefines.InsertIntoValues + db.DbIdentifier;
+                cmd.CommandText = SQLiteCommandDefines.DeleteFrom + db.DbIdentifier;
                 cmd.ExecuteNonQuery();
             }
         }
