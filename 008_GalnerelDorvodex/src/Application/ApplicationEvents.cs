@@ -228,15 +228,13 @@ namespace Galnerel.Dorvodex.Application {
 			// Custom accessors store the delegate chain on the observer instead of in a
 			// compiler-generated field. Adding the same handler twice makes it run twice.
 			add {
-				var a = Observer;
-				a.ForceInactivateHandler = (Func<bool>?)Delegate.Combine(a.ForceInactivateHandler, value);
+				Observer.ForceInactivateHandler = (Func<bool>?)Delegate.Combine(Observer.ForceInactivateHandler, value);
 			}
 			remove {
-				var a = Observer;
 				// Delegate.Remove drops the last matching occurrence and is a no-op for a handler
 				// that was never added. Removing the final handler leaves null, which brings back
 				// the default of allowing deactivation.
-				a.ForceInactivateHandler = (Func<bool>?)Delegate.Remove(a.ForceInactivateHandler, value);
+				Observer.ForceInactivateHandler = (Func<bool>?)Delegate.Remove(Observer.ForceInactivateHandler, value);
 			}
 		}
 		/// <summary>
@@ -245,12 +243,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action PluginTerminating {
 			add {
-				var a = Observer;
-				a.ForceTerminateHandler = (Action?)Delegate.Combine(a.ForceTerminateHandler, value);
+				Observer.ForceTerminateHandler = (Action?)Delegate.Combine(Observer.ForceTerminateHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.ForceTerminateHandler = (Action?)Delegate.Remove(a.ForceTerminateHandler, value);
+				Observer.ForceTerminateHandler = (Action?)Delegate.Remove(Observer.ForceTerminateHandler, value);
 			}
 		}
 		/// <summary>
@@ -261,12 +257,10 @@ namespace Galnerel.Dorvodex.Application {
 			// Return values combine as in OnForceInactivate, so a false from an earlier subscriber
 			// is overridden by a later subscriber that returns true.
 			add {
-				var a = Observer;
-				a.CanActivateHandler = (Func<bool>?)Delegate.Combine(a.CanActivateHandler, value);
+				Observer.CanActivateHandler = (Func<bool>?)Delegate.Combine(Observer.CanActivateHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CanActivateHandler = (Func<bool>?)Delegate.Remove(a.CanActivateHandler, value);
+				Observer.CanActivateHandler = (Func<bool>?)Delegate.Remove(Observer.CanActivateHandler, value);
 			}
 		}
 		/// <summary>
@@ -274,12 +268,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// 函数签名：bool () <br/>
 		/// </summary>
 		private void AddPreviewOpenHandler (Func<bool> value) {
-			var a = Observer;
-			a.PreviewOpenHandler = (Func<bool>?)Delegate.Combine(a.PreviewOpenHandler, value);
+			Observer.PreviewOpenHandler = (Func<bool>?)Delegate.Combine(Observer.PreviewOpenHandler, value);
 		}
 		private void RemovePreviewOpenHandler (Func<bool> value) {
-			var a = Observer;
-			a.PreviewOpenHandler = (Func<bool>?)Delegate.Remove(a.PreviewOpenHandler, value);
+			Observer.PreviewOpenHandler = (Func<bool>?)Delegate.Remove(Observer.PreviewOpenHandler, value);
 		}
 		/// <summary>
 		/// 函数签名：void DocumentOpening() <br/>
@@ -287,12 +279,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentOpening {
 			add {
-				var a = Observer;
-				a.OpeningHandler = (Action?)Delegate.Combine(a.OpeningHandler, value);
+				Observer.OpeningHandler = (Action?)Delegate.Combine(Observer.OpeningHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.OpeningHandler = (Action?)Delegate.Remove(a.OpeningHandler, value);
+				Observer.OpeningHandler = (Action?)Delegate.Remove(Observer.OpeningHandler, value);
 			}
 		}
 		/// <summary>
@@ -301,12 +291,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action<Document?> DocumentOpened {
 			add {
-				var a = Observer;
-				a.OpenedHandler = (Action<Document?>?)Delegate.Combine(a.OpenedHandler, value);
+				Observer.OpenedHandler = (Action<Document?>?)Delegate.Combine(Observer.OpenedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.OpenedHandler = (Action<Document?>?)Delegate.Remove(a.OpenedHandler, value);
+				Observer.OpenedHandler = (Action<Document?>?)Delegate.Remove(Observer.OpenedHandler, value);
 			}
 		}
 		/// <summary>
@@ -315,12 +303,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentOpenFailed {
 			add {
-				var a = Observer;
-				a.OpenFailedHandler = (Action?)Delegate.Combine(a.OpenFailedHandler, value);
+				Observer.OpenFailedHandler = (Action?)Delegate.Combine(Observer.OpenFailedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.OpenFailedHandler = (Action?)Delegate.Remove(a.OpenFailedHandler, value);
+				Observer.OpenFailedHandler = (Action?)Delegate.Remove(Observer.OpenFailedHandler, value);
 			}
 		}
 		/// <summary>
@@ -328,12 +314,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// 函数签名：bool () <br/>
 		/// </summary>
 		private void AddPreviewCreateHandler (Func<bool> value) {
-			var a = Observer;
-			a.PreviewCreateHandler = (Func<bool>?)Delegate.Combine(a.PreviewCreateHandler, value);
+			Observer.PreviewCreateHandler = (Func<bool>?)Delegate.Combine(Observer.PreviewCreateHandler, value);
 		}
 		private void RemovePreviewCreateHandler (Func<bool> value) {
-			var a = Observer;
-			a.PreviewCreateHandler = (Func<bool>?)Delegate.Remove(a.PreviewCreateHandler, value);
+			Observer.PreviewCreateHandler = (Func<bool>?)Delegate.Remove(Observer.PreviewCreateHandler, value);
 		}
 		/// <summary>
 		/// 函数签名：void NewDocumentCreating() <br/>
@@ -341,12 +325,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action NewDocumentCreating {
 			add {
-				var a = Observer;
-				a.CreatingHandler = (Action?)Delegate.Combine(a.CreatingHandler, value);
+				Observer.CreatingHandler = (Action?)Delegate.Combine(Observer.CreatingHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CreatingHandler = (Action?)Delegate.Remove(a.CreatingHandler, value);
+				Observer.CreatingHandler = (Action?)Delegate.Remove(Observer.CreatingHandler, value);
 			}
 		}
 
@@ -356,12 +338,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action<Document?> NewDocumentCreated {
 			add {
-				var a = Observer;
-				a.CreatedHandler = (Action<Document?>?)Delegate.Combine(a.CreatedHandler, value);
+				Observer.CreatedHandler = (Action<Document?>?)Delegate.Combine(Observer.CreatedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CreatedHandler = (Action<Document?>?)Delegate.Remove(a.CreatedHandler, value);
+				Observer.CreatedHandler = (Action<Document?>?)Delegate.Remove(Observer.CreatedHandler, value);
 			}
 		}
 
@@ -371,12 +351,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action NewDocumentCreateFailed {
 			add {
-				var a = Observer;
-				a.CreateFailedHandler = (Action?)Delegate.Combine(a.CreateFailedHandler, value);
+				Observer.CreateFailedHandler = (Action?)Delegate.Combine(Observer.CreateFailedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CreateFailedHandler = (Action?)Delegate.Remove(a.CreateFailedHandler, value);
+				Observer.CreateFailedHandler = (Action?)Delegate.Remove(Observer.CreateFailedHandler, value);
 			}
 		}
 
@@ -385,12 +363,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// 函数签名：bool (Document) <br/>
 		/// </summary>
 		private void AddPreviewCloseHandler (Func<Document?, bool> value) {
-			var a = Observer;
-			a.PreviewCloseHandler = (Func<Document?, bool>?)Delegate.Combine(a.PreviewCloseHandler, value);
+			Observer.PreviewCloseHandler = (Func<Document?, bool>?)Delegate.Combine(Observer.PreviewCloseHandler, value);
 		}
 		private void RemovePreviewCloseHandler (Func<Document?, bool> value) {
-			var a = Observer;
-			a.PreviewCloseHandler = (Func<Document?, bool>?)Delegate.Remove(a.PreviewCloseHandler, value);
+			Observer.PreviewCloseHandler = (Func<Document?, bool>?)Delegate.Remove(Observer.PreviewCloseHandler, value);
 		}
 		/// <summary>
 		/// 函数签名：void DocumentClosing(Document) <br/>
@@ -398,12 +374,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action<Document?> DocumentClosing {
 			add {
-				var a = Observer;
-				a.ClosingHandler = (Action<Document?>?)Delegate.Combine(a.ClosingHandler, value);
+				Observer.ClosingHandler = (Action<Document?>?)Delegate.Combine(Observer.ClosingHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.ClosingHandler = (Action<Document?>?)Delegate.Remove(a.ClosingHandler, value);
+				Observer.ClosingHandler = (Action<Document?>?)Delegate.Remove(Observer.ClosingHandler, value);
 			}
 		}
 
@@ -413,12 +387,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentClosed {
 			add {
-				var a = Observer;
-				a.ClosedHandler = (Action?)Delegate.Combine(a.ClosedHandler, value);
+				Observer.ClosedHandler = (Action?)Delegate.Combine(Observer.ClosedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.ClosedHandler = (Action?)Delegate.Remove(a.ClosedHandler, value);
+				Observer.ClosedHandler = (Action?)Delegate.Remove(Observer.ClosedHandler, value);
 			}
 		}
 
@@ -428,12 +400,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentCloseFailed {
 			add {
-				var a = Observer;
-				a.CloseFailedHandler = (Action?)Delegate.Combine(a.CloseFailedHandler, value);
+				Observer.CloseFailedHandler = (Action?)Delegate.Combine(Observer.CloseFailedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CloseFailedHandler = (Action?)Delegate.Remove(a.CloseFailedHandler, value);
+				Observer.CloseFailedHandler = (Action?)Delegate.Remove(Observer.CloseFailedHandler, value);
 			}
 		}
 
@@ -443,12 +413,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action<Document?> DocumentSaving {
 			add {
-				var a = Observer;
-				a.SavingHandler = (Action<Document?>?)Delegate.Combine(a.SavingHandler, value);
+				Observer.SavingHandler = (Action<Document?>?)Delegate.Combine(Observer.SavingHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.SavingHandler = (Action<Document?>?)Delegate.Remove(a.SavingHandler, value);
+				Observer.SavingHandler = (Action<Document?>?)Delegate.Remove(Observer.SavingHandler, value);
 			}
 		}
 
@@ -458,12 +426,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentSaved {
 			add {
-				var a = Observer;
-				a.SavedHandler = (Action?)Delegate.Combine(a.SavedHandler, value);
+				Observer.SavedHandler = (Action?)Delegate.Combine(Observer.SavedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.SavedHandler = (Action?)Delegate.Remove(a.SavedHandler, value);
+				Observer.SavedHandler = (Action?)Delegate.Remove(Observer.SavedHandler, value);
 			}
 		}
 
@@ -473,12 +439,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action DocumentSaveFailed {
 			add {
-				var a = Observer;
-				a.SaveFailedHandler = (Action?)Delegate.Combine(a.SaveFailedHandler, value);
+				Observer.SaveFailedHandler = (Action?)Delegate.Combine(Observer.SaveFailedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.SaveFailedHandler = (Action?)Delegate.Remove(a.SaveFailedHandler, value);
+				Observer.SaveFailedHandler = (Action?)Delegate.Remove(Observer.SaveFailedHandler, value);
 			}
 		}
 
@@ -488,12 +452,10 @@ namespace Galnerel.Dorvodex.Application {
 		/// </summary>
 		public event Action<string> CommandEnded {
 			add {
-				var a = Observer;
-				a.CommandEndedHandler = (Action<string>?)Delegate.Combine(a.CommandEndedHandler, value);
+				Observer.CommandEndedHandler = (Action<string>?)Delegate.Combine(Observer.CommandEndedHandler, value);
 			}
 			remove {
-				var a = Observer;
-				a.CommandEndedHandler = (Action<string>?)Delegate.Remove(a.CommandEndedHandler, value);
+				Observer.CommandEndedHandler = (Action<string>?)Delegate.Remove(Observer.CommandEndedHandler, value);
 			}
 		}
 		/// <summary>

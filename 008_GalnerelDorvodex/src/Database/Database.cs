@@ -72,7 +72,7 @@ public class Database : IDisposable {
   public bool Equals(Database database) {
     // This uses the overloaded operator, which compares as object first, so a null argument
     // returns false without a native call.
-    if (database == (Database)null) return false;
+    if (database == null) return false;
     return _Equals(database);
   }
 
@@ -81,16 +81,13 @@ public class Database : IDisposable {
    */
   public static bool operator ==(Database lhs, Database rhs) {
     // Casting to object compares references, so this operator never calls itself.
-    object _lhs = lhs;
-    if (_lhs == null) {
-      object _rhs = rhs;
-      if (_rhs == null) {
+    if ((object)lhs == null) {
+      if ((object)rhs == null) {
         return true;
       }
       return false;
     }
-    object _rhsObj = rhs;
-    if (_rhsObj == null) {
+    if ((object)rhs == null) {
       return false;
     }
     // Both are non-null, so equality is decided natively. Two distinct wrappers can therefore

@@ -242,9 +242,7 @@ namespace Galnerel.Dorvodex.Database
                     // 外部データベースを取得
                     {
                         // Present here either from an earlier call or from the registration above.
-                        var external_database = externalDatabases[database][profile];
-
-                        return external_database;
+                        return externalDatabases[database][profile];
                     }
                 }
             }

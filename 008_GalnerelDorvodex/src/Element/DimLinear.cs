@@ -8,19 +8,19 @@ namespace Galnerel.Dorvodex.Element {
  /// construction.
  /// </summary>
  public class DimLinear : IElement, IElementProperties, IDisposable {
-  private HandleRef cPtr;
+  private HandleRef swigCPtr;
   private bool swigCMemOwn;
   internal DimLinear(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     // HandleRef ties the pointer to this wrapper, so the garbage collector cannot finalize the
     // wrapper while a native call is still using the pointer.
-    this.cPtr = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(DimLinear obj) {
     // A null wrapper maps to a zero handle, so native code receives a null pointer instead of a
     // managed exception being raised here.
-    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.cPtr;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~DimLinear() {
@@ -38,27 +38,27 @@ namespace Galnerel.Dorvodex.Element {
   protected virtual void Dispose(bool disposing) {
     // The lock stops an explicit Dispose and the finalizer from both deleting the same pointer.
     lock(this) {
-      if(cPtr.Handle != global::System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if(swigCMemOwn) {
           // Ownership is cleared before the delete, so a repeated call can never free the object
           // twice.
           swigCMemOwn = false;
-          ElementModulePINVOKE.delete_Galnerel_Dorvodex_Element_DimLinear(cPtr);
+          ElementModulePINVOKE.delete_Galnerel_Dorvodex_Element_DimLinear(swigCPtr);
         }
         // Zeroing the handle makes every later Dispose a no-op. A wrapper that does not own its
         // object just drops the pointer.
-        cPtr = new HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
 
   /// <summary>
   /// Native code converts this object's pointer to its IElement view. Native functions taking an
-  /// IElement expect that pointer, not cPtr.
+  /// IElement expect that pointer, not swigCPtr.
   /// </summary>
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   HandleRef IElement.GetInterfaceCPtr() {
-    return new HandleRef(this, ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_IElement_GetInterfaceCPtr(cPtr.Handle));
+    return new HandleRef(this, ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_IElement_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   public override int GetHashCode() {
@@ -84,13 +84,13 @@ namespace Galnerel.Dorvodex.Element {
   }
 
   public override string ToString() {
-    string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_ToString(cPtr);
+    string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_ToString(swigCPtr);
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual IElement DeepClone() {
-    global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_DeepClone(this.cPtr);
+    global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_DeepClone(swigCPtr);
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     // The clone comes back as its most specific wrapper and owns its native copy, so the caller
     // must dispose it.
@@ -98,18 +98,18 @@ namespace Galnerel.Dorvodex.Element {
   }
 
   public virtual void Accept(IElementVisitor v) {
-    ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Accept(cPtr, v.GetInterfaceCPtr());
+    ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Accept(swigCPtr, v.GetInterfaceCPtr());
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private bool _Equals(IElement rhs) {
-    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear__Equals__SWIG_0(cPtr, rhs.GetInterfaceCPtr());
+    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear__Equals__SWIG_0(swigCPtr, rhs.GetInterfaceCPtr());
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private bool _Equals(DimLinear rhs) {
-    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear__Equals__SWIG_1(cPtr, DimLinear.getCPtr(rhs));
+    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear__Equals__SWIG_1(swigCPtr, DimLinear.getCPtr(rhs));
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -124,7 +124,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public double Length {
     get {
-      double ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Length_get(cPtr);
+      double ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Length_get(swigCPtr);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -132,7 +132,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Pos3 MeasureFrom {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureFrom_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureFrom_get(swigCPtr);
       // Each get builds a new wrapper that owns its own native result, so the caller disposes it.
       // A zero pointer gives null.
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
@@ -143,7 +143,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Angle MeasureReferenceAngleOnDrawingStand {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureReferenceAngleOnDrawingStand_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureReferenceAngleOnDrawingStand_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Angle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -152,7 +152,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Pos3 MeasureTo {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureTo_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_MeasureTo_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -161,7 +161,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.ITextAttributes Attributes {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Attributes_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_Attributes_get(swigCPtr);
       // Unlike the position getters, this wrapper does not own its native object, so disposing it
       // frees nothing.
       Galnerel.Dorvodex.Attribute.ITextAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.ITextAttributes(cPtr, false);
@@ -172,7 +172,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Aabb3D BoundingBox {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_BoundingBox_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_BoundingBox_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Aabb3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Aabb3D(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -181,7 +181,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.VnasAttributes VnasAttributes {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_VnasAttributes_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_VnasAttributes_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.VnasAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.VnasAttributes(cPtr, false);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -190,7 +190,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.SheetHandle SheetHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_SheetHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_SheetHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.SheetHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.SheetHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -199,7 +199,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.LayerHandle LayerHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_LayerHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_LayerHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.LayerHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.LayerHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -208,7 +208,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public ElementHandle ElementHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_ElementHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_ElementHandle_get(swigCPtr);
       ElementHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new ElementHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -217,7 +217,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.UniqueId UniqueId {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_UniqueId_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimLinear_UniqueId_get(swigCPtr);
       Galnerel.Dorvodex.Core.UniqueId ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.UniqueId(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;

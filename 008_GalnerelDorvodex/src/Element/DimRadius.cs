@@ -7,18 +7,18 @@ namespace Galnerel.Dorvodex.Element {
  /// it was created as the owner.
  /// </summary>
  public class DimRadius : IElement, IElementProperties, IDisposable {
-  private HandleRef cPtr;
+  private HandleRef swigCPtr;
   private bool swigCMemOwn;
   internal DimRadius(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     // HandleRef stops the wrapper from being collected while its pointer is in use by a native
     // call.
-    this.cPtr = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(DimRadius obj) {
     // A null argument is passed on as a zero handle, so native code gets a null pointer.
-    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.cPtr;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~DimRadius() {
@@ -35,14 +35,14 @@ namespace Galnerel.Dorvodex.Element {
   protected virtual void Dispose(bool disposing) {
     // Only one of Dispose and the finalizer can be inside this block at a time.
     lock(this) {
-      if(cPtr.Handle != global::System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if(swigCMemOwn) {
           // Clearing ownership before deleting guarantees the native object is freed once at most.
           swigCMemOwn = false;
-          ElementModulePINVOKE.delete_Galnerel_Dorvodex_Element_DimRadius(cPtr);
+          ElementModulePINVOKE.delete_Galnerel_Dorvodex_Element_DimRadius(swigCPtr);
         }
         // With a zero handle, later Dispose calls do nothing.
-        cPtr = new HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -53,7 +53,7 @@ namespace Galnerel.Dorvodex.Element {
   /// </summary>
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   HandleRef IElement.GetInterfaceCPtr() {
-    return new HandleRef(this, ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_IElement_GetInterfaceCPtr(cPtr.Handle));
+    return new HandleRef(this, ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_IElement_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   public override int GetHashCode() {
@@ -77,31 +77,31 @@ namespace Galnerel.Dorvodex.Element {
   }
 
   public override string ToString() {
-    string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_ToString(cPtr);
+    string ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_ToString(swigCPtr);
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual IElement DeepClone() {
-    global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_DeepClone(this.cPtr);
+    global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_DeepClone(swigCPtr);
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     // The result owns its native clone and is typed as the most specific proxy available.
     return NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIElementPROXY(cPtr, true);
   }
 
   public virtual void Accept(IElementVisitor v) {
-    ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Accept(cPtr, v.GetInterfaceCPtr());
+    ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Accept(swigCPtr, v.GetInterfaceCPtr());
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   private bool _Equals(IElement rhs) {
-    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius__Equals__SWIG_0(cPtr, rhs.GetInterfaceCPtr());
+    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius__Equals__SWIG_0(swigCPtr, rhs.GetInterfaceCPtr());
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private bool _Equals(DimRadius rhs) {
-    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius__Equals__SWIG_1(cPtr, DimRadius.getCPtr(rhs));
+    bool ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius__Equals__SWIG_1(swigCPtr, DimRadius.getCPtr(rhs));
     if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -114,7 +114,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Pos3 Center {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Center_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Center_get(swigCPtr);
       // Each read yields a new owning proxy, or null for a zero pointer, and the caller should
       // dispose it.
       Galnerel.Dorvodex.Core.Math.Pos3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
@@ -126,7 +126,7 @@ namespace Galnerel.Dorvodex.Element {
   public double Radius {
     get {
       // A plain double copied out of the native call, so there is nothing to dispose.
-      double ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Radius_get(cPtr);
+      double ret = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Radius_get(swigCPtr);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -134,7 +134,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.ITextAttributes Attributes {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Attributes_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_Attributes_get(swigCPtr);
       // Created without ownership, so disposing this proxy leaves the native attributes untouched.
       Galnerel.Dorvodex.Attribute.ITextAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.ITextAttributes(cPtr, false);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
@@ -144,7 +144,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.Math.Aabb3D BoundingBox {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_BoundingBox_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_BoundingBox_get(swigCPtr);
       Galnerel.Dorvodex.Core.Math.Aabb3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Aabb3D(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -153,7 +153,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.VnasAttributes VnasAttributes {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_VnasAttributes_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_VnasAttributes_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.VnasAttributes ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.VnasAttributes(cPtr, false);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -162,7 +162,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.SheetHandle SheetHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_SheetHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_SheetHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.SheetHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.SheetHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -171,7 +171,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Attribute.LayerHandle LayerHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_LayerHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_LayerHandle_get(swigCPtr);
       Galnerel.Dorvodex.Attribute.LayerHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.LayerHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -180,7 +180,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public ElementHandle ElementHandle {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_ElementHandle_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_ElementHandle_get(swigCPtr);
       ElementHandle ret = (cPtr == global::System.IntPtr.Zero) ? null : new ElementHandle(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -189,7 +189,7 @@ namespace Galnerel.Dorvodex.Element {
 
   public Galnerel.Dorvodex.Core.UniqueId UniqueId {
     get {
-      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_UniqueId_get(this.cPtr);
+      global::System.IntPtr cPtr = ElementModulePINVOKE.Galnerel_Dorvodex_Element_DimRadius_UniqueId_get(swigCPtr);
       Galnerel.Dorvodex.Core.UniqueId ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.UniqueId(cPtr, true);
       if (ElementModulePINVOKE.SWIGPendingException.Pending) throw ElementModulePINVOKE.SWIGPendingException.Retrieve();
       return ret;

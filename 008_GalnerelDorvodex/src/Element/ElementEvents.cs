@@ -144,8 +144,7 @@ public class ElementEvents
                 return null;
             }
 
-            var handle = _handles.Find(x => IsSameItem(x, element));
-            return handle;
+            return _handles.Find(x => IsSameItem(x, element));
         }
 
         ElementHandle? FindElementHandle(ElementHandle? handle)
@@ -155,8 +154,7 @@ public class ElementEvents
                 return null;
             }
 
-            var handle2 = _handles.Find(x => IsSameItem(x, handle));
-            return handle2;
+            return _handles.Find(x => IsSameItem(x, handle));
         }
 
         void RemoveElementLinkage(IElement element)
@@ -192,10 +190,10 @@ public class ElementEvents
             // The stored handle found by IsSameItem is removed, which may be a different instance
             // from the argument.
             DetachFrom(handle);
-            var handle2 = FindElementHandle(handle);
-            if (handle2 != null)
+            var attached = FindElementHandle(handle);
+            if (attached != null)
             {
-                _handles.Remove(handle2);
+                _handles.Remove(attached);
             }
         }
 

@@ -17,7 +17,7 @@ public class ElementHandle : IDisposable {
   }
 
   internal static HandleRef getCPtr(ElementHandle obj) {
-      return (obj == (ElementHandle)null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   internal static HandleRef swigRelease(ElementHandle obj) {

@@ -2,23 +2,23 @@ using System;
 using System.Runtime.InteropServices;
 namespace Galnerel.Dorvodex.Get {
 public class AbstractGetEventCallback : IGetEventCallback, IDisposable {
-  private HandleRef cbs;
+  private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   internal AbstractGetEventCallback(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cbs = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(AbstractGetEventCallback obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.cbs;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   internal static HandleRef swigRelease(AbstractGetEventCallback obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
-      HandleRef ptr = obj.cbs;
+      HandleRef ptr = obj.swigCPtr;
       // Ownership is cleared before Dispose, so the native object is not deleted and the caller
       // takes over the returned pointer.
       obj.swigCMemOwn = false;
@@ -42,19 +42,19 @@ public class AbstractGetEventCallback : IGetEventCallback, IDisposable {
     // Zeroing the handle under the lock makes repeated Dispose calls delete the native object at
     // most once.
     lock(this) {
-      if (cbs.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          GetModulePINVOKE.delete_Galnerel_Dorvodex_Get_AbstractGetEventCallback(cbs);
+          GetModulePINVOKE.delete_Galnerel_Dorvodex_Get_AbstractGetEventCallback(swigCPtr);
         }
-        cbs = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   HandleRef IGetEventCallback.GetInterfaceCPtr() {
-    return new HandleRef(this, GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_IGetEventCallback_GetInterfaceCPtr(cbs.Handle));
+    return new HandleRef(this, GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_IGetEventCallback_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   protected AbstractGetEventCallback() : this(GetModulePINVOKE.new_Galnerel_Dorvodex_Get_AbstractGetEventCallback(), true) {
@@ -64,7 +64,7 @@ public class AbstractGetEventCallback : IGetEventCallback, IDisposable {
   public virtual bool OnTemporary() {
     // When a subclass overrides this, the explicit base entry point is called so that
     // base.OnTemporary() does not re-enter the director and recurse back into the override.
-    if (SwigDerivedClassHasMethod("OnTemporary", swigMethodTypes0)) return GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_OnTemporarySwigExplicitAbstractGetEventCallback(cbs); else return GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_OnTemporary(cbs);
+    if (SwigDerivedClassHasMethod("OnTemporary", swigMethodTypes0)) return GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_OnTemporarySwigExplicitAbstractGetEventCallback(swigCPtr); else return GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_OnTemporary(swigCPtr);
   }
 
   private void SwigDirectorConnect() {
@@ -72,7 +72,7 @@ public class AbstractGetEventCallback : IGetEventCallback, IDisposable {
     // passed to director_connect.
     if (SwigDerivedClassHasMethod("OnTemporary", swigMethodTypes0))
       swigDelegate0 = new SwigDelegateAbstractGetEventCallback_0(SwigDirectorMethodOnTemporary);
-    GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_director_connect(cbs, swigDelegate0);
+    GetModulePINVOKE.Galnerel_Dorvodex_Get_AbstractGetEventCallback_director_connect(swigCPtr, swigDelegate0);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {

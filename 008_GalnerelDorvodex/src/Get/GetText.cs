@@ -5,13 +5,13 @@ using Galnerel.Dorvodex.Attribute;
 namespace Galnerel.Dorvodex.Get {
 
 public class GetText : AbstractGet {
-  private HandleRef cci;
+  private HandleRef swigCPtr;
   internal GetText(IntPtr cPtr, bool cMemoryOwn) : base(GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_SWIGUpcast(cPtr), cMemoryOwn) {
-    cci = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(GetText obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.cci;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -22,7 +22,7 @@ public class GetText : AbstractGet {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
-      HandleRef ptr = obj.cci;
+      HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -35,12 +35,12 @@ public class GetText : AbstractGet {
     lock(this) {
       // Zeroing the handle makes repeated Dispose calls harmless; the lock serializes concurrent
       // disposal.
-      if (cci.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          GetModulePINVOKE.delete_Galnerel_Dorvodex_Get_GetText(cci);
+          GetModulePINVOKE.delete_Galnerel_Dorvodex_Get_GetText(swigCPtr);
         }
-        cci = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       base.Dispose(disposing);
     }
@@ -57,19 +57,19 @@ public class GetText : AbstractGet {
   }
 
   public new virtual void ReleaseResources() {
-    GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_ReleaseResources(cci);
+    GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_ReleaseResources(swigCPtr);
   }
 
   public string Text { 
     get {
-      string ret = GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_Text_get(cci);
+      string ret = GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_Text_get(swigCPtr);
       return ret;
     } 
   }
 
   public TextStyle TextStyle {
     get {
-      IntPtr cPtr = GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_TextStyle_get(cci);
+      IntPtr cPtr = GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_TextStyle_get(swigCPtr);
       // A new wrapper owning the native style is made on each read; the caller must dispose it,
       // and a zero pointer gives null.
       TextStyle ret = (cPtr == IntPtr.Zero) ? null : new TextStyle(cPtr, true);
@@ -81,7 +81,7 @@ public class GetText : AbstractGet {
     get {
       // The native integer is cast unchecked, so values outside the four members pass through as
       // undefined enum values.
-      Orientation ret = (Orientation)GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_TextOrientation_get(cci);
+      Orientation ret = (Orientation)GetModulePINVOKE.Galnerel_Dorvodex_Get_GetText_TextOrientation_get(swigCPtr);
       return ret;
     } 
   }

@@ -41,8 +41,8 @@ namespace Galnerel.Dorvodex.IO {
 		/// コンストラクタ。
 		/// Create ファクトリメソッドの利用に限定
 		/// </summary>
-		private ZipArchiver(ZipArchive _archive) {
-			this.archive = _archive;
+		private ZipArchiver(ZipArchive archive) {
+			this.archive = archive;
 		}
 
 		/// <summary>
@@ -149,7 +149,6 @@ namespace Galnerel.Dorvodex.IO {
 		/// <param name="destinationFileName">保存先ファイル名</param>
 		/// <returns>処理結果</returns>
 		public bool UncompressEntry(string entryName, string destinationFileName) {
-			var hdEntryName = entryName;
 			// Unlike Entry.Uncompress, an existing target is never overwritten here.
 			if (Directory.Exists(destinationFileName) || File.Exists(destinationFileName)) {
 				throw new IOException("同名のファイルまたはディレクトリがあるため、" + destinationFileName + "は解凍できませんでした。");
@@ -159,7 +158,7 @@ namespace Galnerel.Dorvodex.IO {
 			}
 			// Both names are resolved against the current directory, so "a/b" and "a\b" can match
 			// on Windows.
-			var entries = this.archive.Entries.Where(e => Path.GetFullPath(e.FullName).Equals(Path.GetFullPath(hdEntryName)));
+			var entries = this.archive.Entries.Where(e => Path.GetFullPath(e.FullName).Equals(Path.GetFullPath(entryName)));
 			// Returns false when there is no match and also when more than one entry matches.
 			if (entries.Count() != 1) {
 				return false;

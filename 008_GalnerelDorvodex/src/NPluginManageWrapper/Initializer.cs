@@ -62,10 +62,6 @@ namespace NPluginManageWrapper
         /// </returns>
         private static bool load(Assembly asm)
         {
-            // The lambda below captures temp, not the parameter, so the scan always runs over this
-            // assembly.
-            var temp = asm;
-
             var pluginMap = new TypeMap()
             {
                 AbstractType = typeof(DonotImplementDirectlyAbstractPlugin),
@@ -84,13 +80,13 @@ namespace NPluginManageWrapper
             // Adds every public, concrete, non-abstract subclass of map.AbstractType as an
             // instance. A type without a public parameterless constructor makes CreateInstance
             // throw.
-            var f = (TypeMap map) =>
+            var createInstances = (TypeMap map) =>
             {
-                foreach (var t in temp.GetTypes())
+                foreach (var t in asm.GetTypes())
                 {
                     if (t.IsClass && t.IsPublic && (!t.IsAbstract && t.IsSubclassOf(map.AbstractType)))
                     {
-                        map.Func(map.AbstractType, t, temp);
+                        map.Func(map.AbstractType, t, asm);
                     }
                 }
             };
@@ -99,8 +95,8 @@ namespace NPluginManageWrapper
             {
                 // Plugins are created before commands. If an exception stops the scan part way,
                 // instances already added stay in LoadedInstances even though the result is false.
-                f(pluginMap);
-                f(commandMap);
+                createInstances(pluginMap);
+                createInstances(commandMap);
             }
             catch (Exception e)
             {
@@ -260,8 +256,8 @@ namespace NPluginManageWrapper
                 return;
             }
 
-            var loderString =$"{AllText.Initializer_Release_3}{loaderItem.GetModuleString()}{AllText.Initializer_Release_4}";
-            ApiCoreLogger.Debug($"{AllText.Initializer_Release_5}{loderString}");
+            var loaderString =$"{AllText.Initializer_Release_3}{loaderItem.GetModuleString()}{AllText.Initializer_Release_4}";
+            ApiCoreLogger.Debug($"{AllText.Initializer_Release_5}{loaderString}");
 
             // Unload 対象のローダを一覧から除外
             UnloadInstances.Remove(loaderItem);
@@ -303,7 +299,7 @@ namespace NPluginManageWrapper
 
             // Logs whether the context was collected. Live references in a plugin can keep it
             // loaded without any error.
-            ApiCoreLogger.Debug($"{AllText.Initializer_Release_6}{!weakRef.IsAlive}{AllText.Initializer_Release_7}{loderString}");
+            ApiCoreLogger.Debug($"{AllText.Initializer_Release_6}{!weakRef.IsAlive}{AllText.Initializer_Release_7}{loaderString}");
         }
 
         /// <summary>読み込んだプラグインをすべて解放</summary>
@@ -371,8 +367,8 @@ namespace NPluginManageWrapper
             static AssemblyLoader()
             {
                 // 自分自身のアセンブリを共有リストに登録
-                var temp = Assembly.GetExecutingAssembly();
-                Initializer._sharedAssemblies[temp.GetName().Name] = temp;
+                var self = Assembly.GetExecutingAssembly();
+                Initializer._sharedAssemblies[self.GetName().Name] = self;
             }
             /// <summary>
             /// コンストラクタ
@@ -442,11 +438,8 @@ namespace NPluginManageWrapper
             /// <returns>読み込んだ Assembly、失敗なら null</returns>
             private Assembly? LoadToContext(AssemblyName assemblyName)
             {
-                var temp = assemblyName;
-
-
                 // 共有アセンブリにあれば即返す
-                var match = SharedAssemblies.FirstOrDefault(p => p.Value.GetName().Name == temp.Name);
+                var match = SharedAssemblies.FirstOrDefault(p => p.Value.GetName().Name == assemblyName.Name);
                 if (match.Value != null)
                 {
                     ApiCoreLogger.Debug($"{AllText.AssemblyLoader_4}{match.Value.GetName()} | {match.Value.Location}{AllText.Initializer_Release_3}{GetModuleString()}{AllText.Initializer_Release_4}");
@@ -454,7 +447,7 @@ namespace NPluginManageWrapper
                 }
 
 
-                var path = Resolver.ResolveAssemblyToPath(temp);
+                var path = Resolver.ResolveAssemblyToPath(assemblyName);
                 // Returning null lets the runtime fall back to the default context and then to the
                 // Resolving event.
                 if (string.IsNullOrEmpty(path)) return null;
@@ -473,14 +466,14 @@ namespace NPluginManageWrapper
                 return LoadToContext(assemblyName);
             }
 
-            private Assembly? Loader_Resolving(AssemblyLoadContext arg1, AssemblyName arg2)
+            private Assembly? Loader_Resolving(AssemblyLoadContext context, AssemblyName assemblyName)
             {
                 // Reached only when Load returned null. It retries the same lookup, so it normally
                 // fails again, and then a warning is logged.
-                var asm = LoadToContext(arg2);
+                var asm = LoadToContext(assemblyName);
                 if (asm == null)
                 {
-                    ApiCoreLogger.Warn($"{AllText.AssemblyLoader_Load_1}{arg2.FullName}{AllText.AssemblyLoader_Load_2}{GetModuleString()}{AllText.Initializer_Release_4}");
+                    ApiCoreLogger.Warn($"{AllText.AssemblyLoader_Load_1}{assemblyName.FullName}{AllText.AssemblyLoader_Load_2}{GetModuleString()}{AllText.Initializer_Release_4}");
 
                 }
                 return asm;
@@ -506,9 +499,9 @@ namespace NPluginManageWrapper
                 return IntPtr.Zero;
             }
 
-            private IntPtr Loader_ResolvingUnmanagedDll(Assembly arg1, string arg2)
+            private IntPtr Loader_ResolvingUnmanagedDll(Assembly assembly, string unmanagedDllName)
             {
-                return LoadUnmanagedDll(arg2);
+                return LoadUnmanagedDll(unmanagedDllName);
             }
 
             /// <summary>

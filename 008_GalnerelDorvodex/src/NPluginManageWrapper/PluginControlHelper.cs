@@ -42,11 +42,11 @@ namespace NPluginManageWrapper
         {
             // Reruns the command while it reports Retry and logs each retry. No limit or delay
             // applies, so a command that keeps returning Retry never returns here.
-            Func<DonotImplementDirectlyAbstractPluginCommand, PluginCommandContext, PluginCommandOptions, bool> RunAndRetry = (command, context, j) =>
+            Func<DonotImplementDirectlyAbstractPluginCommand, PluginCommandContext, PluginCommandOptions, bool> RunAndRetry = (command, context, commandOptions) =>
             {
                 while (true)
                 {
-                    var result = PluginManager.Run(command, context, j);
+                    var result = PluginManager.Run(command, context, commandOptions);
                     if (result != DonotImplementDirectlyAbstractPluginCommand.Result.Retry)
                         break;
                     EventLogger.LogEventPluginCommandRetry(command.UniqueClassId, command.ReferPlugin().UniqueClassId, command.ReferPlugin().VersionString);
@@ -63,7 +63,7 @@ namespace NPluginManageWrapper
             {
                 // The protector is declared inside the using block, so it is disposed before com.
                 // It is created even when com is null, before the null check below.
-                using var protecter = new RefCountObjectInstanceProtector(com);
+                using var protector = new RefCountObjectInstanceProtector(com);
                 ApiCoreLogger.Debug(AllText.Trace_PluginControlHelper_ExecuteCommand_1 + id);
 
                 try

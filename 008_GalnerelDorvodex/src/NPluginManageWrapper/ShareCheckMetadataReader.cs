@@ -17,7 +17,7 @@ internal class ShareCheckMetadataReader
     /// exception, yields empty strings, so callers must treat an empty name as "not recognised".
     /// </summary>
     private static (CustomAttribute attr, string attributeName, string attributeNamespace)
-        GetCusttomAttribute(CustomAttributeHandle handle, MetadataReader metadataReader)
+        GetCustomAttribute(CustomAttributeHandle handle, MetadataReader metadataReader)
     {
         var customAttribute = metadataReader.GetCustomAttribute(handle);
         try
@@ -92,7 +92,7 @@ internal class ShareCheckMetadataReader
         // enough.
         foreach (var item in metadataReader.CustomAttributes)
         {
-            var (attr, attrName, attrNamespace) = GetCusttomAttribute(item, metadataReader);
+            var (attr, attrName, attrNamespace) = GetCustomAttribute(item, metadataReader);
             // Matching is on the simple name only; any namespace is accepted for this attribute.
             if (attrName == "AssemblyMetadataAttribute")
             {

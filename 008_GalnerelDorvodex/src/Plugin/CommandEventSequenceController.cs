@@ -24,10 +24,10 @@ public class CommandEventSequenceController
     {
         var executedStack = new Stack<Func<bool>>();
         // Reversed so popping yields steps in the order they were added.
-        var steering = new Stack<Func<bool>>(_Steps.Reverse<Func<bool>>());
+        var pendingSteps = new Stack<Func<bool>>(_Steps.Reverse<Func<bool>>());
 
         // Throws if no steps were added.
-        var curStep = steering.Pop();
+        var curStep = pendingSteps.Pop();
 
         while (true)
         {
@@ -39,9 +39,9 @@ public class CommandEventSequenceController
             {
                 executedStack.Push(curStep);
 
-                if (steering.Count != 0)
+                if (pendingSteps.Count != 0)
                 {
-                    curStep = steering.Pop();
+                    curStep = pendingSteps.Pop();
                 }
                 else
                 {
@@ -52,7 +52,7 @@ public class CommandEventSequenceController
             {
                 // The failed step is requeued, so it runs again once the earlier step succeeds
                 // again.
-                steering.Push(curStep);
+                pendingSteps.Push(curStep);
 
                 if (executedStack.Count != 0)
                 {

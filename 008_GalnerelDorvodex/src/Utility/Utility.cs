@@ -61,12 +61,12 @@ namespace Galnerel.Dorvodex.Utility
 		/// can read it after the native round trip.
 		/// </summary>
 		private class CSharpInvoker<TOut> : Galnerel.Dorvodex.Utility.Invoker {
-			private System.Func<TOut> dele;
+			private System.Func<TOut> func;
 			private TOut output;
 			public TOut Out { get => output; private set => output = value; }
 
 			public CSharpInvoker(System.Func<TOut> func) {
-				dele = func;
+				this.func = func;
 			}
 
 			/// <summary>
@@ -76,7 +76,7 @@ namespace Galnerel.Dorvodex.Utility
 			/// </summary>
 			public override void Invoke() {
 				try {
-					Out = dele();
+					Out = func();
 				}
 				catch (System.ArgumentNullException ane) {
 					ExceptionPendingHelper.SetPending(ane.ToString(), Exceptions.ArgumentNullException);
@@ -152,9 +152,9 @@ namespace Galnerel.Dorvodex.Utility
 		/// exceptions through the same catch order as the Func version.
 		/// </summary>
 		private class CSharpInvoker : Galnerel.Dorvodex.Utility.Invoker {
-			private System.Action dele;
+			private System.Action action;
 			public CSharpInvoker(System.Action action) {
-				dele = action;
+				this.action = action;
 			}
 			/// <summary>
 			/// As in the Func version, no exception is allowed to leave this callback into native
@@ -162,7 +162,7 @@ namespace Galnerel.Dorvodex.Utility
 			/// </summary>
 			public override void Invoke() {
 				try {
-					dele();
+					action();
 				}
 				catch (System.ArgumentNullException ane) {
 					ExceptionPendingHelper.SetPending(ane.ToString(), Exceptions.ArgumentNullException);

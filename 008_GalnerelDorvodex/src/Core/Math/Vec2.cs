@@ -61,14 +61,12 @@ namespace Galnerel.Dorvodex.Core.Math
     public static Vec2 operator +(Vec2 v) {
       // Returns the same instance, not a copy. Changing X or Y on the result also changes the
       // operand.
-      Vec2 result = v;
-      return result;
+      return v;
     }
 
     public static Vec2 operator -(Vec2 v) {
       // Builds a new vector through the scalar operator; v itself is not changed.
-      Vec2 result = v * -1;
-      return result;
+      return v * -1;
     }
 
     public static Vec2 operator +(Vec2 lhs, Vec2 rhs) {

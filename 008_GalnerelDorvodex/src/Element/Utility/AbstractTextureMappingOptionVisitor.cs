@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// through delegates wired up at construction.
 /// </summary>
 public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor, global::System.IDisposable {
-  private global::System.Runtime.InteropServices.HandleRef cpo;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   /// <summary>
   /// When true, Dispose deletes the native object. It is cleared before the delete, so a later
   /// Dispose or the finalizer cannot delete the object twice.
@@ -17,7 +17,7 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
 
   internal AbstractTextureMappingOptionVisitor(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cpo = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -25,7 +25,7 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
   /// caller getting a managed exception.
   /// </summary>
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(AbstractTextureMappingOptionVisitor obj) {
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.cpo;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -37,7 +37,7 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.cpo;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -61,23 +61,23 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
   /// </summary>
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if(cpo.Handle != global::System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          ElementUtilityModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor(cpo);
+          ElementUtilityModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor(swigCPtr);
         }
-        cpo = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   global::System.Runtime.InteropServices.HandleRef Galnerel.Dorvodex.Element.Utility.ITextureMappingOptionVisitor.GetInterfaceCPtr() {
-    return new global::System.Runtime.InteropServices.HandleRef(this, ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_ITextureMappingOptionVisitor_GetInterfaceCPtr(cpo.Handle));
+    return new global::System.Runtime.InteropServices.HandleRef(this, ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_ITextureMappingOptionVisitor_GetInterfaceCPtr(swigCPtr.Handle));
   }
   /// <summary>
-  /// The native object must exist and cpo must be set before connecting, because
-  /// SwigDirectorConnect passes cpo to native code.
+  /// The native object must exist and swigCPtr must be set before connecting, because
+  /// SwigDirectorConnect passes swigCPtr to native code.
   /// </summary>
   protected AbstractTextureMappingOptionVisitor() : this(ElementUtilityModulePINVOKE.new_Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor(), true) {
     SwigDirectorConnect();
@@ -88,27 +88,27 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
   /// before the call. A native error is rethrown here as a managed exception.
   /// </summary>
   public virtual void Visit(Galnerel.Dorvodex.Element.Utility.ITextureMappingOption v) {
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_0(cpo, v.GetInterfaceCPtr());
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_0(swigCPtr, v.GetInterfaceCPtr());
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Visit(TexturePlanarProjectionMappingOption v) {
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_1(cpo, TexturePlanarProjectionMappingOption.getCPtr(v));
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_1(swigCPtr, TexturePlanarProjectionMappingOption.getCPtr(v));
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Visit(TexturePlanocylindricalProjectionMappingOption v) {
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_2(cpo, TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_2(swigCPtr, TexturePlanocylindricalProjectionMappingOption.getCPtr(v));
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Visit(TextureVertexMappingOption v) {
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_3(cpo, TextureVertexMappingOption.getCPtr(v));
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_3(swigCPtr, TextureVertexMappingOption.getCPtr(v));
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Visit(NonTextureMappingOption v) {
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_4(cpo, NonTextureMappingOption.getCPtr(v));
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_Visit__SWIG_4(swigCPtr, NonTextureMappingOption.getCPtr(v));
     if (ElementUtilityModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -127,7 +127,7 @@ public class AbstractTextureMappingOptionVisitor : ITextureMappingOptionVisitor,
       swigDelegate3 = new SwigDelegateAbstractTextureMappingOptionVisitor_3(SwigDirectorMethodVisit__SWIG_3);
     if (SwigDerivedClassHasMethod("Visit", swigMethodTypes4))
       swigDelegate4 = new SwigDelegateAbstractTextureMappingOptionVisitor_4(SwigDirectorMethodVisit__SWIG_4);
-    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_director_connect(cpo, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4);
+    ElementUtilityModulePINVOKE.Galnerel_Dorvodex_Element_Utility_AbstractTextureMappingOptionVisitor_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4);
   }
 
   /// <summary>

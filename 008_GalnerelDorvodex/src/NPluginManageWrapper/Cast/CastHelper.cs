@@ -164,7 +164,7 @@ internal static class CastHelper
 		{
 			// The comment says this releases tmp: an owning wrapper over the same pointer is built
 			// and disposed at once, after the specific wrapper has been created.
-			var tmp2 = new Galnerel.Dorvodex.Element.ConstructionPoint.IConstructionPointPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.ConstructionPoint.IConstructionPointPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.ConstructionPoint.IConstructionPointPROXY(ptr, memOwn);
@@ -180,7 +180,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.IElement>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.IElementPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.IElementPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.IElementPROXY(ptr, memOwn);
@@ -196,7 +196,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.IHasText>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.IHasTextPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.IHasTextPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.IHasTextPROXY(ptr, memOwn);
@@ -212,7 +212,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Attribute.IVnasAttributeValue>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Attribute.IVnasAttributeValuePROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Attribute.IVnasAttributeValuePROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Attribute.IVnasAttributeValuePROXY(ptr, memOwn);
@@ -228,7 +228,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.ITextureMappingOption>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.Utility.ITextureMappingOptionPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.Utility.ITextureMappingOptionPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.Utility.ITextureMappingOptionPROXY(ptr, memOwn);
@@ -244,7 +244,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Application.FileInfo.IFileInfo>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Application.FileInfo.IFileInfoPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Application.FileInfo.IFileInfoPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Application.FileInfo.IFileInfoPROXY(ptr, memOwn);
@@ -260,7 +260,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInput>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInputPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInputPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorInputPROXY(ptr, memOwn);
@@ -276,7 +276,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInput>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInputPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInputPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.Utility.Cylinder.IVnasCylinderCreatorProfileShapeInputPROXY(ptr, memOwn);
@@ -304,7 +304,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.Text.ITextCreatorInput>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.Utility.Text.ITextCreatorInputPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.Utility.Text.ITextCreatorInputPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.Utility.Text.ITextCreatorInputPROXY(ptr, memOwn);
@@ -320,7 +320,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Element.Utility.DimRadius.IDimRadiusCreatorInput>(tmp, typeInfo, memOwn);
 		if (rtn != null) 
 		{
-			var tmp2 = new Galnerel.Dorvodex.Element.Utility.DimRadius.IDimRadiusCreatorInputPROXY(ptr, true); tmp2.Dispose(); // 用于释放tmp对象
+			new Galnerel.Dorvodex.Element.Utility.DimRadius.IDimRadiusCreatorInputPROXY(ptr, true).Dispose(); // 用于释放tmp对象
 			return rtn;
 		}
 		return new Galnerel.Dorvodex.Element.Utility.DimRadius.IDimRadiusCreatorInputPROXY(ptr, memOwn);
@@ -360,7 +360,7 @@ internal static class CastHelper
 		var rtn = _TryDownCast<Galnerel.Dorvodex.Database.IExternalDatabase>(tmp, typeInfo, memOwn);
 		return rtn ?? new Galnerel.Dorvodex.Database.IExternalDatabasePROXY(ptr, memOwn);
 	}
-	internal static Galnerel.Dorvodex.Geometry.IHasLocal3DFrame? TryInternalDownCastAsIHasLocal3DFrame3PROXY(System.IntPtr ptr, bool memOwn)
+	internal static Galnerel.Dorvodex.Geometry.IHasLocal3DFrame? TryInternalDownCastAsIHasLocal3DFramePROXY(System.IntPtr ptr, bool memOwn)
 	{
 		if (ptr == System.IntPtr.Zero) 
 		{

@@ -11,7 +11,7 @@ public class ArcCreatorInput : IDisposable {
   /// Native ArcCreatorInput pointer. HandleRef keeps this wrapper reachable until a P/Invoke call
   /// using it returns, so the finalizer cannot delete the native object mid-call.
   /// </summary>
-  private HandleRef cwe;
+  private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   /// <summary>
@@ -20,7 +20,7 @@ public class ArcCreatorInput : IDisposable {
   /// </summary>
   internal ArcCreatorInput(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cwe = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -28,7 +28,7 @@ public class ArcCreatorInput : IDisposable {
   /// method throwing.
   /// </summary>
   internal static HandleRef getCPtr(ArcCreatorInput obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.cwe;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -40,7 +40,7 @@ public class ArcCreatorInput : IDisposable {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership: memory is not owned");
-      HandleRef ptr = obj.cwe;
+      HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -67,16 +67,16 @@ public class ArcCreatorInput : IDisposable {
   protected virtual void Dispose(bool disposing) {
     // Dispose and the finalizer can race. The lock makes sure the native delete runs at most once.
     lock(this) {
-      if (cwe.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the delete, so a re-entrant Dispose cannot free the same
           // pointer twice.
           swigCMemOwn = false;
-          ElementUtilityArcModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput(cwe);
+          ElementUtilityArcModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput(swigCPtr);
         }
         // The handle is zeroed even when not owned. Later calls on this instance then pass a null
         // pointer and do not reach a freed object.
-        cwe = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
@@ -110,7 +110,7 @@ public class ArcCreatorInput : IDisposable {
    */
   public Galnerel.Dorvodex.Geometry.Arc3D GetGeometry3D() {
     // Returns a new owned Arc3D, which the caller should dispose.
-    return new Galnerel.Dorvodex.Geometry.Arc3D(ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_GetGeometry3D(cwe), true);
+    return new Galnerel.Dorvodex.Geometry.Arc3D(ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_GetGeometry3D(swigCPtr), true);
   }
 
   /** 3DジオメトリArc3D設定 (Arc要素の3Dジオメトリの設定)
@@ -118,7 +118,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa   ArcCreatorInput#GetGeometry3D()
    */
   public void SetGeometry3D(Galnerel.Dorvodex.Geometry.Arc3D arc) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetGeometry3D(cwe, Galnerel.Dorvodex.Geometry.Arc3D.getCPtr(arc));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetGeometry3D(swigCPtr, Galnerel.Dorvodex.Geometry.Arc3D.getCPtr(arc));
     // Errors raised by the native setter surface here as managed exceptions.
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
@@ -130,7 +130,7 @@ public class ArcCreatorInput : IDisposable {
    */
   [System.Obsolete("このメソッドは廃止予定です。代わりにsetGeometry3Dを利用してください。", false, DiagnosticId = "VCORE_DEPRECATED")]
   public void SetAsSketchGeometry(Galnerel.Dorvodex.Geometry.Arc2D sketch) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetAsSketchGeometry(cwe, Galnerel.Dorvodex.Geometry.Arc2D.getCPtr(sketch));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetAsSketchGeometry(swigCPtr, Galnerel.Dorvodex.Geometry.Arc2D.getCPtr(sketch));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -139,7 +139,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa ColorOption
    */
   public void SetByLayerColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerColorOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -149,7 +149,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa ColorOption
    */
   public void SetActiveColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveColorOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -160,7 +160,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa LayerOption
    */
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLayerOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -169,7 +169,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa LineTypeOption
    */
   public void SetByLayerLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerLineTypeOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -179,7 +179,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa LineTypeOption
    */
   public void SetActiveLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLineTypeOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -188,7 +188,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa LineWidthOption
    */
   public void SetByLayerLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerLineWidthOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetByLayerLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -198,7 +198,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa LineWidthOption
    */
   public void SetActiveLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLineWidthOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -208,7 +208,7 @@ public class ArcCreatorInput : IDisposable {
    *  @sa SheetOption
    */
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveSheetOption(cwe, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityArcModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityArcModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -255,10 +255,10 @@ public class ArcCreatorInput : IDisposable {
   public Galnerel.Dorvodex.Core.Math.Pos3 Center {
     // A null value passes a zero pointer to the native setter.
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Center_set(cwe, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Center_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Center_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Center_get(swigCPtr);
       // Each read builds a new owned Pos3 around the pointer returned by the native getter. A zero
       // pointer yields null.
       return (cPtr == IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
@@ -273,10 +273,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public double Radius {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Radius_set(cwe, value);
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Radius_set(swigCPtr, value);
     } 
     get {
-      return ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Radius_get(cwe);
+      return ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_Radius_get(swigCPtr);
     }
   }
 
@@ -288,10 +288,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public Galnerel.Dorvodex.Core.Math.Angle StartAngle {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_StartAngle_set(cwe, Galnerel.Dorvodex.Core.Math.Angle.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_StartAngle_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Angle.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_StartAngle_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_StartAngle_get(swigCPtr);
       // Each read returns a separate owned Angle, so changing it does not touch this input until
       // it is assigned back.
       return (cPtr == IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
@@ -306,10 +306,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public Galnerel.Dorvodex.Core.Math.Angle EndAngle {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_EndAngle_set(cwe, Galnerel.Dorvodex.Core.Math.Angle.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_EndAngle_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Angle.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_EndAngle_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_EndAngle_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Angle(cPtr, true);
     }
   }
@@ -322,10 +322,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public ColorOption ColorOption {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_ColorOption_set(cwe, Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_ColorOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_ColorOption_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_ColorOption_get(swigCPtr);
       // Unlike Center and the angles, the option wrapper is created without ownership. Disposing
       // it frees nothing, and the native object it points to is not managed by the returned
       // wrapper.
@@ -341,10 +341,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public LayerOption LayerOption {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LayerOption_set(cwe, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LayerOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LayerOption_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LayerOption_get(swigCPtr);
       // Non-owning, like ColorOption.
       return (cPtr == IntPtr.Zero) ? null : new LayerOption(cPtr, false);
     }
@@ -358,10 +358,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public LineTypeOption LineTypeOption {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineTypeOption_set(cwe, Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineTypeOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineTypeOption_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineTypeOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
     }
   }
@@ -374,10 +374,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public LineWidthOption LineWidthOption {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineWidthOption_set(cwe, Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineWidthOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineWidthOption_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_LineWidthOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
     }
   }
@@ -390,10 +390,10 @@ public class ArcCreatorInput : IDisposable {
    */
   public SheetOption SheetOption {
     set {
-      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SheetOption_set(cwe, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SheetOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SheetOption_get(cwe);
+      IntPtr cPtr = ElementUtilityArcModulePINVOKE.Galnerel_Dorvodex_Element_Utility_Arc_ArcCreatorInput_SheetOption_get(swigCPtr);
       // Non-owning, like ColorOption.
       return (cPtr == IntPtr.Zero) ? null : new SheetOption(cPtr, false);
     }

@@ -6,16 +6,16 @@ namespace Galnerel.Dorvodex.Element.Utility.DimPoint {
 /// wrappers.
 /// </summary>
 public class DimPointCreator : IDisposable {
-  private global::System.Runtime.InteropServices.HandleRef cvn;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   internal DimPointCreator(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cvn = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(DimPointCreator obj) {
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.cvn;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -26,7 +26,7 @@ public class DimPointCreator : IDisposable {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException(ExceptionMessages.ReleaseNotOwned());
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.cvn;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -46,12 +46,12 @@ public class DimPointCreator : IDisposable {
 
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if(cvn.Handle != global::System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          ElementUtilityDimPointModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator(cvn);
+          ElementUtilityDimPointModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator(swigCPtr);
         }
-        cvn = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -64,13 +64,13 @@ public class DimPointCreator : IDisposable {
   /// after the wrapper is built, and a null input passes a zero handle.
   /// </summary>
   public Galnerel.Dorvodex.Element.DimPoint CreateOnModelSpace(DimPointCreatorInput input) {
-    Galnerel.Dorvodex.Element.DimPoint ret = new Galnerel.Dorvodex.Element.DimPoint(ElementUtilityDimPointModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator_CreateOnModelSpace(cvn, DimPointCreatorInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimPoint ret = new Galnerel.Dorvodex.Element.DimPoint(ElementUtilityDimPointModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator_CreateOnModelSpace(swigCPtr, DimPointCreatorInput.getCPtr(input)), true);
     if (ElementUtilityDimPointModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimPointModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Galnerel.Dorvodex.Element.DimPoint CreateOnPaper(DimPointCreatorInput input) {
-    Galnerel.Dorvodex.Element.DimPoint ret = new Galnerel.Dorvodex.Element.DimPoint(ElementUtilityDimPointModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator_CreateOnPaper(cvn, DimPointCreatorInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimPoint ret = new Galnerel.Dorvodex.Element.DimPoint(ElementUtilityDimPointModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimPoint_DimPointCreator_CreateOnPaper(swigCPtr, DimPointCreatorInput.getCPtr(input)), true);
     if (ElementUtilityDimPointModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimPointModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

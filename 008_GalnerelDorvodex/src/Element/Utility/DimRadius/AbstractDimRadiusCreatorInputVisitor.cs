@@ -6,29 +6,29 @@ using System.Runtime.InteropServices;
 /** IDimRadiusCreatorの具象クラスの型を識別するインターフェース
  */
 public class AbstractDimRadiusCreatorInputVisitor : IDimRadiusCreatorInputVisitor, IDisposable {
-  private HandleRef cwf;
+  private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   /// <summary>
   /// The delegates are kept in fields because the native side holds only their function pointers.
   /// Without these references the GC could collect them while callbacks are still possible.
   /// </summary>
-  private SwigDelegateAbstractDimRadiusCreatorInputVisitor_0 cwg;
-  private SwigDelegateAbstractDimRadiusCreatorInputVisitor_1 cwh;
+  private SwigDelegateAbstractDimRadiusCreatorInputVisitor_0 swigDelegate0;
+  private SwigDelegateAbstractDimRadiusCreatorInputVisitor_1 swigDelegate1;
 
   internal AbstractDimRadiusCreatorInputVisitor(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cwf = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(AbstractDimRadiusCreatorInputVisitor obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.cwf;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   internal static HandleRef swigRelease(AbstractDimRadiusCreatorInputVisitor obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership: memory is not owned");
-      HandleRef ptr = obj.cwf;
+      HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -50,12 +50,12 @@ public class AbstractDimRadiusCreatorInputVisitor : IDimRadiusCreatorInputVisito
 
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if (cwf.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          ElementUtilityDimRadiusModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor(cwf);
+          ElementUtilityDimRadiusModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor(swigCPtr);
         }
-        cwf = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
@@ -64,7 +64,7 @@ public class AbstractDimRadiusCreatorInputVisitor : IDimRadiusCreatorInputVisito
   HandleRef IDimRadiusCreatorInputVisitor.GetInterfaceCPtr() {
     // Wrapping this in the HandleRef keeps the visitor alive for the duration of the native call
     // that uses the interface pointer.
-    return new HandleRef(this, ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr(cwf.Handle));
+    return new HandleRef(this, ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_IDimRadiusCreatorInputVisitor_GetInterfaceCPtr(swigCPtr.Handle));
   }
 
   /** デフォルトコンストラクタ
@@ -78,8 +78,8 @@ public class AbstractDimRadiusCreatorInputVisitor : IDimRadiusCreatorInputVisito
   /// <summary>
   /// Parameter lists used to look up which Visit overload a subclass overrides.
   /// </summary>
-  private static Type[] cwi = new Type[] {typeof(DimRadiusCreatorInput)};
-  private static Type[] cwj = new Type[] {typeof(DimRadiusCreatorFreeLengthInput)};
+  private static Type[] swigMethodTypes0 = new Type[] {typeof(DimRadiusCreatorInput)};
+  private static Type[] swigMethodTypes1 = new Type[] {typeof(DimRadiusCreatorFreeLengthInput)};
 
 /** 実行
  *  @param[in] v 半径寸法が指す先の要素の情報(非コネクション時)
@@ -87,7 +87,7 @@ public class AbstractDimRadiusCreatorInputVisitor : IDimRadiusCreatorInputVisito
 public virtual void Visit(DimRadiusCreatorInput v) {
   // When a subclass overrides Visit, base.Visit must call the explicit base implementation. The
   // plain virtual entry would dispatch back into the override and recurse.
-  if (SwigDerivedClassHasMethod("Visit", cwi)) ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_0(cwf, DimRadiusCreatorInput.getCPtr(v)); else ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_0(cwf, DimRadiusCreatorInput.getCPtr(v));
+  if (SwigDerivedClassHasMethod("Visit", swigMethodTypes0)) ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_0(swigCPtr, DimRadiusCreatorInput.getCPtr(v)); else ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_0(swigCPtr, DimRadiusCreatorInput.getCPtr(v));
   if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
 }
 
@@ -96,7 +96,7 @@ public virtual void Visit(DimRadiusCreatorInput v) {
  *  @param[in] v 半径寸法が指す先の要素の情報(非コネクション時)
  */
 public virtual void Visit(DimRadiusCreatorFreeLengthInput v) {
-  if (SwigDerivedClassHasMethod("Visit", cwj)) ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_1(cwf, DimRadiusCreatorFreeLengthInput.getCPtr(v)); else ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_1(cwf, DimRadiusCreatorFreeLengthInput.getCPtr(v));
+  if (SwigDerivedClassHasMethod("Visit", swigMethodTypes1)) ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_VisitSwigExplicitAbstractDimRadiusCreatorInputVisitor__SWIG_1(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(v)); else ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_Visit__SWIG_1(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(v));
   if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
 }
 
@@ -107,9 +107,9 @@ public virtual void Visit(DimRadiusCreatorFreeLengthInput v) {
   private void SwigDirectorConnect() {
     // Delegates are created only for overridden overloads. The others stay null when passed to
     // director_connect.
-    if (SwigDerivedClassHasMethod("Visit", cwi)) cwg = new SwigDelegateAbstractDimRadiusCreatorInputVisitor_0(SwigDirectorMethodVisit__SWIG_0);
-    if (SwigDerivedClassHasMethod("Visit", cwj)) cwh = new SwigDelegateAbstractDimRadiusCreatorInputVisitor_1(SwigDirectorMethodVisit__SWIG_1);
-    ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_director_connect(cwf, cwg, cwh);
+    if (SwigDerivedClassHasMethod("Visit", swigMethodTypes0)) swigDelegate0 = new SwigDelegateAbstractDimRadiusCreatorInputVisitor_0(SwigDirectorMethodVisit__SWIG_0);
+    if (SwigDerivedClassHasMethod("Visit", swigMethodTypes1)) swigDelegate1 = new SwigDelegateAbstractDimRadiusCreatorInputVisitor_1(SwigDirectorMethodVisit__SWIG_1);
+    ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_AbstractDimRadiusCreatorInputVisitor_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {

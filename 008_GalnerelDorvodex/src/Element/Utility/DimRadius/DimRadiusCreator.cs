@@ -10,16 +10,16 @@ public class DimRadiusCreator : IDisposable {
   /// Native DimRadiusCreator pointer. It follows the same ownership and dispose rules as
   /// ArcCreatorInput.
   /// </summary>
-  private HandleRef cwk;
+  private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   internal DimRadiusCreator(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cwk = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   internal static HandleRef getCPtr(DimRadiusCreator obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.cwk;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -30,7 +30,7 @@ public class DimRadiusCreator : IDisposable {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership: memory is not owned");
-      HandleRef ptr = obj.cwk;
+      HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -53,12 +53,12 @@ public class DimRadiusCreator : IDisposable {
   protected virtual void Dispose(bool disposing) {
     // The lock prevents Dispose and the finalizer from both deleting the native creator.
     lock(this) {
-      if (cwk.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          ElementUtilityDimRadiusModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator(cwk);
+          ElementUtilityDimRadiusModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator(swigCPtr);
         }
-        cwk = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
@@ -69,7 +69,7 @@ public class DimRadiusCreator : IDisposable {
   public Galnerel.Dorvodex.Element.DimRadius CreateOnModelSpace(DimRadiusCreatorInput input) {
     // The new DimRadius wrapper owns its native pointer and should be disposed by the caller. A
     // native error is rethrown after the call, before the object is returned.
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_0(cwk, DimRadiusCreatorInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_0(swigCPtr, DimRadiusCreatorInput.getCPtr(input)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -78,7 +78,7 @@ public class DimRadiusCreator : IDisposable {
    *  @param[in] input    dim半径入力情報
    */
   public Galnerel.Dorvodex.Element.DimRadius CreateOnPaper(DimRadiusCreatorInput input) {
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_0(cwk, DimRadiusCreatorInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_0(swigCPtr, DimRadiusCreatorInput.getCPtr(input)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -89,7 +89,7 @@ public class DimRadiusCreator : IDisposable {
   public Galnerel.Dorvodex.Element.DimRadius CreateOnModelSpace(DimRadiusCreatorFreeLengthInput input) {
     // Overload for free-length input. A bare null argument is ambiguous between the two overloads
     // and needs a cast.
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_1(cwk, DimRadiusCreatorFreeLengthInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpace__SWIG_1(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(input)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -98,7 +98,7 @@ public class DimRadiusCreator : IDisposable {
    *  @param[in] input    dim半径フリー入力情報
    */
   public Galnerel.Dorvodex.Element.DimRadius CreateOnPaper(DimRadiusCreatorFreeLengthInput input) {
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_1(cwk, DimRadiusCreatorFreeLengthInput.getCPtr(input)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaper__SWIG_1(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(input)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,7 +110,7 @@ public class DimRadiusCreator : IDisposable {
   public Galnerel.Dorvodex.Element.DimRadius CreateOnModelSpaceWithTextUnderline(DimRadiusCreatorFreeLengthInput input, TextUnderlineOption textUnderlineOption) {
     // The underline option is passed by handle alongside the input. A null option becomes a zero
     // pointer.
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpaceWithTextUnderline(cwk, DimRadiusCreatorFreeLengthInput.getCPtr(input), TextUnderlineOption.getCPtr(textUnderlineOption)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnModelSpaceWithTextUnderline(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(input), TextUnderlineOption.getCPtr(textUnderlineOption)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -120,7 +120,7 @@ public class DimRadiusCreator : IDisposable {
    *  @param[in] textUnderlineOption    測定値アンダーライン属性
    */
   public Galnerel.Dorvodex.Element.DimRadius CreateOnPaperWithTextUnderline(DimRadiusCreatorFreeLengthInput input, TextUnderlineOption textUnderlineOption) {
-    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaperWithTextUnderline(cwk, DimRadiusCreatorFreeLengthInput.getCPtr(input), TextUnderlineOption.getCPtr(textUnderlineOption)), true);
+    Galnerel.Dorvodex.Element.DimRadius ret = new Galnerel.Dorvodex.Element.DimRadius(ElementUtilityDimRadiusModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimRadius_DimRadiusCreator_CreateOnPaperWithTextUnderline(swigCPtr, DimRadiusCreatorFreeLengthInput.getCPtr(input), TextUnderlineOption.getCPtr(textUnderlineOption)), true);
     if (ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimRadiusModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -7,12 +7,12 @@ namespace Galnerel.Dorvodex.Element.Utility.DimSlope {
 /// object or only drops the handle.
 /// </summary>
 public class DimSlopeCreatorInput : IDisposable {
-  private global::System.Runtime.InteropServices.HandleRef cvm;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   internal DimSlopeCreatorInput(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cvm = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -20,7 +20,7 @@ public class DimSlopeCreatorInput : IDisposable {
   /// .NET exception being thrown here.
   /// </summary>
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(DimSlopeCreatorInput obj) {
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.cvm;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -33,7 +33,7 @@ public class DimSlopeCreatorInput : IDisposable {
       // A borrowed wrapper cannot give away memory it does not own.
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException(ExceptionMessages.ReleaseNotOwned());
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.cvm;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -61,14 +61,14 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if(cvm.Handle != global::System.IntPtr.Zero) {
+      if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the delete call, so a repeated entry finds nothing left to
           // free.
           swigCMemOwn = false;
-          ElementUtilityDimSlopeModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput(cvm);
+          ElementUtilityDimSlopeModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput(swigCPtr);
         }
-        cvm = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -119,42 +119,42 @@ public class DimSlopeCreatorInput : IDisposable {
   /// command context. Errors raised natively surface as the exception thrown right after the call.
   /// </summary>
   public void SetByLayerColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerColorOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveColorOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLayerOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerLineTypeOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLineTypeOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerLineWidthOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetByLayerLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLineWidthOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveSheetOption(cvm, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityDimSlopeModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -187,30 +187,30 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   public Galnerel.Dorvodex.Core.Math.Pos3 MeasureFrom {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureFrom_set(cvm, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureFrom_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureFrom_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureFrom_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
     }
   }
 
   public Galnerel.Dorvodex.Core.Math.Pos3 MeasureTo {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureTo_set(cvm, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureTo_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureTo_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_MeasureTo_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
     }
   }
 
   public Galnerel.Dorvodex.Core.Math.Pos3 DimensionPointToProject {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionPointToProject_set(cvm, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionPointToProject_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Pos3.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionPointToProject_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionPointToProject_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Pos3(cPtr, true);
     }
   }
@@ -221,10 +221,10 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   public Galnerel.Dorvodex.Attribute.TextStyle TextStyleOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_TextStyleOption_set(cvm, Galnerel.Dorvodex.Attribute.TextStyle.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_TextStyleOption_set(swigCPtr, Galnerel.Dorvodex.Attribute.TextStyle.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_TextStyleOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_TextStyleOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Attribute.TextStyle(cPtr, false);
     }
   }
@@ -235,37 +235,37 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   public LeaderArrangement LeaderArrangementOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LeaderArrangementOption_set(cvm, (int)value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LeaderArrangementOption_set(swigCPtr, (int)value);
     } 
     get {
-      return (LeaderArrangement)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LeaderArrangementOption_get(cvm);
+      return (LeaderArrangement)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LeaderArrangementOption_get(swigCPtr);
     } 
   }
 
   public ExpressionType ExpressionTypeOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ExpressionTypeOption_set(cvm, (int)value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ExpressionTypeOption_set(swigCPtr, (int)value);
     } 
     get {
-      return (ExpressionType)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ExpressionTypeOption_get(cvm);
+      return (ExpressionType)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ExpressionTypeOption_get(swigCPtr);
     } 
   }
 
   public ArrowDirection ArrowDirectionOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionOption_set(cvm, (int)value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionOption_set(swigCPtr, (int)value);
     } 
     get {
-      return (ArrowDirection)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionOption_get(cvm);
+      return (ArrowDirection)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionOption_get(swigCPtr);
     } 
   }
 
   public ArrowDirectionInHorizontal ArrowDirectionInHorizontalOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionInHorizontalOption_set(cvm, (int)value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionInHorizontalOption_set(swigCPtr, (int)value);
     } 
     get {
-      return (ArrowDirectionInHorizontal)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionInHorizontalOption_get(cvm);
+      return (ArrowDirectionInHorizontal)ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowDirectionInHorizontalOption_get(swigCPtr);
     } 
   }
 
@@ -274,28 +274,28 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   public int DecimalPlaces {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DecimalPlaces_set(cvm, value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DecimalPlaces_set(swigCPtr, value);
     } 
     get {
-      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DecimalPlaces_get(cvm);
+      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DecimalPlaces_get(swigCPtr);
     } 
   }
 
   public double DimensionOffsetOnPaper {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionOffsetOnPaper_set(cvm, value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionOffsetOnPaper_set(swigCPtr, value);
     } 
     get {
-      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionOffsetOnPaper_get(cvm);
+      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_DimensionOffsetOnPaper_get(swigCPtr);
     } 
   }
 
   public double ArrowLength {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowLength_set(cvm, value);
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowLength_set(swigCPtr, value);
     } 
     get {
-      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowLength_get(cvm);
+      return ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ArrowLength_get(swigCPtr);
     } 
   }
 
@@ -305,50 +305,50 @@ public class DimSlopeCreatorInput : IDisposable {
   /// </summary>
   public Galnerel.Dorvodex.Element.Utility.ColorOption ColorOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ColorOption_set(cvm, Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ColorOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ColorOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_ColorOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
     }
   }
 
   public Galnerel.Dorvodex.Element.Utility.LayerOption LayerOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LayerOption_set(cvm, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LayerOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LayerOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LayerOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Utility.LayerOption(cPtr, false);
     }
   }
 
   public Galnerel.Dorvodex.Element.Utility.LineTypeOption LineTypeOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineTypeOption_set(cvm, Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineTypeOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineTypeOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineTypeOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Utility.LineTypeOption(cPtr, false);
     }
   }
 
   public Galnerel.Dorvodex.Element.Utility.LineWidthOption LineWidthOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineWidthOption_set(cvm, Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineWidthOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineWidthOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_LineWidthOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Utility.LineWidthOption(cPtr, false);
     }
   }
 
   public Galnerel.Dorvodex.Element.Utility.SheetOption SheetOption {
     set {
-      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SheetOption_set(cvm, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SheetOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
     }
     get {
-      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SheetOption_get(cvm);
+      global::System.IntPtr cPtr = ElementUtilityDimSlopeModulePINVOKE.Galnerel_Dorvodex_Element_Utility_DimSlope_DimSlopeCreatorInput_SheetOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Element.Utility.SheetOption(cPtr, false);
     }
   }

@@ -10,18 +10,18 @@ namespace Galnerel.Dorvodex.Element.Utility.VnasPolyline;
 /// </summary>
 public class VnasPolylineCreator: IDisposable
 {
-    private global::System.Runtime.InteropServices.HandleRef ctn;
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
     internal VnasPolylineCreator(global::System.IntPtr cPtr, bool cMemoryOwn)
     {
         swigCMemOwn = cMemoryOwn;
-        ctn = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
     internal static global::System.Runtime.InteropServices.HandleRef getCPtr(VnasPolylineCreator obj)
     {
-        return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.ctn;
+        return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
     }
 
     internal static global::System.Runtime.InteropServices.HandleRef swigRelease(VnasPolylineCreator obj)
@@ -30,7 +30,7 @@ public class VnasPolylineCreator: IDisposable
         {
             if (!obj.swigCMemOwn)
                 throw new global::System.ApplicationException("");
-            global::System.Runtime.InteropServices.HandleRef ptr = obj.ctn;
+            global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
             obj.swigCMemOwn = false;
             obj.Dispose();
             return ptr;
@@ -64,14 +64,14 @@ public class VnasPolylineCreator: IDisposable
         // delete.
         lock(this)
         {
-            if (ctn.Handle != global::System.IntPtr.Zero)
+            if (swigCPtr.Handle != global::System.IntPtr.Zero)
             {
                 if (swigCMemOwn)
                 {
                     swigCMemOwn = false;
-                    ElementUtilityVnasPolylineModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator(ctn);
+                    ElementUtilityVnasPolylineModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator(swigCPtr);
                 }
-                ctn = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+                swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
             }
         }
     }
@@ -82,7 +82,7 @@ public class VnasPolylineCreator: IDisposable
     /// </summary>
     public Galnerel.Dorvodex.Element.VnasPolyline CreateOnModelSpace(VnasPolylineCreatorInput input)
     {
-        Galnerel.Dorvodex.Element.VnasPolyline ret = new Galnerel.Dorvodex.Element.VnasPolyline(ElementUtilityVnasPolylineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator_CreateOnModelSpace(ctn, VnasPolylineCreatorInput.getCPtr(input)), true);
+        Galnerel.Dorvodex.Element.VnasPolyline ret = new Galnerel.Dorvodex.Element.VnasPolyline(ElementUtilityVnasPolylineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator_CreateOnModelSpace(swigCPtr, VnasPolylineCreatorInput.getCPtr(input)), true);
         if (ElementUtilityVnasPolylineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasPolylineModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
@@ -93,7 +93,7 @@ public class VnasPolylineCreator: IDisposable
     /// </summary>
     public Galnerel.Dorvodex.Element.VnasPolyline CreateOnPaper(VnasPolylineCreatorInput input)
     {
-        Galnerel.Dorvodex.Element.VnasPolyline ret = new Galnerel.Dorvodex.Element.VnasPolyline(ElementUtilityVnasPolylineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator_CreateOnPaper(ctn, VnasPolylineCreatorInput.getCPtr(input)), true);
+        Galnerel.Dorvodex.Element.VnasPolyline ret = new Galnerel.Dorvodex.Element.VnasPolyline(ElementUtilityVnasPolylineModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasPolyline_VnasPolylineCreator_CreateOnPaper(swigCPtr, VnasPolylineCreatorInput.getCPtr(input)), true);
         if (ElementUtilityVnasPolylineModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasPolylineModulePINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }

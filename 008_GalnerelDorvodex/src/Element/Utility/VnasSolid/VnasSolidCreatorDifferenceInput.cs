@@ -14,7 +14,7 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// The HandleRef keeps this wrapper alive for as long as a P/Invoke call that uses the handle is
   /// running.
   /// </summary>
-  private HandleRef ctb;
+  private HandleRef swigCPtr;
   /// <summary>
   /// True only when this wrapper must delete the native object.
   /// </summary>
@@ -26,14 +26,14 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// </summary>
   internal VnasSolidCreatorDifferenceInput(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    ctb = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   /// <summary>
   /// A null object maps to a zero handle, so a null argument reaches native code as a null pointer.
   /// </summary>
   internal static HandleRef getCPtr(VnasSolidCreatorDifferenceInput obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.ctb;
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
   /// <summary>
   /// Hands the native object over to another owner and leaves this wrapper empty. It throws if this
@@ -44,7 +44,7 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
-      HandleRef ptr = obj.ctb;
+      HandleRef ptr = obj.swigCPtr;
       // The flag must be cleared before Dispose, or Dispose would delete the native object whose
       // handle is about to be returned.
       obj.swigCMemOwn = false;
@@ -75,14 +75,14 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
     // Locking serialises an explicit Dispose with the finalizer, so the native delete runs at most
     // once.
     lock(this) {
-      if (ctb.Handle != IntPtr.Zero) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the native delete, so a repeated call cannot delete the
           // object twice.
           swigCMemOwn = false;
-          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput(ctb);
+          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput(swigCPtr);
         }
-        ctb = new HandleRef(null, IntPtr.Zero);
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
@@ -109,7 +109,7 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// same way the constructors do.
   /// </summary>
   public void SetByLayerFillColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFillColorOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -118,47 +118,47 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// database.
   /// </summary>
   public void SetActiveFillColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFillColorOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameColorOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameColorOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveLayerOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameLineTypeOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameLineTypeOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameLineWidthOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetByLayerFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameLineWidthOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveSheetOption(ctb, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -166,21 +166,21 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// A null value reaches native code as a zero handle, through getCPtr.
   /// </summary>
   public Galnerel.Dorvodex.Geometry.TriangleMeshList TargetMeshList { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_TargetMeshList_set(ctb, Galnerel.Dorvodex.Geometry.TriangleMeshList.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_TargetMeshList_set(swigCPtr, Galnerel.Dorvodex.Geometry.TriangleMeshList.getCPtr(value));
     } 
     // The returned wrapper is created with ownership false, so disposing it never frees the native
     // mesh list. The same holds for every option getter below.
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_TargetMeshList_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_TargetMeshList_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new Galnerel.Dorvodex.Geometry.TriangleMeshList(cPtr, false);
     } 
   }
 
   public Galnerel.Dorvodex.Geometry.TriangleMeshList ToolMeshList { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_ToolMeshList_set(ctb, Galnerel.Dorvodex.Geometry.TriangleMeshList.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_ToolMeshList_set(swigCPtr, Galnerel.Dorvodex.Geometry.TriangleMeshList.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_ToolMeshList_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_ToolMeshList_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new Galnerel.Dorvodex.Geometry.TriangleMeshList(cPtr, false);
     } 
   }
@@ -189,63 +189,63 @@ public class VnasSolidCreatorDifferenceInput : IDisposable, IVnasSolidCreatorInp
   /// Unlike the methods above, the property accessors do not check for a pending native exception.
   /// </summary>
   public double DistanceTolerance { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_DistanceTolerance_set(ctb, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_DistanceTolerance_set(swigCPtr, value);
     } 
     get {
-      return ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_DistanceTolerance_get(ctb);
+      return ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_DistanceTolerance_get(swigCPtr);
     } 
   }
 
   public ColorOption FillColorOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FillColorOption_set(ctb, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FillColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FillColorOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FillColorOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new ColorOption(cPtr, false);
     } 
   }
 
   public ColorOption FrameColorOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameColorOption_set(ctb, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameColorOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameColorOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new ColorOption(cPtr, false);
     } 
   }
 
   public LayerOption LayerOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_LayerOption_set(ctb, LayerOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_LayerOption_set(swigCPtr, LayerOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_LayerOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_LayerOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new LayerOption(cPtr, false);
     } 
   }
 
   public LineTypeOption FrameLineTypeOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineTypeOption_set(ctb, LineTypeOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineTypeOption_set(swigCPtr, LineTypeOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineTypeOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineTypeOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
     } 
   }
 
   public LineWidthOption FrameLineWidthOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineWidthOption_set(ctb, LineWidthOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineWidthOption_set(swigCPtr, LineWidthOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineWidthOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_FrameLineWidthOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
     } 
   }
 
   public SheetOption SheetOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SheetOption_set(ctb, SheetOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SheetOption_set(swigCPtr, SheetOption.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SheetOption_get(ctb);
+      IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorDifferenceInput_SheetOption_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new SheetOption(cPtr, false);
     } 
   }

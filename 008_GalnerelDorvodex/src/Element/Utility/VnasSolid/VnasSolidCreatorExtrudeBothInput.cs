@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// native object only when swigCMemOwn is true.
 /// </summary>
 public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVnasSolidCreatorInput {
-  private HandleRef ctc;
+  private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   /// <summary>
@@ -16,7 +16,7 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   /// </summary>
   internal VnasSolidCreatorExtrudeBothInput(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    ctc = new HandleRef(this, cPtr);
+    swigCPtr = new HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -24,7 +24,7 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   /// argument.
   /// </summary>
   internal static HandleRef getCPtr(VnasSolidCreatorExtrudeBothInput obj) {
-    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.ctc;
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -37,7 +37,7 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
-      HandleRef ptr = obj.ctc;
+      HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -65,14 +65,14 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
     lock(this) {
       // A zero handle marks an already disposed wrapper, so repeated Dispose calls and a later
       // finalizer run do nothing.
-      if (ctc.Handle != global::System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the delete call, so the native object is deleted at most
           // once.
           swigCMemOwn = false;
-          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput(ctc);
+          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput(swigCPtr);
         }
-        ctc = new HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -100,52 +100,52 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   /// native error.
   /// </summary>
   public void SetByLayerFillColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFillColorOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFillColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFillColorOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameColorOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameColorOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveLayerOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameLineTypeOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameLineTypeOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameLineWidthOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetByLayerFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameLineWidthOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveSheetOption(ctc, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -155,10 +155,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   /// </summary>
   public double UpperDistance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_UpperDistance_set(ctc, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_UpperDistance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_UpperDistance_get(ctc);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_UpperDistance_get(swigCPtr);
       return ret;
     } 
   }
@@ -168,10 +168,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   /// </summary>
   public double LowerDistance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LowerDistance_set(ctc, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LowerDistance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LowerDistance_get(ctc);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LowerDistance_get(swigCPtr);
       return ret;
     } 
   }
@@ -184,10 +184,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
   [global::System.ObsoleteAttribute("このプロパティは非推奨です。今後削除される予定です。", DiagnosticId="VCORE_DEPRECATED")]
   public double DistanceTolerance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_DistanceTolerance_set(ctc, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_DistanceTolerance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_DistanceTolerance_get(ctc);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_DistanceTolerance_get(swigCPtr);
       return ret;
     } 
   }
@@ -197,10 +197,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
     set {
       // Only the handle of value is passed. The native setter decides what is stored, and the
       // wrapper keeps no reference to value.
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_ExtrudeNormalVector_set(ctc, Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_ExtrudeNormalVector_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_ExtrudeNormalVector_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_ExtrudeNormalVector_get(swigCPtr);
       // Unlike Profile, the result is created with cMemoryOwn true. Each get yields a separate
       // wrapper that owns its native Vec3 and should be disposed by the caller.
       Galnerel.Dorvodex.Core.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Vec3(cPtr, true);
@@ -210,10 +210,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem Placement {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Placement_set(ctc, Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Placement_set(swigCPtr, Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Placement_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Placement_get(swigCPtr);
       // Owned result, as with ExtrudeNormalVector. Each get returns a new wrapper whose native
       // memory is freed when that wrapper is disposed or finalized.
       Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem ret = (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem(cPtr, true);
@@ -223,10 +223,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public Galnerel.Dorvodex.Sketch.ProfileLoopSet Profile {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Profile_set(ctc, Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Profile_set(swigCPtr, Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Profile_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_Profile_get(swigCPtr);
       // The wrapper is created with cMemoryOwn false, so it does not own the profile. It points
       // into this input's native storage and must not be used after this input is disposed.
       // Disposing it never frees the profile.
@@ -237,10 +237,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public ColorOption FillColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FillColorOption_set(ctc, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FillColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FillColorOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FillColorOption_get(swigCPtr);
       // Not owned. The returned option refers to storage inside this input and lives only as long
       // as it does.
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
@@ -250,10 +250,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public ColorOption FrameColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameColorOption_set(ctc, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameColorOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameColorOption_get(swigCPtr);
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
       return ret;
     } 
@@ -261,10 +261,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public LayerOption LayerOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LayerOption_set(ctc, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LayerOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LayerOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_LayerOption_get(swigCPtr);
       LayerOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LayerOption(cPtr, false);
       return ret;
     } 
@@ -272,10 +272,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public LineTypeOption FrameLineTypeOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineTypeOption_set(ctc, LineTypeOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineTypeOption_set(swigCPtr, LineTypeOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineTypeOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineTypeOption_get(swigCPtr);
       LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
       return ret;
     } 
@@ -283,10 +283,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public LineWidthOption FrameLineWidthOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineWidthOption_set(ctc, LineWidthOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineWidthOption_set(swigCPtr, LineWidthOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineWidthOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_FrameLineWidthOption_get(swigCPtr);
       LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
       return ret;
     } 
@@ -294,10 +294,10 @@ public class VnasSolidCreatorExtrudeBothInput : global::System.IDisposable, IVna
 
   public SheetOption SheetOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SheetOption_set(ctc, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SheetOption_set(swigCPtr, Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SheetOption_get(ctc);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeBothInput_SheetOption_get(swigCPtr);
       SheetOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new SheetOption(cPtr, false);
       return ret;
     } 

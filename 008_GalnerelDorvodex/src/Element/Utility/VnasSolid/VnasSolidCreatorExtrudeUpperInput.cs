@@ -15,7 +15,7 @@ using global::System.Runtime.InteropServices;
 /// it when swigCMemOwn is true.
 /// </summary>
 public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVnasSolidCreatorInput {
-  private global::System.Runtime.InteropServices.HandleRef cte;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   /// <summary>
@@ -24,13 +24,13 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
   /// </summary>
   internal VnasSolidCreatorExtrudeUpperInput(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cte = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(VnasSolidCreatorExtrudeUpperInput obj) {
     // A null wrapper maps to a zero handle, so a null argument reaches the native side as a null
     // pointer.
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.cte;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -42,7 +42,7 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.cte;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -68,15 +68,15 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
     // Dispose and the finalizer can both reach this point; the lock and the zero-handle check make
     // a second call do nothing, so the native object is deleted at most once.
     lock(this) {
-      if (cte.Handle != global::System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // Cleared before the native delete, so a repeated call can never delete twice.
           swigCMemOwn = false;
-          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput(cte);
+          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput(swigCPtr);
         }
         // Zeroed even when the memory is not owned, so this wrapper never touches the native
         // object again after disposal.
-        cte = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -104,61 +104,61 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
   /// context to read the current session settings.
   /// </summary>
   public void SetByLayerFillColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFillColorOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFillColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFillColorOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFillColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameColorOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameColorOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameColorOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveLayerOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveLayerOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameLineTypeOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameLineTypeOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameLineTypeOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameLineWidthOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetByLayerFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameLineWidthOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveFrameLineWidthOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(Galnerel.Dorvodex.Database.Database db, Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveSheetOption(cte, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SetActiveSheetOption(swigCPtr, Galnerel.Dorvodex.Database.Database.getCPtr(db), Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double ExtrudeDistance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeDistance_set(cte, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeDistance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeDistance_get(cte);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeDistance_get(swigCPtr);
       return ret;
     } 
   }
@@ -170,10 +170,10 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
   [global::System.Obsolete("このプロパティは非推奨です。今後削除される予定です。", false, DiagnosticId="VCORE_DEPRECATED")]
   public double DistanceTolerance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_DistanceTolerance_set(cte, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_DistanceTolerance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_DistanceTolerance_get(cte);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_DistanceTolerance_get(swigCPtr);
       return ret;
     } 
   }
@@ -182,10 +182,10 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
     set {
       // The value's handle is passed as is; a null value reaches the native setter as a zero
       // pointer.
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeNormalVector_set(cte, Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeNormalVector_set(swigCPtr, Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeNormalVector_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_ExtrudeNormalVector_get(swigCPtr);
       // This wrapper is created as owner, so its own Dispose or finalizer deletes the native
       // vector it points to, independently of this instance's lifetime.
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.Vec3(cPtr, true);
@@ -194,10 +194,10 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
 
   public Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem Placement {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Placement_set(cte, Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Placement_set(swigCPtr, Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Placement_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Placement_get(swigCPtr);
       // Owned by the returned wrapper, as with ExtrudeNormalVector; disposing it does not affect
       // this instance.
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Core.Math.RectangularCoordinateSystem(cPtr, true);
@@ -206,10 +206,10 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
 
   public Galnerel.Dorvodex.Sketch.ProfileLoopSet Profile {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Profile_set(cte, Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Profile_set(swigCPtr, Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Profile_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_Profile_get(swigCPtr);
       // The returned wrapper does not own its native object; it points into memory held by this
       // instance, so it must not be used after this instance is disposed or finalized.
       return (cPtr == global::System.IntPtr.Zero) ? null : new Galnerel.Dorvodex.Sketch.ProfileLoopSet(cPtr, false);
@@ -218,10 +218,10 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
 
   public ColorOption FillColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FillColorOption_set(cte, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FillColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FillColorOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FillColorOption_get(swigCPtr);
       // Like Profile, this wrapper borrows memory owned by this instance and becomes invalid once
       // this instance releases its native object. The same holds for the other option getters
       // below.
@@ -231,50 +231,50 @@ public class VnasSolidCreatorExtrudeUpperInput : global::System.IDisposable, IVn
 
   public ColorOption FrameColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameColorOption_set(cte, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameColorOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameColorOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
     } 
   }
 
   public LayerOption LayerOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_LayerOption_set(cte, LayerOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_LayerOption_set(swigCPtr, LayerOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_LayerOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_LayerOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new LayerOption(cPtr, false);
     } 
   }
 
   public LineTypeOption FrameLineTypeOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineTypeOption_set(cte, LineTypeOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineTypeOption_set(swigCPtr, LineTypeOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineTypeOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineTypeOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
     } 
   }
 
   public LineWidthOption FrameLineWidthOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineWidthOption_set(cte, LineWidthOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineWidthOption_set(swigCPtr, LineWidthOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineWidthOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_FrameLineWidthOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
     } 
   }
 
   public SheetOption SheetOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SheetOption_set(cte, SheetOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SheetOption_set(swigCPtr, SheetOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SheetOption_get(cte);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorExtrudeUpperInput_SheetOption_get(swigCPtr);
       return (cPtr == global::System.IntPtr.Zero) ? null : new SheetOption(cPtr, false);
     } 
   }

@@ -8,7 +8,7 @@ namespace Galnerel.Dorvodex.Element.Utility.VnasSolid;
 /// owning instances to release native memory deterministically.
 /// </summary>
 public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasSolidCreatorInput {
-  private global::System.Runtime.InteropServices.HandleRef cth;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
   /// <summary>
@@ -17,7 +17,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// </summary>
   internal VnasSolidCreatorLoftInput(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    cth = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   /// <summary>
@@ -25,7 +25,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// exception.
   /// </summary>
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(VnasSolidCreatorLoftInput obj) {
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.cth;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -39,7 +39,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
       // instead of returning a handle.
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException(f.aq.dlw());
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.cth;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       obj.swigCMemOwn = false;
       obj.Dispose();
       return ptr;
@@ -67,16 +67,16 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// </summary>
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if (cth.Handle != global::System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the native delete, so the object is never deleted twice,
           // even if this method runs again.
           swigCMemOwn = false;
-          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput(cth);
+          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput(swigCPtr);
         }
         // A zeroed handle marks the wrapper as released. Later calls on this instance pass a zero
         // handle to native code.
-        cth = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -106,7 +106,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// next line.
   /// </summary>
   public void AddProfile(global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D profile) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_AddProfile(cth, global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D.getCPtr(profile));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_AddProfile(swigCPtr, global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D.getCPtr(profile));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -116,7 +116,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// disposed. No pending-exception check follows this call, unlike AddProfile.
   /// </summary>
   public global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D ReferProfile(int i) {
-    global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D ret = new global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D(ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_ReferProfile(cth, i), false);
+    global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D ret = new global::Galnerel.Dorvodex.Sketch.ProfileLoopSet3D(ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_ReferProfile(swigCPtr, i), false);
     return ret;
   }
 
@@ -125,52 +125,52 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// context.
   /// </summary>
   public void SetByLayerFillColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFillColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFillColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFillColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameColorOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveLayerOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineTypeOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineTypeOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineWidthOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetByLayerFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineWidthOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveSheetOption(cth, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -182,10 +182,10 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   public global::Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption TopLidOption { set {
       // A null lid option is sent as a zero pointer. Otherwise the interface pointer of the value
       // is passed.
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_TopLidOption_set(cth, value == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : value.GetInterfaceCPtr());
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_TopLidOption_set(swigCPtr, value == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : value.GetInterfaceCPtr());
     } 
     get {
-      global::System.IntPtr tmp = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_TopLidOption_get(cth);
+      global::System.IntPtr tmp = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_TopLidOption_get(swigCPtr);
       // The raw pointer is wrapped as a non-owning proxy, so the returned option never deletes the
       // native lid option.
       global::Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption ret = global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIVnasLidOptionPROXY(tmp, false);
@@ -195,10 +195,10 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
 
   [global::System.Obsolete("このプロパティは非推奨です。今後削除される予定です。", false, DiagnosticId = "VCORE_DEPRECATED")]
   public global::Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption UnderLidOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_UnderLidOption_set(cth, value == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : value.GetInterfaceCPtr());
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_UnderLidOption_set(swigCPtr, value == null ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : value.GetInterfaceCPtr());
     } 
     get {
-      global::System.IntPtr tmp = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_UnderLidOption_get(cth);
+      global::System.IntPtr tmp = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_UnderLidOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.VnasSolid.IVnasLidOption ret = global::NPluginManageWrapper.Cast.CastHelper.TryInternalDownCastAsIVnasLidOptionPROXY(tmp, false);
       return ret;
     } 
@@ -206,10 +206,10 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
 
   [global::System.Obsolete("このプロパティは非推奨です。今後削除される予定です。", false, DiagnosticId = "VCORE_DEPRECATED")]
   public double DistanceTolerance { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_DistanceTolerance_set(cth, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_DistanceTolerance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_DistanceTolerance_get(cth);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_DistanceTolerance_get(swigCPtr);
       return ret;
     } 
   }
@@ -219,7 +219,7 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// </summary>
   public int ProfileCount {
     get {
-      int ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_ProfileCount_get(cth);
+      int ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_ProfileCount_get(swigCPtr);
       return ret;
     } 
   }
@@ -229,10 +229,10 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   /// back a zero pointer.
   /// </summary>
   public global::Galnerel.Dorvodex.Element.Utility.ColorOption FillColorOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FillColorOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FillColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FillColorOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FillColorOption_get(swigCPtr);
       // Each read builds a new non-owning wrapper around the same native option. Disposing it
       // leaves the option inside this input intact, and two reads do not return the same .NET
       // instance.
@@ -242,50 +242,50 @@ public class VnasSolidCreatorLoftInput : global::System.IDisposable, global::Gal
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.ColorOption FrameColorOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameColorOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameColorOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameColorOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameColorOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.ColorOption(cPtr, false);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.LayerOption LayerOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_LayerOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_LayerOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_LayerOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_LayerOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.LayerOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LayerOption(cPtr, false);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.LineTypeOption FrameLineTypeOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineTypeOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineTypeOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LineTypeOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineTypeOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineTypeOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LineTypeOption(cPtr, false);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.LineWidthOption FrameLineWidthOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineWidthOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineWidthOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LineWidthOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineWidthOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_FrameLineWidthOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.LineWidthOption(cPtr, false);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Element.Utility.SheetOption SheetOption { set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SheetOption_set(cth, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SheetOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SheetOption_get(cth);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorLoftInput_SheetOption_get(swigCPtr);
       global::Galnerel.Dorvodex.Element.Utility.SheetOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Element.Utility.SheetOption(cPtr, false);
       return ret;
     } 

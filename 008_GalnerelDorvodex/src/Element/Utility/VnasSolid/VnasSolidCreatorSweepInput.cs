@@ -16,7 +16,7 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
   /// HandleRef keeps this wrapper reachable for the length of each P/Invoke call, so the finaliser
   /// cannot free the native object while a call is still using it.
   /// </summary>
-  private global::System.Runtime.InteropServices.HandleRef ctl;
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   /// <summary>
   /// When true, this wrapper deletes the native object on dispose or finalisation. When false, it
   /// only drops its handle.
@@ -29,13 +29,13 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
   /// </summary>
   internal VnasSolidCreatorSweepInput(global::System.IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
-    ctl = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
   internal static global::System.Runtime.InteropServices.HandleRef getCPtr(VnasSolidCreatorSweepInput obj) {
     // A null wrapper maps to a zero handle, so native code receives a null pointer instead of a
     // managed exception.
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.ctl;
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>
@@ -46,7 +46,7 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
-      global::System.Runtime.InteropServices.HandleRef ptr = obj.ctl;
+      global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
       // The flag is cleared before Dispose, so Dispose only zeroes the handle and does not delete
       // the object being handed over. This wrapper is unusable afterwards.
       obj.swigCMemOwn = false;
@@ -76,16 +76,16 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
     // The lock and the zero-handle check make repeat or concurrent Dispose calls a no-op, so the
     // native delete runs at most once.
     lock(this) {
-      if (ctl.Handle != global::System.IntPtr.Zero) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the delete, so a re-entrant Dispose cannot delete the same
           // object twice.
           swigCMemOwn = false;
-          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput(ctl);
+          ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput(swigCPtr);
         }
         // The handle is zeroed even when the object was not owned, so later calls pass a null
         // pointer, not a dangling one.
-        ctl = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
   }
@@ -115,52 +115,52 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
   /// accessors below do not make this check.
   /// </summary>
   public void SetByLayerFillColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFillColorOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFillColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFillColorOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFillColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameColorOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameColorOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameColorOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameColorOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameColorOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveLayerOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveLayerOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveLayerOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameLineTypeOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineTypeOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameLineTypeOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameLineTypeOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetByLayerFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameLineWidthOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetByLayerFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveFrameLineWidthOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameLineWidthOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveFrameLineWidthOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetActiveSheetOption(global::Galnerel.Dorvodex.Database.Database db, global::Galnerel.Dorvodex.Plugin.PluginCommandContext context) {
-    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveSheetOption(ctl, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
+    ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SetActiveSheetOption(swigCPtr, global::Galnerel.Dorvodex.Database.Database.getCPtr(db), global::Galnerel.Dorvodex.Plugin.PluginCommandContext.getCPtr(context));
     if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -177,20 +177,20 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
   /// </summary>
   public double DistanceTolerance {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_DistanceTolerance_set(ctl, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_DistanceTolerance_set(swigCPtr, value);
     } 
     get {
-      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_DistanceTolerance_get(ctl);
+      double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_DistanceTolerance_get(swigCPtr);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Sketch.ProfileLoopSet Profile {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_Profile_set(ctl, global::Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_Profile_set(swigCPtr, global::Galnerel.Dorvodex.Sketch.ProfileLoopSet.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_Profile_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_Profile_get(swigCPtr);
       // The returned wrapper is created with ownership false: disposing it frees nothing, and its
       // native memory is managed by the native side. The same holds for PolyPathCurve3D and all
       // the option getters.
@@ -201,10 +201,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public global::Galnerel.Dorvodex.Sketch.PolyPathCurve3D PolyPathCurve3D {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PolyPathCurve3D_set(ctl, global::Galnerel.Dorvodex.Sketch.PolyPathCurve3D.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PolyPathCurve3D_set(swigCPtr, global::Galnerel.Dorvodex.Sketch.PolyPathCurve3D.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PolyPathCurve3D_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PolyPathCurve3D_get(swigCPtr);
       global::Galnerel.Dorvodex.Sketch.PolyPathCurve3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Sketch.PolyPathCurve3D(cPtr, false);
       return ret;
     } 
@@ -212,20 +212,20 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public bool IsFixedUpwardDirectionEnabled {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_IsFixedUpwardDirectionEnabled_set(ctl, value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_IsFixedUpwardDirectionEnabled_set(swigCPtr, value);
     } 
     get {
-      bool ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_IsFixedUpwardDirectionEnabled_get(ctl);
+      bool ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_IsFixedUpwardDirectionEnabled_get(swigCPtr);
       return ret;
     } 
   }
 
   public global::Galnerel.Dorvodex.Core.Math.Vec3 PathUpwardDirection {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PathUpwardDirection_set(ctl, global::Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PathUpwardDirection_set(swigCPtr, global::Galnerel.Dorvodex.Core.Math.Vec3.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PathUpwardDirection_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_PathUpwardDirection_get(swigCPtr);
       // Unlike the other getters, the returned Vec3 owns its native memory and frees it when it is
       // disposed or finalised.
       global::Galnerel.Dorvodex.Core.Math.Vec3 ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Galnerel.Dorvodex.Core.Math.Vec3(cPtr, true);
@@ -235,22 +235,22 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public VnasSolidCreatorSweepInput.SectionMode SectionModeValue {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SectionModeValue_set(ctl, (int)value);
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SectionModeValue_set(swigCPtr, (int)value);
     } 
     get {
       // The integer from native code is cast without a check, so a value outside SectionMode comes
       // back as an unnamed enum value.
-      VnasSolidCreatorSweepInput.SectionMode ret = (VnasSolidCreatorSweepInput.SectionMode)ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SectionModeValue_get(ctl);
+      VnasSolidCreatorSweepInput.SectionMode ret = (VnasSolidCreatorSweepInput.SectionMode)ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SectionModeValue_get(swigCPtr);
       return ret;
     } 
   }
 
   public ColorOption FillColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FillColorOption_set(ctl, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FillColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FillColorOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FillColorOption_get(swigCPtr);
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
       return ret;
     } 
@@ -258,10 +258,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public ColorOption FrameColorOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameColorOption_set(ctl, ColorOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameColorOption_set(swigCPtr, ColorOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameColorOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameColorOption_get(swigCPtr);
       ColorOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new ColorOption(cPtr, false);
       return ret;
     } 
@@ -269,10 +269,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public LayerOption LayerOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_LayerOption_set(ctl, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_LayerOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.LayerOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_LayerOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_LayerOption_get(swigCPtr);
       LayerOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LayerOption(cPtr, false);
       return ret;
     } 
@@ -280,10 +280,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public LineTypeOption FrameLineTypeOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineTypeOption_set(ctl, LineTypeOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineTypeOption_set(swigCPtr, LineTypeOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineTypeOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineTypeOption_get(swigCPtr);
       LineTypeOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineTypeOption(cPtr, false);
       return ret;
     } 
@@ -291,10 +291,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public LineWidthOption FrameLineWidthOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineWidthOption_set(ctl, LineWidthOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineWidthOption_set(swigCPtr, LineWidthOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineWidthOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_FrameLineWidthOption_get(swigCPtr);
       LineWidthOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new LineWidthOption(cPtr, false);
       return ret;
     } 
@@ -302,10 +302,10 @@ public class VnasSolidCreatorSweepInput : global::System.IDisposable, IVnasSolid
 
   public SheetOption SheetOption {
     set {
-      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SheetOption_set(ctl, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
+      ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SheetOption_set(swigCPtr, global::Galnerel.Dorvodex.Element.Utility.SheetOption.getCPtr(value));
     } 
     get {
-      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SheetOption_get(ctl);
+      global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorSweepInput_SheetOption_get(swigCPtr);
       SheetOption ret = (cPtr == global::System.IntPtr.Zero) ? null : new SheetOption(cPtr, false);
       return ret;
     } 

@@ -7,12 +7,12 @@ namespace Galnerel.Dorvodex.Element.Utility.VnasSolid;
 
 /// <summary>
 /// Managed handle to a native union-input object. All Set* methods and properties read and write
-/// that native object through ctm. The wrapper itself holds only the handle and the ownership flag.
+/// that native object through swigCPtr. The wrapper itself holds only the handle and the ownership flag.
 /// </summary>
 [Experimental("VCORE_EX_SOLID")]
 public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
 {
-    private global::System.Runtime.InteropServices.HandleRef ctm;
+    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     /// <summary>
     /// True only when this wrapper must delete the native object. Dispose and swigRelease clear it,
     /// so the delete runs at most once.
@@ -22,7 +22,7 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     internal VnasSolidCreatorUnionInput(global::System.IntPtr cPtr, bool cMemoryOwn)
     {
         swigCMemOwn = cMemoryOwn;
-        ctm = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
 
     /// <summary>
@@ -31,7 +31,7 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     /// </summary>
     internal static global::System.Runtime.InteropServices.HandleRef getCPtr(VnasSolidCreatorUnionInput obj)
     {
-        return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.ctm;
+        return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
         {
             if (!obj.swigCMemOwn)
                 throw new global::System.ApplicationException("");
-            global::System.Runtime.InteropServices.HandleRef ptr = obj.ctm;
+            global::System.Runtime.InteropServices.HandleRef ptr = obj.swigCPtr;
             obj.swigCMemOwn = false;
             obj.Dispose();
             return ptr;
@@ -98,17 +98,17 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
         // The lock stops a concurrent Dispose and finalizer from both seeing a non-zero handle.
         lock(this)
         {
-            if (ctm.Handle != global::System.IntPtr.Zero)
+            if (swigCPtr.Handle != global::System.IntPtr.Zero)
             {
                 if (swigCMemOwn)
                 {
                     // Cleared before the delete call so a repeat call never deletes twice.
                     swigCMemOwn = false;
-                    ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput(ctm);
+                    ElementUtilityVnasSolidModulePINVOKE.delete_Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput(swigCPtr);
                 }
                 // Zeroing the handle makes every later Dispose a no-op, for non-owning wrappers
                 // too.
-                ctm = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+                swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
             }
         }
     }
@@ -119,61 +119,61 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     /// </summary>
     public void SetByLayerFillColorOption(Database.Database db)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFillColorOption(ctm, Database.Database.getCPtr(db));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFillColorOption(swigCPtr, Database.Database.getCPtr(db));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveFillColorOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFillColorOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFillColorOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetByLayerFrameColorOption(Database.Database db)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameColorOption(ctm, Database.Database.getCPtr(db));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameColorOption(swigCPtr, Database.Database.getCPtr(db));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveFrameColorOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameColorOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameColorOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveLayerOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveLayerOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveLayerOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetByLayerFrameLineTypeOption(Database.Database db)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameLineTypeOption(ctm, Database.Database.getCPtr(db));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameLineTypeOption(swigCPtr, Database.Database.getCPtr(db));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveFrameLineTypeOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameLineTypeOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameLineTypeOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetByLayerFrameLineWidthOption(Database.Database db)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameLineWidthOption(ctm, Database.Database.getCPtr(db));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetByLayerFrameLineWidthOption(swigCPtr, Database.Database.getCPtr(db));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveFrameLineWidthOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameLineWidthOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveFrameLineWidthOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetActiveSheetOption(Database.Database db, PluginCommandContext context)
     {
-        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveSheetOption(ctm, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
+        ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SetActiveSheetOption(swigCPtr, Database.Database.getCPtr(db), PluginCommandContext.getCPtr(context));
         if (ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Pending) throw ElementUtilityVnasSolidModulePINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -181,13 +181,13 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_TargetMeshList_set(ctm, Geometry.TriangleMeshList.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_TargetMeshList_set(swigCPtr, Geometry.TriangleMeshList.getCPtr(value));
         }
         // The returned wrapper is built with ownership false, so disposing it deletes nothing. A
         // zero native pointer yields null.
         get
         {
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_TargetMeshList_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_TargetMeshList_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Geometry.TriangleMeshList(cPtr, false);
         }
     }
@@ -196,12 +196,12 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_ToolMeshList_set(ctm, Geometry.TriangleMeshList.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_ToolMeshList_set(swigCPtr, Geometry.TriangleMeshList.getCPtr(value));
         }
         get
         {
             // Same non-owning wrapper as TargetMeshList; a zero pointer gives null.
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_ToolMeshList_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_ToolMeshList_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Geometry.TriangleMeshList(cPtr, false);
         }
     }
@@ -213,11 +213,11 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_DistanceTolerance_set(ctm, value);
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_DistanceTolerance_set(swigCPtr, value);
         }
         get
         {
-            double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_DistanceTolerance_get(ctm);
+            double ret = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_DistanceTolerance_get(swigCPtr);
             return ret;
         }
     }
@@ -226,13 +226,13 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FillColorOption_set(ctm, Utility.ColorOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FillColorOption_set(swigCPtr, Utility.ColorOption.getCPtr(value));
         }
         get
         {
             // Non-owning wrapper: disposing it leaves the native option in place. Null when the
             // native pointer is zero.
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FillColorOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FillColorOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Utility.ColorOption(cPtr, false);
         }
     }
@@ -241,11 +241,11 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameColorOption_set(ctm, Utility.ColorOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameColorOption_set(swigCPtr, Utility.ColorOption.getCPtr(value));
         }
         get
         {
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameColorOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameColorOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Utility.ColorOption(cPtr, false);
         }
     }
@@ -254,12 +254,12 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_LayerOption_set(ctm, Element.Utility.LayerOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_LayerOption_set(swigCPtr, Element.Utility.LayerOption.getCPtr(value));
         }
         get
         {
             // Same non-owning, null-on-zero rule as the other option getters.
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_LayerOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_LayerOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Element.Utility.LayerOption(cPtr, false);
         }
     }
@@ -268,11 +268,11 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineTypeOption_set(ctm, Utility.LineTypeOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineTypeOption_set(swigCPtr, Utility.LineTypeOption.getCPtr(value));
         }
         get
         {
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineTypeOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineTypeOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Utility.LineTypeOption(cPtr, false);
         }
     }
@@ -281,11 +281,11 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineWidthOption_set(ctm, Utility.LineWidthOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineWidthOption_set(swigCPtr, Utility.LineWidthOption.getCPtr(value));
         }
         get
         {
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineWidthOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_FrameLineWidthOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Utility.LineWidthOption(cPtr, false);
         }
     }
@@ -294,11 +294,11 @@ public class VnasSolidCreatorUnionInput: IDisposable, IVnasSolidCreatorInput
     {
         set
         {
-            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SheetOption_set(ctm, Element.Utility.SheetOption.getCPtr(value));
+            ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SheetOption_set(swigCPtr, Element.Utility.SheetOption.getCPtr(value));
         }
         get
         {
-            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SheetOption_get(ctm);
+            global::System.IntPtr cPtr = ElementUtilityVnasSolidModulePINVOKE.Galnerel_Dorvodex_Element_Utility_VnasSolid_VnasSolidCreatorUnionInput_SheetOption_get(swigCPtr);
             return (cPtr == global::System.IntPtr.Zero) ? null : new Utility.SheetOption(cPtr, false);
         }
     }
