@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace Galnerel.Dorvodex.Element.Utility.Text
 {
   /// <summary>
-  /// Covers horizontal, vertical and arcuate text inputs; the file name notwithstanding, all three
+  /// Covers horizontal, vertical and arcuate text inputs; all three
   /// share this visitor.
   /// </summary>
   public interface ITextCreatorInputVisitor {
