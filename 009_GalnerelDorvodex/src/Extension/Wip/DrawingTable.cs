@@ -171,7 +171,7 @@ namespace Galnerel.Dorvodex.Extension.Wip
             lineElements.Add(lineToPaper.Invoke(lineCreatorInput));
 
             // 縦線の生成
-            Pos3[] drawLine = new Pos3[column.Count * tableData.Count * 2];      // 必ず、偶数になる。
+            Pos3[] verticalSegments = new Pos3[column.Count * tableData.Count * 2];      // 必ず、偶数になる。
             // Interior vertical lines are first collected as one segment per row for each column
             // boundary, with start and end in adjacent slots. The array holds columns × rows
             // segments, one column more than can be filled, so index + 2 below never runs past its
@@ -187,8 +187,8 @@ namespace Galnerel.Dorvodex.Extension.Wip
                     // Under IntegralLeftCell no interior vertical segments are recorded.
                     if (cellFormat != CellFormat.IntegralLeftCell)
                     {
-                        drawLine[verticalLineIndex] = new Pos3(width, height, tableBasePoint.Z);
-                        drawLine[verticalLineIndex+1] = new Pos3(width, height - drawingScale * tableDataCellSize[horizontalIndex], tableBasePoint.Z);
+                        verticalSegments[verticalLineIndex] = new Pos3(width, height, tableBasePoint.Z);
+                        verticalSegments[verticalLineIndex+1] = new Pos3(width, height - drawingScale * tableDataCellSize[horizontalIndex], tableBasePoint.Z);
                         verticalLineIndex += 2;
                     }
                     height -= drawingScale * tableDataCellSize[horizontalIndex];
@@ -201,22 +201,22 @@ namespace Galnerel.Dorvodex.Extension.Wip
             // boundary's first segment restarts at Y0.
             if(verticalLineIndex >= 2)
             {
-                Pos3 basePoint = drawLine[0];
+                Pos3 basePoint = verticalSegments[0];
                 for (int index = 0; index < verticalLineIndex - 1; index += 2)
                 {
-                    if (drawLine[index + 1] != drawLine[index + 2])
+                    if (verticalSegments[index + 1] != verticalSegments[index + 2])
                     {
                         lineCreatorInput.Geometry.Vertices.Clear();
                         lineCreatorInput.Geometry.Vertices.Add(basePoint);
-                        lineCreatorInput.Geometry.Vertices.Add(drawLine[index + 1]);
-                        basePoint = drawLine[index + 2];
+                        lineCreatorInput.Geometry.Vertices.Add(verticalSegments[index + 1]);
+                        basePoint = verticalSegments[index + 2];
                         lineElements.Add(lineToPaper.Invoke(lineCreatorInput));
                     }
                 }
             }
 
             // 横線の生成
-            Pos3[] drawTableLine = new Pos3[column.Count * tableData.Count * 2];
+            Pos3[] horizontalSegments = new Pos3[column.Count * tableData.Count * 2];
             width = tableBasePoint.X;
             // Horizontal lines start one row height below the top and cover only the rows − 1
             // interior boundaries.
@@ -230,8 +230,8 @@ namespace Galnerel.Dorvodex.Extension.Wip
                     // Under IntegralUpperCell no interior horizontal segments are recorded.
                     if (cellFormat != CellFormat.IntegralUpperCell)
                     {
-                        drawTableLine[horizontalLineIndex] = new Pos3(width, height, tableBasePoint.Z);
-                        drawTableLine[horizontalLineIndex + 1] = new Pos3(width + drawingScale * columnCellSize[verticalIndex], height, tableBasePoint.Z);
+                        horizontalSegments[horizontalLineIndex] = new Pos3(width, height, tableBasePoint.Z);
+                        horizontalSegments[horizontalLineIndex + 1] = new Pos3(width + drawingScale * columnCellSize[verticalIndex], height, tableBasePoint.Z);
                         horizontalLineIndex += 2;
                     }
                     width += drawingScale * columnCellSize[verticalIndex];
@@ -241,16 +241,16 @@ namespace Galnerel.Dorvodex.Extension.Wip
             // Same chaining as the vertical lines, so each full row boundary becomes one line.
             if (horizontalLineIndex >= 2)
             {
-                Pos3 basePoint = drawTableLine[0];
+                Pos3 basePoint = horizontalSegments[0];
                 for (int index = 0; index < horizontalLineIndex - 1; index += 2)
                 {
-                    if (drawTableLine[index + 1] != drawTableLine[index + 2])
+                    if (horizontalSegments[index + 1] != horizontalSegments[index + 2])
                     {
                         lineCreatorInput.Geometry.Vertices.Clear();
                         lineCreatorInput.Geometry.Vertices.Add(basePoint);
-                        lineCreatorInput.Geometry.Vertices.Add(drawTableLine[index + 1]);
+                        lineCreatorInput.Geometry.Vertices.Add(horizontalSegments[index + 1]);
                         lineElements.Add(lineToPaper.Invoke(lineCreatorInput));
-                        basePoint = drawTableLine[index + 2];
+                        basePoint = horizontalSegments[index + 2];
                     }
                 }
             }
@@ -281,27 +281,27 @@ namespace Galnerel.Dorvodex.Extension.Wip
                 height = tableBasePoint.Y;                   // 文字初期座標
                 for (int j = 0;j<tableData.Count;j++)
                 {
-                    double basePointX, centerX, optionX;
+                    double centeredX, rightAlignedX, textY;
                     // Margin that centres a 3.5 text band in the row: (8 − 3.5) / 2 = 2.25. The
                     // same value is the horizontal inset for left and right alignment.
-                    double lockingSpace = drawingScale*((tableDataCellSize[j]-offsetSpace)/2);
-                    basePointX = width + drawingScale * columnCellSize[i] / 2;
+                    double margin = drawingScale*((tableDataCellSize[j]-offsetSpace)/2);
+                    centeredX = width + drawingScale * columnCellSize[i] / 2;
                     // Right-aligned X: the cell's right edge minus the margin.
-                    centerX = width + (drawingScale*columnCellSize[i] - lockingSpace);
-                    // optionX is a Y value: the row's bottom plus the margin.
-                    optionX = height - 1d * drawingScale * tableDataCellSize[j] + lockingSpace;
+                    rightAlignedX = width + (drawingScale*columnCellSize[i] - margin);
+                    // The row's bottom plus the margin.
+                    textY = height - 1d * drawingScale * tableDataCellSize[j] + margin;
                     // Cells are filled column by column, each value looked up by its column name.
                     textCreatorInput.TextString = tableData[j][column[i]];
                     switch (cellFormat)
                     {
                         case CellFormat.Centering:
-                            textCreatorInput.BasePoint = new Pos3(basePointX, optionX, tableBasePoint.Z);
+                            textCreatorInput.BasePoint = new Pos3(centeredX, textY, tableBasePoint.Z);
                             break;
                         case CellFormat.LeftJustification:
-                            textCreatorInput.BasePoint = new Pos3(width + lockingSpace, optionX, tableBasePoint.Z);
+                            textCreatorInput.BasePoint = new Pos3(width + margin, textY, tableBasePoint.Z);
                             break;
                         case CellFormat.RightJustification:
-                            textCreatorInput.BasePoint = new Pos3(centerX, optionX, tableBasePoint.Z);
+                            textCreatorInput.BasePoint = new Pos3(rightAlignedX, textY, tableBasePoint.Z);
                             break;
                     }
                     textElements.Add(textToPaper.Invoke(textCreatorInput));
@@ -314,8 +314,8 @@ namespace Galnerel.Dorvodex.Extension.Wip
         private void CalculateCellSize()
         {
             // Every row gets the same height of 8.
-            double drawingScale = 8;
-            double heightInTable = drawingScale-3.5;
+            double rowHeight = 8;
+            double heightInTable = rowHeight-3.5;
             columnCellSize.Clear();
             tableDataCellSize.Clear();
             for (int i = 0; i < column.Count; i++)
@@ -325,22 +325,22 @@ namespace Galnerel.Dorvodex.Extension.Wip
                 int heightPCount = (int)(heightInTable/5)+1;
                 // Width follows the longest string among the header and all of that column's
                 // values.
-                int widthWordCount = column[i].Length;
-                foreach (var u in tableData)
+                int longestTextLength = column[i].Length;
+                foreach (var row in tableData)
                 {
-                    if (widthWordCount < u[column[i]].Length)
+                    if (longestTextLength < row[column[i]].Length)
                     {
-                        widthWordCount = u[column[i]].Length;
+                        longestTextLength = row[column[i]].Length;
                     }
                 }
                 // Example: longest text of 4 characters gives 1 × 5 + 3.5 × 4 = 19. Length counts
                 // UTF-16 code units.
-                double cellSize = heightPCount*5+textOffset * widthWordCount;
+                double cellSize = heightPCount*5+textOffset * longestTextLength;
                 columnCellSize.Add(cellSize);
             }
             for (int i = 0;i<tableData.Count;i++)
             {
-                tableDataCellSize.Add(drawingScale);
+                tableDataCellSize.Add(rowHeight);
             }
         }
 
@@ -351,12 +351,12 @@ namespace Galnerel.Dorvodex.Extension.Wip
         /// </summary>
         public void AddTableData(List<string> data)
         {
-            Dictionary<string,string> elem = new Dictionary<string,string>();
+            Dictionary<string,string> row = new Dictionary<string,string>();
             for(int i = 0;i < column.Count; i++)
             {
-                elem.Add(column[i], data[i]);
+                row.Add(column[i], data[i]);
             }
-            tableData.Add(elem);
+            tableData.Add(row);
         }
     }
 }
