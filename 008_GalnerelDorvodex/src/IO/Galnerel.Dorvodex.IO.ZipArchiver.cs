@@ -153,8 +153,9 @@ namespace Galnerel.Dorvodex.IO {
 			if (Directory.Exists(destinationFileName) || File.Exists(destinationFileName)) {
 				throw new IOException("同名のファイルまたはディレクトリがあるため、" + destinationFileName + "は解凍できませんでした。");
 			}
-			if (!string.IsNullOrEmpty(Path.GetDirectoryName(destinationFileName)) && !Directory.Exists(Path.GetDirectoryName(destinationFileName))) {
-				Directory.CreateDirectory(Path.GetDirectoryName(destinationFileName));
+			var directory = Path.GetDirectoryName(destinationFileName);
+			if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory)) {
+				Directory.CreateDirectory(directory);
 			}
 			// Both names are resolved against the current directory, so "a/b" and "a\b" can match
 			// on Windows.
@@ -278,8 +279,9 @@ namespace Galnerel.Dorvodex.IO {
 					return;
 				}
 				// ディレクトリがなければ作成する
-				if (!string.IsNullOrEmpty(Path.GetDirectoryName(path)) && !Directory.Exists(Path.GetDirectoryName(path))) {
-					Directory.CreateDirectory(Path.GetDirectoryName(path));
+				var directory = Path.GetDirectoryName(path);
+				if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory)) {
+					Directory.CreateDirectory(directory);
 				}
 				// ファイルがあれば強制フラグを見る
 				if (File.Exists(path)) {
