@@ -29,8 +29,7 @@ namespace Commands
 		static void UpdatePlugin(
 			string bfzFilePath, DialogSettings options )
 		{
-			// Failures here are logged and shown but not rethrown, so TryInstall still returns
-			// true.
+			// Failures here are logged and shown, then rethrown, so TryInstall returns false.
 			try
 			{
 				InjectInstallCenterableBfzFile( bfzFilePath, options );
@@ -40,6 +39,7 @@ namespace Commands
 			{
 				CoreLog.LogError( Path.GetFileName( bfzFilePath ) + StringTable.GetString128() + ex.Message );
 				options.ShowMessage( Path.GetFileName( bfzFilePath ) + StringTable.GetString128() + ex.Message );
+				throw;
 			}
 		}
 
@@ -63,6 +63,7 @@ namespace Commands
 			{
 				CoreLog.LogError( useName + StringTable.GetString130() + ex.Message );
 				options.ShowMessage( useName + StringTable.GetString130() + ex.Message );
+				throw;
 			}
 		}
 
@@ -96,19 +97,19 @@ namespace Commands
 					{
 						matchedPluginVersion = new SemanticVersion2();
 					}
-					var isDowngrade = 
-						matchedBfzVersion.IsMajorMinorPatchEqualGreaterThan( matchedPluginVersion )
-						|| matchedBfzVersion.IsMajorMinorPatchEqualLessThan( matchedPluginVersion ) && matchedBfzVersion != matchedPluginVersion;
+					var isUpgrade = 
+						matchedBfzVersion.IsMajorMinorPatchGreaterThan( matchedPluginVersion )
+						|| matchedBfzVersion.IsMajorMinorPatchEqual( matchedPluginVersion ) && matchedBfzVersion != matchedPluginVersion;
 					// With AssumeYes no message is shown, and the computed flag alone decides.
 					if( options.AssumeYes ) 
 					{
-						return isDowngrade;
+						return isUpgrade;
 					}
 					else 
 					{
 						// The user must answer Yes. With messages off, ShowMessage returns None
 						// and the update is skipped.
-						if( isDowngrade ) 
+						if( isUpgrade ) 
 						{
 							return options.ShowMessage(
 								StringTable.GetString327(),
@@ -187,8 +188,8 @@ namespace Commands
 			}
 			catch( Exception ex ) 
 			{
-				// Only exceptions that escape the inner handlers reach here, for example while
-				// reading the archive config. These give false.
+				// A failed install or update, or a failure while reading the archive config,
+				// gives false.
 				CoreLog.LogError( StringTable.GetString132() + filename + StringTable.GetString92() + ex );
 				return false;
 			}
@@ -288,10 +289,16 @@ namespace Commands
 					}
 					catch 
 					{
-						if( Directory.Exists( currentPath ) && Directory.Exists( deleteBack ) ) 
+						if( Directory.Exists( deleteBack ) ) 
 						{
 							try 
 							{
+								// A partly installed binary directory is removed so the backup can
+								// take its place.
+								if( Directory.Exists( currentPath ) )
+								{
+									Directory.Delete( currentPath, true );
+								}
 								Directory.Move( deleteBack, currentPath );
 							}
 							catch 
