@@ -17,11 +17,15 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers.Accessors
         }
         /// <summary>
         /// Replaces every reference field on the record with a fresh instance and rebinds this
-        /// accessor to those new instances. If an attribute has AbortWithReadFailed, the empty
-        /// accessor is null and this throws.
+        /// accessor to those new instances. If an attribute has AbortWithReadFailed, the refresh
+        /// stops before any field is replaced, since the empty accessor would be null.
         /// </summary>
         public void Refresh()
         {
+            if (ReferContainerAccessorCreatorCache.CreateAccessor(container) is null)
+            {
+                return;
+            }
             ReferContainerAccessor accessor = ReferContainerAccessorCreatorCache.CreateEmptyAccessor(container);
             this.ReferContainers = accessor.ReferContainers;
             this.ReferContainerLists = accessor.ReferContainerLists;
