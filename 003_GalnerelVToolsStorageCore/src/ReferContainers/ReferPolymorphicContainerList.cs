@@ -17,9 +17,9 @@ namespace Galnerel.VTools.Storage.Core.ReferContainers {
         /// </summary>
         protected internal override List<IContainer> GetContainers() => Containers.Select(c => (IContainer)c).ToList();
         protected internal override void SetContainers(List<IContainer> containers) {
-            // A null list is kept as null rather than turned into an empty list.
+            // A null list becomes an empty list, as in ReferContainerList.
             if (containers is null) {
-                Containers = null;
+                Containers = new List<TPolymorphicContainer>();
                 return;
             }
 
