@@ -54,6 +54,9 @@ public class InitializerTests
         Assert.True(info.GalnerelContractChecked);
         Assert.True(info.DorvodexSharedChecked);
 
-        Assert.False(ShareCheckMetadataReader.GetAssemblyMetaInfo(typeof(Initializer).Assembly.Location).GalnerelContractChecked);
+        // The SDK carries no marker pair, only the compiler's usual attributes, so it is not shared-checked.
+        var sdk = ShareCheckMetadataReader.GetAssemblyMetaInfo(typeof(Initializer).Assembly.Location);
+        Assert.False(sdk.GalnerelContractChecked);
+        Assert.False(sdk.DorvodexSharedChecked);
     }
 }

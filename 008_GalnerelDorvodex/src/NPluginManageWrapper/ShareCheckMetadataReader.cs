@@ -113,10 +113,6 @@ internal class ShareCheckMetadataReader
                     assemblyInfo.GalnerelContractChecked = true;
                 }
             }
-            else if (attrName == "CompilationRelaxationsAttribute" && attrNamespace == "System.Runtime.CompilerServices")
-            {
-                assemblyInfo.DorvodexSharedChecked = true;
-            }
         }
 
         return assemblyInfo;
