@@ -297,6 +297,8 @@ namespace Galnerel.Dorvodex.Extension.Wip
                         case CellFormat.Centering:
                             textCreatorInput.BasePoint = new Pos3(centeredX, textY, tableBasePoint.Z);
                             break;
+                        // The integral and undecided formats place text as left-justified.
+                        default:
                         case CellFormat.LeftJustification:
                             textCreatorInput.BasePoint = new Pos3(width + margin, textY, tableBasePoint.Z);
                             break;
