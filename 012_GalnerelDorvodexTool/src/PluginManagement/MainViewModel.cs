@@ -246,8 +246,6 @@ namespace Galnerel.DorvodexTool.PluginManagement
             catch (Exception)
             {
                 UserInteractor.ShowMessage("エラー", "設定の保存に失敗しました。", MessageType.Error);
-                // The message is shown, then the exception is rethrown to the caller.
-                throw;
             }
         }
 
