@@ -92,7 +92,7 @@ internal class ShareCheckMetadataReader
         // enough.
         foreach (var item in metadataReader.CustomAttributes)
         {
-            var (attr, attrName, attrNamespace) = GetCustomAttribute(item, metadataReader);
+            var (attr, attrName, _) = GetCustomAttribute(item, metadataReader);
             // Matching is on the simple name only; any namespace is accepted for this attribute.
             if (attrName == "AssemblyMetadataAttribute")
             {
